@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+using RalteRen.controls;
+using RalteRen.global;
+using DevExpress.XtraLayout;
+
+namespace RalteRen.auth
+{
+    public partial class auth_faq_edit : RalteRen.form.F_POPBASE
+    {
+        public auth_faq_edit()
+        {
+            InitializeComponent();
+        }
+
+        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        {
+            baselayout1.bindlayoutdata(this.gd, this.ib_caneditdata);
+        }
+
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+            if (this.ib_caneditdata)
+            {
+
+                // The number is filled in before saving so it is stored with the row.
+                if (this.devTextEdit2.Text == "")
+                {
+
+                    // Example: 7 Mar 2024 at 09:05:09.37 gives 2024030709050937 once the dots are
+                    // removed.
+                    string s_code = System.DateTime.Now.ToString("yyyMMddhhmm.ss.ff").Replace(".", "");
+                    this.devTextEdit2.Text = s_code;
+                }
+                baselayout1.saverowdata();
+            }
+        }
+
+
+        
+    }
+}

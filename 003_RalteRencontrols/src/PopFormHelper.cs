@@ -1,0 +1,166 @@
+using System;
+using System.Windows.Forms;
+using System.Xml;
+using RalteRen.baseclass;
+using RalteRen.global;
+using DevExpress.XtraEditors;
+
+namespace RalteRen.controls
+{
+    /// <summary>
+    /// Copies field attributes from XML nodes into Colummn objects and sets DevExpress editors
+    /// read-only from them.
+    /// </summary>
+    public class PopFormHelper
+    {
+        #region 调用方法
+
+        /// <summary>
+        /// Each access builds a new helper, so nothing is shared between calls.
+        /// </summary>
+        public static PopFormHelper Instance
+        {
+            get { return new PopFormHelper(); }
+        }
+        #endregion
+
+        #region 私有方法
+        /// <summary>
+        /// 获取Colummn对象
+        /// </summary>
+        private void SetColummnAttributeValue(Colummn colummn, XmlNode xn)
+        {
+            // Every listed attribute must be present; a missing one gives a null attribute, and
+            // .Value then throws, which is not caught here.
+            colummn.autocode = xn.Attributes["autocode"].Value;
+            colummn.autocodebinding = xn.Attributes["autocodebinding"].Value;
+            colummn.check_rule = xn.Attributes["check_rule"].Value;
+            colummn.datatype = xn.Attributes["datatype"].Value;
+            colummn.db_name = xn.Attributes["db_name"].Value;
+            colummn.dictcode = xn.Attributes["dictcode"].Value;
+            colummn.dscode = xn.Attributes["dscode"].Value;
+            colummn.dspara = xn.Attributes["dspara"].Value;
+            colummn.language_ch = xn.Attributes["language_ch"].Value;
+            colummn.maxlength = xn.Attributes["maxlength"].Value;
+            colummn.maxscale = xn.Attributes["maxscale"].Value;
+            colummn.mustinput = xn.Attributes["mustinput"].Value;
+            // The readonly value is kept as the raw string. The setters below make the editor
+            // read-only unless it is exactly "true" (case-sensitive), so "True", "false" or an
+            // empty value all lock it.
+            colummn.ReadOnly = xn.Attributes["readonly"].Value;
+            colummn.text = xn.Attributes["text"].Value;
+            colummn.visible = xn.Attributes["visible"].Value;
+        }
+
+        /// <summary>
+        /// 根据对象属性，获取Xml节点
+        /// </summary>
+        /// <param name="xe">根Xml对象</param>
+        /// <param name="name">属性值</param>
+        private XmlNode GetXmlNode(XmlElement xe, string name)
+        {
+            // Returns null when there are no children or none match. A child without db_name, such
+            // as a comment node, throws. That ends the search and also returns null, even if a
+            // later child would match.
+            XmlNode node = null;
+            try
+            {
+                if (xe.ChildNodes.Count > 0)
+                {
+                    foreach (XmlNode xn in xe.ChildNodes)
+                    {
+                        // Ordinal, case-sensitive match; the first matching child wins.
+                        if (xn.Attributes["db_name"].Value.Equals(name))
+                        {
+                            node = xn;
+                            break;
+                        }
+                    }
+                }
+
+            }
+            catch
+            { }
+            return node;
+        }
+
+
+        /// <summary>
+        /// 设置文本框文本类型
+        /// </summary>
+        private void SetTextEdit(TextEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+        }
+        /// <summary>
+        /// 设置时间类型
+        /// </summary>
+        private void SetDateEdit(DateEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+        }
+        /// <summary>
+        /// 字典下拉框类型设置
+        /// </summary>
+        private void SetLookUpEdit(LookUpEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true"))?true:false;          
+        }
+        /// <summary>
+        /// search下拉类型设置
+        /// </summary>
+        private void SetSearchLookUpEdit(SearchLookUpEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+        }
+        /// <summary>
+        /// 下拉框类型设置
+        /// </summary>
+        private void SetComboBoxEdit(ComboBoxEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+
+        }
+
+        /// <summary>
+        /// 备注类型设置
+        /// </summary>
+        private void SetMemoEdit(MemoEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+        }
+        /// <summary>
+        /// 按钮编辑控件
+        /// </summary>
+        private void SetButtonEdit(ButtonEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;         
+        }
+        /// <summary>
+        /// 选择框类型设置
+        /// </summary>
+        private void SetCheckEdit(CheckEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+        }
+
+        /// <summary>
+        /// 数字类型设置
+        /// </summary>
+        private void SetSpinEdit(SpinEdit editCon, Colummn colummn)
+        {
+            //是否只读          
+            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+
+        }
+        #endregion
+    }
+}
