@@ -34,8 +34,8 @@ namespace RalteRen
         Thread threadwatch = null;  //监视
         bool lb_connected = false;
 
-        string ip = "203.0.113.10";
-        string portno = "8021";  
+        string ip = System.Configuration.ConfigurationManager.AppSettings["msgip"];
+        string portno = System.Configuration.ConfigurationManager.AppSettings["msgport"];  
 
         public mainframe main;
 

@@ -18,6 +18,10 @@ namespace RalteRen.controls
         /// Object passed in by the caller; initform only tests it for null.
         /// </summary>
         object o=null;
+        /// <summary>
+        /// 每页行数（确定后返回）
+        /// </summary>
+        public int rows = 0;
         public SetColNum()
         {
             InitializeComponent();
@@ -47,6 +51,9 @@ namespace RalteRen.controls
         }
         private void button1_Click(object sender, EventArgs e)
         {
+            if (!int.TryParse(textBox1.Text, out rows) || rows <= 0) return;
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
         /// <summary>
         /// 产生id

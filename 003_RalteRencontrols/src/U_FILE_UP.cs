@@ -143,7 +143,7 @@ namespace RalteRen.controls
             for (int i = 0; i < filelist.Count; i++)
             {                
                 filedir = filelist[i].ToString();
-                string[] arr = filedir.Split('\\');
+                string[] arr = filedir.Split('\\', '/');
                 // Example: "C:\docs\a.b.pdf" gives name "a.b.pdf", type "pdf" and server name
                 // "<guid>.pdf". A name without a dot, such as "readme", gives type "readme".
                 string name = arr[arr.Length - 1];
@@ -218,7 +218,7 @@ namespace RalteRen.controls
                     filetype = grid_ftpfile.gridview.GetRowCellValue(handle[i], "filetype").ToString();
                     remotefile = grid_ftpfile.gridview.GetRowCellValue(handle[i], "fullpath").ToString();
                     // The local copy keeps the original file name, not the GUID name.
-                    localfile = foldPath + "\\" + System.IO.Path.GetFileName(filename);
+                    localfile = System.IO.Path.Combine(foldPath, System.IO.Path.GetFileName(filename));
 
                     fileclient.wcfurl = wcfurl;
                     fileclient.downloadfile(remotefile, localfile);
@@ -275,7 +275,7 @@ namespace RalteRen.controls
         private void framegrid1_DoubleClick(object sender, EventArgs e)
         {
             if (grid_ftpfile.gridview.RowCount < 1) return;
-            string l_apppath = baseclass.globalvar.AppPath + @"\temp\";
+            string l_apppath = System.IO.Path.Combine(baseclass.globalvar.AppPath, "temp");
             foldPath = l_apppath;
             if (!System.IO.Directory.Exists(foldPath))
                 System.IO.Directory.CreateDirectory(foldPath);
@@ -288,7 +288,7 @@ namespace RalteRen.controls
             filename = grid_ftpfile.gridview.GetFocusedRowCellValue("filename").ToString();
             filetype = grid_ftpfile.gridview.GetFocusedRowCellValue("filetype").ToString();
             remotefile = grid_ftpfile.gridview.GetFocusedRowCellValue("fullpath").ToString();
-            localfile = foldPath + "\\" + System.IO.Path.GetFileName(filename);
+            localfile = System.IO.Path.Combine(foldPath, System.IO.Path.GetFileName(filename));
             // This download runs on the UI thread, so the file exists before Process.Start opens
             // it with its default program.
             fileclient.downloadfile(remotefile, localfile);

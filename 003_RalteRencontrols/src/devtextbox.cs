@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 
 namespace RalteRen.controls
 {
-    public class devtextbox : TextEdit
+    public class devTextBox : TextEdit
     {
         private string _feildname;//数据集中字段名称
         private int _currentrow;//当前数据行数
@@ -15,7 +15,7 @@ namespace RalteRen.controls
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        public devtextbox()
+        public devTextBox()
         {
             
             // 该调用是设计器需要的。

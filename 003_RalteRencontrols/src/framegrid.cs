@@ -82,6 +82,17 @@ namespace RalteRen.controls
         public string windowfullname = "";
         private int showchildcount = 0;
         public bool ib_setrowreadonly = true;
+        // 设计器（auth_tableinfo）设置的属性，控件中不使用
+        public bool ib_isradio = false;
+        public bool ib_ismultiselect = false;
+        public bool ib_isnotspecifyview = false;
+        public bool ib_isrefresh = false;
+        public bool U_ddlb_id1 = false;
+        public bool U_ibautoinsertrow = false;
+        public bool U_rowselect = false;
+        public bool U_showrownumber = true;
+        public string U_nameltabname = null;
+        public string U_printname = null;
 
         private string wcfurl = "";
 
@@ -2017,7 +2028,7 @@ namespace RalteRen.controls
         /// </summary>
         public void f_setpagerows()
         {
-            ctrl_pagerows ctrl = new ctrl_pagerows();
+            SetColNum ctrl = new SetColNum();
             if (ctrl.ShowDialog() == DialogResult.OK)
             {
                 pagerows = ctrl.rows;

@@ -15,11 +15,16 @@ namespace RalteRen.controls
 
         public enum ChangeType
         {
-            popform, tabpage
+            popform, tabpage,
+            // 各窗体设计器中使用的值（不影响切换，只有tabpage时才切换页面）
+            Select, update, add, grid, Free, Updataonly, Edit, framedetail, Grid, query,
+            BaseTabControl_SelectedIndexChanged, NotChanged, unsaved, new_click, Single, Normal, ADD, ByForm, ChangeDW, FormChanged
         }
         public enum CurrState
         {
-            grid, free
+            grid, free,
+            // 各窗体设计器中使用的值
+            Normal, none, DEFAULT, browse, New, null_state, Browse, Grid, stateNew, GridState, Heng, noEdit, CanEdit, view
         }
         /// <summary>
         /// 是否有Tab控件

@@ -90,7 +90,7 @@ namespace RalteRen.flow
         /// </summary>
         private void fw_flow_node_select_Load(object sender, EventArgs e)
         {
-            this.grid_m.retrieve(new object[] { globalvar.cct.userid });
+            this.grid_m.retrieve(globalvar.cct.userid);
             this.uo_find1.fgrid = this.grid_m;
         }
 
@@ -434,7 +434,7 @@ namespace RalteRen.flow
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            this.grid_m.retrieve(new object[] { globalvar.cct.userid });
+            this.grid_m.retrieve(globalvar.cct.userid);
         }
     }
 }

@@ -1,0 +1,11 @@
+using System;
+
+namespace RalteRen.controls
+{
+    /// <summary>
+    /// 分页事件参数
+    /// </summary>
+    public class EventPagingArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress.LookAndFeel (DevExpress WinForms): skin settings are only stored.
+namespace DevExpress.LookAndFeel
+{
+    public class UserLookAndFeel
+    {
+        public UserLookAndFeel() { }
+        public UserLookAndFeel(object owner) { }
+
+        public string SkinName { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; }
+    }
+}

@@ -1,1 +1,0 @@
-namespace DevExpress.Data { public class Placeholder { } }

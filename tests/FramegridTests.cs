@@ -1,0 +1,182 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using RalteRen.baseclass;
+using RalteRen.controls;
+using Xunit;
+
+namespace RalteRen.Tests
+{
+    // framegrid on a form, through stubs/dataserver: the queries fgtest_dicttype (master, sys_dicttype
+    // fgt01..fgt07) and fgtest_dict (child, sys_dict by typecode) of db/data.sql
+    public class FramegridTests
+    {
+        public FramegridTests()
+        {
+            globalvar.cct.userid = "u-fgtest";
+            globalvar.cct.usercode = "fgtest";
+            globalvar.cct.username = "表格测试";
+            globalvar.cct.comcode = "c-fgtest";
+            globalvar.cct.projcode = "p-fgtest";
+            if (Environment.GetEnvironmentVariable("FGTMP") != null) globalvar.serveradd = Environment.GetEnvironmentVariable("FGTMP"); // TEMP
+            globalvar.f_gettableinfo();
+        }
+
+        static RalteRen.baseclass.baseform newform()
+        {
+            RalteRen.baseclass.baseform f = new RalteRen.baseclass.baseform();
+            f.Show();
+            return f;
+        }
+
+        // as a designer places it; the columns come from the query's column definitions
+        static framegrid addgrid(Form f, string name, string tablecode)
+        {
+            framegrid g = new framegrid();
+            g.Name = name;
+            g.Dock = DockStyle.Top;
+            g.Height = 150;
+            f.Controls.Add(g);
+            g.U_tablecode = tablecode;
+            g.f_get_sqlbytablecode(tablecode);
+            return g;
+        }
+
+        static List<string> col(framegrid g, string colname)
+        {
+            List<string> l = new List<string>();
+            for (int i = 0; i < g.gridview.RowCount; i++) l.Add(g.gridview.GetRowCellValue(i, colname).ToString());
+            l.Sort(string.CompareOrdinal);
+            return l;
+        }
+
+        static int handle(framegrid g, string typecode)
+        {
+            for (int i = 0; i < g.gridview.RowCount; i++) if (g.gridview.GetRowCellValue(i, "typecode").ToString() == typecode) return i;
+            return -1;
+        }
+
+        // the grid reports with MessageBox.Show: a timer on the same thread reads the open box and closes it
+        static int withmsg(Func<int> call, List<string> msgs)
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+            t.Interval = 50;
+            t.Tick += delegate
+            {
+                foreach (Form fm in Application.OpenForms)
+                {
+                    if (!fm.GetType().Name.Contains("MessageBox")) continue;
+                    msgs.Add((string)fm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fm));
+                    fm.Close();
+                    break;
+                }
+            };
+            t.Start();
+            try { return call(); }
+            finally { t.Stop(); t.Dispose(); }
+        }
+
+        [Fact]
+        public void retrieve_pages_and_uo_find_searches_on_the_server()
+        {
+            RalteRen.baseclass.baseform f = newform();
+            framegrid g = addgrid(f, "grid_m", "fgtest_dicttype");
+            g.U_setpageshow = true;
+            g.pagerows = 3;
+            g.f_setpagecontrol();
+            g.retrieve();
+            Assert.Equal(new[] { "fgt01", "fgt02", "fgt03" }, col(g, "typecode"));
+            Assert.True(g.U_pagecontrol.NMax >= 7);
+            g.U_pagecontrol.f_gotopage(2);
+            Assert.Equal(new[] { "fgt04", "fgt05", "fgt06" }, col(g, "typecode"));
+            g.U_pagecontrol.f_gotopage(1);
+
+            uo_find find = new uo_find();
+            f.Controls.Add(find);
+            f.ActiveControl = g;
+            Assert.Same(g, f.Currentgrid);
+            foreach (Control c in find.Controls) if (c is TextBox) c.Text = "类别5";
+            foreach (Control c in find.Controls) if (c is Button) ((Button)c).PerformClick();
+            Assert.Equal(new[] { "fgt05" }, col(g, "typecode"));
+            f.Close();
+        }
+
+        [Fact]
+        public void addrow_edit_delete_and_save_reach_the_database()
+        {
+            RalteRen.baseclass.baseform f = newform();
+            framegrid g = addgrid(f, "grid_m", "fgtest_dicttype");
+            g.retrieve();
+            string a = "fgtz" + DateTime.Now.Ticks % 1000000000, b = a + "b";
+            g.f_addrow();
+            Assert.Equal("表格测试", g.gridview.GetFocusedRowCellValue("creater"));
+            Assert.Equal("p-fgtest", g.gridview.GetFocusedRowCellValue("projcode"));
+            Assert.Equal(36, g.gridview.GetFocusedRowCellValue("id").ToString().Length);
+            g.gridview.SetFocusedRowCellValue("typecode", a);
+            g.f_addrow();
+            g.gridview.SetFocusedRowCellValue("typecode", b);
+            List<string> msgs = new List<string>();
+            Assert.Equal(1, withmsg(g.f_update, msgs));
+            Assert.Equal(new[] { "数据保存成功！" }, msgs);
+
+            g.gridview.SetRowCellValue(handle(g, a), "typename", "改过的名称");
+            Assert.Equal("表格测试", g.gridview.GetRowCellValue(handle(g, a), "modifier"));
+            g.gridview.FocusedRowHandle = handle(g, b);
+            g.f_deleterow();
+            Assert.Equal(1, withmsg(g.f_update, msgs));
+
+            framegrid g2 = addgrid(newform(), "grid_m", "fgtest_dicttype");
+            g2.retrieve();
+            Assert.Equal(-1, handle(g2, b));
+            Assert.Equal("改过的名称", g2.gridview.GetRowCellValue(handle(g2, a), "typename"));
+            g2.gridview.FocusedRowHandle = handle(g2, a);
+            g2.f_deleterow();
+            Assert.Equal(1, withmsg(g2.f_update, msgs));
+            f.Close();
+            g2.FindForm().Close();
+        }
+
+        [Fact]
+        public void save_refuses_an_empty_required_column()
+        {
+            RalteRen.baseclass.baseform f = newform();
+            framegrid g = addgrid(f, "grid_m", "fgtest_dicttype");
+            g.retrieve();
+            Assert.Equal("*类别编码", g.gridview.Columns.ColumnByFieldName("typecode").Caption);
+            g.f_addrow();
+            g.gridview.SetFocusedRowCellValue("typename", "没有编码");
+            List<string> msgs = new List<string>();
+            Assert.Equal(-1, withmsg(g.f_update, msgs));
+            Assert.Equal(new[] { "带*号的列不能为空，请完善！" }, msgs);
+            Assert.Equal(1, g.U_DT.GetChanges().Rows.Count);
+            f.Close();
+        }
+
+        [Fact]
+        public void child_grid_follows_the_master_row()
+        {
+            RalteRen.baseclass.baseform f = newform();
+            framegrid m = addgrid(f, "grid_m", "fgtest_dicttype");
+            framegrid d = addgrid(f, "grid_d", "fgtest_dict");
+            d.U_pkcolumn = "typecode";
+            d.U_fkcolumn = "typecode";
+            d.U_parentgrid = m;
+            m.retrieve();
+            Assert.Equal(new[] { "fgt01a", "fgt01b" }, col(d, "code"));
+            m.gridview.FocusedRowHandle = 1;
+            Assert.Equal(new[] { "fgt02a" }, col(d, "code"));
+
+            // the master row keeps its details: it can't be deleted before them
+            List<string> msgs = new List<string>();
+            Assert.Equal(-1, withmsg(m.f_deleterow, msgs));
+            Assert.Equal(new[] { "子窗口中还有数据，请先删除明细！" }, msgs);
+            // a new detail row takes the master's key
+            d.f_addrow();
+            Assert.Equal("fgt02", d.gridview.GetFocusedRowCellValue("typecode"));
+            m.gridview.FocusedRowHandle = 2;
+            Assert.Empty(col(d, "code"));
+            f.Close();
+        }
+    }
+}

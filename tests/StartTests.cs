@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RalteRen.Tests
+{
+    // The start: mainframe's menu from the user's rights, and the chat window against stubs/msgserver.
+    public class StartTests
+    {
+        static List<string> menutexts(ToolStripItemCollection items)
+        {
+            List<string> texts = new List<string>();
+            foreach (ToolStripItem item in items)
+            {
+                texts.Add(item.Text);
+                if (item is ToolStripMenuItem) texts.AddRange(menutexts(((ToolStripMenuItem)item).DropDownItems));
+            }
+            return texts;
+        }
+
+        [Fact]
+        public void menu_holds_only_the_users_rights()
+        {
+            mainframe frm = new mainframe();
+            frm.f_createmenu("u0000000-0000-0000-0000-000000000001");
+            Assert.Contains("字典管理", menutexts(frm.MainMenuStrip.Items));
+
+            // a user holding no right gets only the chat window's item
+            mainframe frm2 = new mainframe();
+            frm2.f_createmenu("nobody");
+            Assert.Equal(new List<string> { "系统消息" }, menutexts(frm2.MainMenuStrip.Items));
+        }
+
+        static T field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        [Fact]
+        public void chat_message_reaches_other_client_and_reply_shows()
+        {
+            TcpClient other = new TcpClient("127.0.0.1", 8021);
+            NetworkStream ns = other.GetStream();
+            main_msgshow_new frm = new main_msgshow_new();
+            frm.GetType().GetField("ip", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, "127.0.0.1");
+            frm.GetType().GetField("portno", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, "8021");
+            frm.Show();
+            TextBox textBox1 = field<TextBox>(frm, "textBox1");
+            TextBox tb_all = field<TextBox>(frm, "tb_all");
+            Button button2 = field<Button>(frm, "button2");
+
+            textBox1.Text = "你好";
+            button2.PerformClick();
+            byte[] buffer = new byte[1024];
+            ns.ReadTimeout = 5000;
+            Assert.Equal("你好", Encoding.UTF8.GetString(buffer, 0, ns.Read(buffer, 0, buffer.Length)));
+
+            byte[] reply = Encoding.UTF8.GetBytes("talk:收到");
+            ns.Write(reply, 0, reply.Length);
+            for (int i = 0; i < 50 && !tb_all.Text.Contains("收到"); i++) { Application.DoEvents(); Thread.Sleep(100); }
+            Assert.Contains("客服 ", tb_all.Text);
+            Assert.Contains("收到", tb_all.Text);
+
+            // an empty text sends nothing
+            textBox1.Text = "";
+            button2.PerformClick();
+            ns.ReadTimeout = 1000;
+            Assert.Throws<IOException>(() => ns.Read(buffer, 0, buffer.Length));
+
+            frm.Close();
+            other.Close();
+        }
+    }
+}
