@@ -226,11 +226,17 @@ insert into wf_demo_apply (id, sheetno, title, amount, applyer, flowstate, projc
 ('a0000000-0000-0000-0000-000000000001', 'SQ001', '差旅费报销申请', 1200, '系统管理员', '新建', 'P001', '01', '系统管理员', localtimestamp),
 ('a0000000-0000-0000-0000-000000000002', 'SQ002', '办公用品采购申请', 800, '系统管理员', '新建', 'P001', '01', '系统管理员', localtimestamp);
 
--- the report fw_flow_done shows on its 业务数据 tab
-insert into rep_report (id, reportcode, reportname, temp_id, note, createdate) values
-('r0000000-0000-0000-0000-000000000001', 'rep_demo_apply', '费用申请单', 'rep_demo_apply', '', localtimestamp);
-insert into rep_express (id, reportcode, sheetname, expcode, express, sqltext, note, createdate) values
-('x0000000-0000-0000-0000-000000000001', 'rep_demo_apply', '费用申请单', 'dt_reportdata', '', $$select sheetno,title,amount,applyer,flowstate from wf_demo_apply where id='{0}'$$, '', localtimestamp);
+-- the report fw_flow_done shows on its 业务数据 tab (template lines/tab-separated cells, cell -> data column)
+insert into rep_report (id, reportcode, reportname, temp_id, tempdata, note, createdate) values
+('r0000000-0000-0000-0000-000000000001', 'rep_demo_apply', '费用申请单', 'rep_demo_apply', E'费用申请单\n单号\t\n标题\t\n金额\t\n申请人\t\n流程状态\t', '', localtimestamp);
+insert into rep_express (id, reportcode, sheetname, expcode, express, note, createdate) values
+('x0000000-0000-0000-0000-000000000001', 'rep_demo_apply', '费用申请单', 'B2', 'sheetno', '', localtimestamp),
+('x0000000-0000-0000-0000-000000000002', 'rep_demo_apply', '费用申请单', 'B3', 'title', '', localtimestamp),
+('x0000000-0000-0000-0000-000000000003', 'rep_demo_apply', '费用申请单', 'B4', 'amount', '', localtimestamp),
+('x0000000-0000-0000-0000-000000000004', 'rep_demo_apply', '费用申请单', 'B5', 'applyer', '', localtimestamp),
+('x0000000-0000-0000-0000-000000000005', 'rep_demo_apply', '费用申请单', 'B6', 'flowstate', '', localtimestamp);
+insert into rep_datasql (id, reportcode, tablecode, createdate) values
+('q0000000-0000-0000-0000-000000000001', 'rep_demo_apply', 'wf_demo_apply_rep', localtimestamp);
 
 -- wf_demo: 开始 -> 部门审批 (张三) -> 财务审批 (李四, 王五 is told) -> 结束
 -- wf_demo_branch: 开始 -> amount > 1000: 大额审批 (张三, all next nodes) -> 会签甲 (李四) + 会签乙 (王五) -> 汇总 (张三) -> 结束
@@ -282,6 +288,8 @@ insert into wf_flow_define_d (id, mainid, flowcode, sortno, nodecode, nodename, 
 insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, pagesortcol, systemcode, updatetable) values
 -- the after-action of wf_demo: govalue/returnvalue@dataid
 ('wf_demo_apply_state', 'wf_demo_apply', '费用申请流程状态', $$update wf_demo_apply set flowstate='{0}', modifydate=localtimestamp where id='{1}'$$, '', '', 'WF', ''),
+-- the data of the report rep_demo_apply: dataid
+('wf_demo_apply_rep', 'wf_demo_apply', '费用申请单数据', $$select * from wf_demo_apply where id='{0}' and (1=1)$$, '', '', 'WF', ''),
 ('wf_get_report_select', 'rep_report', '选择报表', $$select reportcode,reportname,temp_id,note from rep_report where (1=1) order by reportcode$$, '', 'reportcode', 'WF', ''),
 -- flowcode@workid@parentnodeid@todoid: open todos of the merge node's other predecessors (Int32)
 ('wf_get_next_todo_count', 'wf_flow_todo', '会签未完成数', $$select cast(count(1) as int) as cnt from wf_flow_todo where workid='{1}' and state='0' and id<>'{3}' and strpos(',' || replace('{2}',' ','') || ',', ',' || nodecode || ',') > 0$$, '', '', 'WF', ''),
@@ -339,3 +347,68 @@ insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, p
 -- the picker's list of chosen people: the designer SQL; it opens empty ("aaa" is no id)
 ('fw_emp_info_select', 'sys_emp_info', '已选人员', $$ SELECT id , empno,empname,empsex,deptcode,worktype,posttype,workteam,emptype,sortno FROM  sys_emp_info       
  where  (1=1) and id='{0}'$$, '', 'sortno', 'WF', '');
+
+-- ============================================================================
+-- Administration screens, issue 7 part B (auth_user2pope, auth_user2dept_set, auth_faq_*,
+-- auth_tableinfo, auth_data_trans; tests/AuthSystemTests.cs)
+-- ============================================================================
+-- two users to give rights to (用户授权) and the functions and data rights of 人员基本信息设置
+insert into sys_user (userid, usercode, username, userstatus, islogin, projcode, comcode, createdate) values
+('u-qx-0001', 'qxa', '授权甲', '正常', '0', 'P001', '01', localtimestamp),
+('u-qx-0002', 'qxb', '授权乙', '正常', '0', 'P001', '01', localtimestamp);
+
+insert into sys_func (id, mainid, funcname, funccode, winfunc, popetype, createdate) values
+('f-m1002-01', 'm1002', '增加', 'add', 'toolStripButton1', '功能', localtimestamp),
+('f-m1002-02', 'm1002', '删除', 'delete', 'toolStripButton2', '功能', localtimestamp),
+('f-m1002-03', 'm1002', '本部门人员', 'dept', 'deptcode', '行权限', localtimestamp),
+('f-m1002-04', 'm1002', '工资列', 'salary', 'salarymonth', '列权限', localtimestamp);
+
+-- ============================================================================
+-- Tree, attachments and reports (frametreelist, U_FILE_UP, cellreport)
+-- A report: rep_report.tempdata holds the template cells (rows by line, columns by tab);
+-- rep_express puts a data column (express) into a cell (expcode, e.g. B2); rep_datasql names the
+-- queries that give the data.
+-- ============================================================================
+insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, pagesortcol, systemcode, updatetable) values
+('sys_dept_tree', 'sys_dept_info', '部门树', $$select id,parentid,deptcode,deptname,sortno,creater,createdate,modifier,modifydate from sys_dept_info where (1=1)$$, 'sys_dept_info', 'sortno', 'SYS', 'sys_dept_info'),
+('rep_cell_express_get', 'rep_express', '报表取数公式', $$select reportcode,expcode,express from rep_express where reportcode='{0}' and (1=1)$$, 'rep_express', 'expcode', 'SYS', ''),
+('rep_cell_datasql_get', 'rep_datasql', '报表数据集', $$select reportcode,tablecode from rep_datasql where reportcode='{0}' and (1=1)$$, 'rep_datasql', 'tablecode', 'SYS', ''),
+('rep_dept_data', 'sys_dept_info', '部门信息表数据', $$select deptcode,deptname,sortno from sys_dept_info where id='{0}' and (1=1)$$, 'sys_dept_info', '', 'SYS', '');
+
+insert into rep_report (id, reportcode, reportname, temp_id, tempdata, createdate) values
+('r4000000-0000-0000-0000-000000000001', 'rep_dept', '部门信息表', 'T001', E'部门信息表\n部门编码\t\n部门名称\t\n排序号\t', localtimestamp);
+
+insert into rep_express (id, reportcode, expcode, express, createdate) values
+('x4000000-0000-0000-0000-000000000001', 'rep_dept', 'B2', 'deptcode', localtimestamp),
+('x4000000-0000-0000-0000-000000000002', 'rep_dept', 'B3', 'deptname', localtimestamp),
+('x4000000-0000-0000-0000-000000000003', 'rep_dept', 'B4', 'sortno', localtimestamp);
+
+insert into rep_datasql (id, reportcode, tablecode, createdate) values
+('q4000000-0000-0000-0000-000000000001', 'rep_dept', 'rep_dept_data', localtimestamp);
+
+-- 兼职单位设置 from the menu, for the user the program runs as; 授权甲 already works in 综合办公室
+insert into sys_menu (popedomid, popedomname, parentid, popeorder, useflag, dllname, windowfullname, openparm, createdate) values
+('m1009', '兼职单位设置', 'm10', 19, '0', 'RalteRen.auth.dll', 'RalteRen.auth.auth_user2dept_set', '', localtimestamp),
+('m1010', '窗口选择', 'm10', 20, '0', 'RalteRen.auth.dll', 'RalteRen.auth.auth_windowselect', '', localtimestamp);
+insert into sys_user2pope (userid, popedomid) values
+('u0000000-0000-0000-0000-000000000001', 'm1009'), ('u0000000-0000-0000-0000-000000000001', 'm1010');
+insert into sys_user2org (id, userid, usercode, username, deptid, deptcode, deptname, deptcomcode, deptcomname, comshortname, sortno) values
+('o-qx-0001', 'u-qx-0001', 'qxa', '授权甲', 'd0000000-0000-0000-0000-000000000002', '0101', '综合办公室', '01', '总公司', '总公司', 1);
+
+-- SQL语句管理: a definition whose columns 解析 reads from its SQL, and one without the (1=1) marker
+insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, pagesortcol, systemcode, updatetable, createdate) values
+('a_qx_faq', 'sys_faq', '问题（解析测试）', $$select faqcode,faqtitle,state,faqdate from sys_faq where (1=1)$$, 'sys_faq', 'faqdate', 'SYS', 'sys_faq', localtimestamp),
+('a_qx_nomark', 'sys_faq', '问题（无占位符）', $$select faqcode,faqtitle from sys_faq$$, 'sys_faq', 'faqcode', 'SYS', 'sys_faq', localtimestamp);
+
+-- ============================================================================
+-- Administration screens, issue 7 part A (auth_employee, auth_dict_all, auth_dictset,
+-- auth_project_set and its dialogs, auth_emp_select; tests/AuthAdminTests.cs)
+-- ============================================================================
+-- 人员选择 from the menu (its plain constructor: the employees without a department); its other
+-- two modes have no opener in the program
+insert into sys_menu (popedomid, popedomname, parentid, popeorder, useflag, dllname, windowfullname, openparm, createdate) values
+('m1011', '人员选择', 'm10', 21, '0', 'RalteRen.auth.dll', 'RalteRen.auth.auth_emp_select', '', localtimestamp);
+insert into sys_user2pope (userid, popedomid) values ('u0000000-0000-0000-0000-000000000001', 'm1011');
+-- an employee not yet in a department
+insert into sys_emp_info (id, empno, empname, empsex, state, sortno, projcode, comcode, createdate) values
+('e7000000-0000-0000-0000-000000000001', 'E701', '赵六', '男', '在职', 5, 'P001', '01', localtimestamp);

@@ -544,3 +544,30 @@ create table wf_demo_apply (
     comcode varchar(50),
     creater varchar(50), createdate timestamp, modifier varchar(50), modifydate timestamp
 );
+
+-- ============================================================================
+-- Reports (cellreport): the data sets of a report. Each names a sys_table_info query that is run
+-- with the report condition (the record id) as {0}; its rows are the report's dt_reportdata.
+-- ============================================================================
+create table rep_datasql (
+    id varchar(50) primary key default gen_random_uuid()::text,
+    reportcode varchar(100),
+    tablecode varchar(100),
+    note varchar(500),
+    createdate timestamp, modifydate timestamp
+);
+
+-- ============================================================================
+-- Administration screens, issue 7 part B: auth_tableinfo's 解析 sizes and types the columns by the
+-- catalogue's SQL Server type names (varchar, char, datetime, numeric, decimal, ...)
+-- ============================================================================
+create or replace view v_sys_column_list as
+select c.table_name::varchar(100) as tablename,
+       c.column_name::varchar(100) as colname,
+       coalesce(col_description((quote_ident(c.table_schema) || '.' || quote_ident(c.table_name))::regclass, c.ordinal_position::int), c.column_name)::varchar(200) as colnote,
+       (case c.data_type when 'character varying' then 'varchar' when 'character' then 'char'
+            when 'timestamp without time zone' then 'datetime' when 'timestamp with time zone' then 'datetime'
+            when 'integer' then 'int' when 'double precision' then 'float' else c.data_type end)::varchar(50) as coltype,
+       coalesce(c.character_maximum_length, c.numeric_precision, 0)::integer as collen
+from information_schema.columns c
+where c.table_schema = 'public';

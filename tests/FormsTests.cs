@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using RalteRen.baseclass;
 using Xunit;
 
 namespace RalteRen.Tests
 {
-    // Every form of 001, 002 and 004 builds from its designer code and resources and shows with the
-    // user's context, as the menu opens it (several load data: bash stubs/start-services.sh).
+    // Every form of 001, 002 and 004 builds from its designer code, resources and base form, and
+    // shows with the user's context as its opener gives it; many load data on Load
+    // (bash stubs/start-services.sh).
     public class FormsTests
     {
         [Theory]
@@ -47,13 +50,32 @@ namespace RalteRen.Tests
         [InlineData(typeof(RalteRen.flow.fw_start_node_select), "节点选择")]
         public void form_constructs_and_shows(Type type, string text)
         {
-            globalvar.cct.userid = "admin";
+            globalvar.cct.userid = "u0000000-0000-0000-0000-000000000001";
             Form frm = (Form)Activator.CreateInstance(type);
-            if (frm is RalteRen.controls.baseform) ((RalteRen.controls.baseform)frm).wincct = globalvar.cct.clone();
-            frm.Show();
-            Application.DoEvents();
             Assert.Equal(text, frm.Text);
+            // the opener's fields: the context, the menu parameter (auth_dictset's dictionary type), "" for the rest
+            foreach (FieldInfo f in type.GetFields())
+                if (f.FieldType == typeof(string) && f.GetValue(frm) == null) f.SetValue(frm, "");
+            RalteRen.controls.baseform bf = frm as RalteRen.controls.baseform;
+            if (bf != null)
+            {
+                bf.wincct = globalvar.cct.clone();
+                bf.openparm = "sex";
+            }
+            Assert.Empty(TestUi.answering(() => { frm.Show(); Application.DoEvents(); }));
+            Assert.True(frm.Visible);
             frm.Close();
+        }
+
+        [Fact]
+        public void menu_form_closes_when_the_user_lacks_its_right()
+        {
+            globalvar.cct.userid = "u0000000-0000-0000-0000-000000000001";
+            RalteRen.auth.auth_dict_all frm = new RalteRen.auth.auth_dict_all();
+            frm.Modelid = "no_such_menu";
+            List<string> msgs = TestUi.answering(() => { frm.Show(); Application.DoEvents(); Application.DoEvents(); });
+            Assert.Equal(new List<string> { "您没有该功能的权限！" }, msgs);
+            Assert.True(frm.IsDisposed);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using RalteRen.baseclass;
 using RalteRen.controls;
@@ -19,7 +18,6 @@ namespace RalteRen.Tests
             globalvar.cct.username = "表格测试";
             globalvar.cct.comcode = "c-fgtest";
             globalvar.cct.projcode = "p-fgtest";
-            if (Environment.GetEnvironmentVariable("FGTMP") != null) globalvar.serveradd = Environment.GetEnvironmentVariable("FGTMP"); // TEMP
             globalvar.f_gettableinfo();
         }
 
@@ -55,26 +53,6 @@ namespace RalteRen.Tests
         {
             for (int i = 0; i < g.gridview.RowCount; i++) if (g.gridview.GetRowCellValue(i, "typecode").ToString() == typecode) return i;
             return -1;
-        }
-
-        // the grid reports with MessageBox.Show: a timer on the same thread reads the open box and closes it
-        static int withmsg(Func<int> call, List<string> msgs)
-        {
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
-            t.Interval = 50;
-            t.Tick += delegate
-            {
-                foreach (Form fm in Application.OpenForms)
-                {
-                    if (!fm.GetType().Name.Contains("MessageBox")) continue;
-                    msgs.Add((string)fm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fm));
-                    fm.Close();
-                    break;
-                }
-            };
-            t.Start();
-            try { return call(); }
-            finally { t.Stop(); t.Dispose(); }
         }
 
         [Fact]
@@ -116,15 +94,16 @@ namespace RalteRen.Tests
             g.gridview.SetFocusedRowCellValue("typecode", a);
             g.f_addrow();
             g.gridview.SetFocusedRowCellValue("typecode", b);
-            List<string> msgs = new List<string>();
-            Assert.Equal(1, withmsg(g.f_update, msgs));
-            Assert.Equal(new[] { "数据保存成功！" }, msgs);
+            int rtn = 0;
+            Assert.Equal(new[] { "数据保存成功！" }, TestUi.answering(() => rtn = g.f_update()));
+            Assert.Equal(1, rtn);
 
             g.gridview.SetRowCellValue(handle(g, a), "typename", "改过的名称");
             Assert.Equal("表格测试", g.gridview.GetRowCellValue(handle(g, a), "modifier"));
             g.gridview.FocusedRowHandle = handle(g, b);
             g.f_deleterow();
-            Assert.Equal(1, withmsg(g.f_update, msgs));
+            TestUi.answering(() => rtn = g.f_update());
+            Assert.Equal(1, rtn);
 
             framegrid g2 = addgrid(newform(), "grid_m", "fgtest_dicttype");
             g2.retrieve();
@@ -132,7 +111,8 @@ namespace RalteRen.Tests
             Assert.Equal("改过的名称", g2.gridview.GetRowCellValue(handle(g2, a), "typename"));
             g2.gridview.FocusedRowHandle = handle(g2, a);
             g2.f_deleterow();
-            Assert.Equal(1, withmsg(g2.f_update, msgs));
+            TestUi.answering(() => rtn = g2.f_update());
+            Assert.Equal(1, rtn);
             f.Close();
             g2.FindForm().Close();
         }
@@ -146,9 +126,9 @@ namespace RalteRen.Tests
             Assert.Equal("*类别编码", g.gridview.Columns.ColumnByFieldName("typecode").Caption);
             g.f_addrow();
             g.gridview.SetFocusedRowCellValue("typename", "没有编码");
-            List<string> msgs = new List<string>();
-            Assert.Equal(-1, withmsg(g.f_update, msgs));
-            Assert.Equal(new[] { "带*号的列不能为空，请完善！" }, msgs);
+            int rtn = 0;
+            Assert.Equal(new[] { "带*号的列不能为空，请完善！" }, TestUi.answering(() => rtn = g.f_update()));
+            Assert.Equal(-1, rtn);
             Assert.Equal(1, g.U_DT.GetChanges().Rows.Count);
             f.Close();
         }
@@ -168,9 +148,9 @@ namespace RalteRen.Tests
             Assert.Equal(new[] { "fgt02a" }, col(d, "code"));
 
             // the master row keeps its details: it can't be deleted before them
-            List<string> msgs = new List<string>();
-            Assert.Equal(-1, withmsg(m.f_deleterow, msgs));
-            Assert.Equal(new[] { "子窗口中还有数据，请先删除明细！" }, msgs);
+            int rtn = 0;
+            Assert.Equal(new[] { "子窗口中还有数据，请先删除明细！" }, TestUi.answering(() => rtn = m.f_deleterow()));
+            Assert.Equal(-1, rtn);
             // a new detail row takes the master's key
             d.f_addrow();
             Assert.Equal("fgt02", d.gridview.GetFocusedRowCellValue("typecode"));

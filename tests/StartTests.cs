@@ -37,6 +37,24 @@ namespace RalteRen.Tests
             Assert.Equal(new List<string> { "系统消息" }, menutexts(frm2.MainMenuStrip.Items));
         }
 
+        [Fact]
+        public void menu_leaf_opens_its_form_with_the_menu_parameters()
+        {
+            mainframe frm = new mainframe();
+            frm.f_createmenu("u0000000-0000-0000-0000-000000000001");
+            ToolStripMenuItem top = (ToolStripMenuItem)frm.MainMenuStrip.Items[1];
+            Assert.Equal("系统管理", top.Text);
+            ToolStripItem leaf = top.DropDownItems[4];
+            Assert.Equal("性别字典", leaf.Text);
+            List<string> msgs = TestUi.answering(() => leaf.PerformClick());
+            Assert.Empty(msgs);
+            RalteRen.controls.baseform child = (RalteRen.controls.baseform)frm.MdiChildren[0];
+            Assert.Equal("RalteRen.auth.auth_dictset", child.GetType().FullName);
+            Assert.Equal("sex", child.openparm);
+            Assert.Equal("m1005", child.Modelid);
+            frm.Close();
+        }
+
         static T field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);

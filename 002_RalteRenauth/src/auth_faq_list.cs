@@ -61,7 +61,7 @@ namespace RalteRen.auth
         /// <summary>
         /// This one service address is used for loading, refreshing replies and uploading.
         /// </summary>
-        string wcfurl = "http://203.0.113.10:8020/SolnoTor.svc";
+        string wcfurl = globalvar.serveradd + "SolnoTor.svc";
         private System.Windows.Forms.ToolStripButton toolStripButton5;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
         private System.Windows.Forms.ToolStripButton toolStripButton7;

@@ -168,8 +168,8 @@ namespace RalteRen.auth
             this.framegrid1.U_DT = null;
             this.framegrid1.U_fkcolumn = "";
             this.framegrid1.U_ibautosetreadonly = true;
-            this.framegrid1.U_newsql = " SELECT a.projcode,b.USERCODE,b.USERNAME ，a.userid FROM sys_user2proj a,sys_user b\r\n WHERE a.userid = b.USERID and a.projcode='{0}' and (1=1)";
-            this.framegrid1.U_oldsql = " SELECT a.projcode,b.USERCODE,b.USERNAME ，a.userid FROM sys_user2proj a,sys_user b\r\n WHERE a.userid = b.USERID and a.projcode='{0}' and (1=1)";
+            this.framegrid1.U_newsql = " SELECT a.projcode,b.USERCODE,b.USERNAME ,a.userid FROM sys_user2proj a,sys_user b\r\n WHERE a.userid = b.USERID and a.projcode='{0}' and (1=1)";
+            this.framegrid1.U_oldsql = " SELECT a.projcode,b.USERCODE,b.USERNAME ,a.userid FROM sys_user2proj a,sys_user b\r\n WHERE a.userid = b.USERID and a.projcode='{0}' and (1=1)";
             this.framegrid1.U_pagecontrol = null;
             this.framegrid1.U_pageordercolumn = "";
             this.framegrid1.U_parentgrid = null;

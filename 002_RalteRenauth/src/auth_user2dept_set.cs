@@ -33,6 +33,13 @@ namespace RalteRen.auth
        
         private void auth_user2dept_set_Load(object sender, System.EventArgs e)
         {
+            //从菜单打开时没有传入用户，取当前用户
+            if (this.userid == "")
+            {
+                this.userid = this.wincct.userid;
+                this.usercode = this.wincct.usercode;
+                this.username = this.wincct.username;
+            }
           
             // The grid query filters sys_user2org by userid, so the caller must set these fields
             // before the form loads.

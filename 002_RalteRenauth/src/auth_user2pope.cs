@@ -128,9 +128,9 @@ namespace RalteRen.auth
             {
                 for (int i = 0; i < tns.Count; i++)
                 {
+                    tns[i].Checked = false;
                     if (tns[i].Expanded)
                     {
-                        tns[i].Checked = false;
                         List<TreeListNode> items = frametreelist1.f_getallsubnodes(tns[i]);
                         for (int k = 0; k < items.Count; k++)
                         {

@@ -104,7 +104,8 @@ namespace RalteRen.controls
                 if (_ibcheckauth && _modelid != "" && !f_checkauth())
                 {
                     MessageBox.Show("您没有该功能的权限！", "提示");
-                    this.Close();
+                    //加载完再关闭（加载中关闭子窗口会出错）
+                    this.BeginInvoke(new MethodInvoker(this.Close));
                     return;
                 }
             }

@@ -77,7 +77,7 @@ namespace RalteRen.controls
             Dictionary<string, string> colmap = new Dictionary<string, string>();
             foreach (DataColumn dc in dt.Columns)
             {
-                string title = dc.ColumnName.Trim();
+                string title = dc.ColumnName.Trim().Replace("*", "");
                 for (int i = 0; i < fg.gridview.Columns.Count; i++)
                 {
                     GridColumn gc = fg.gridview.Columns[i];

@@ -86,6 +86,7 @@ namespace RalteRen.flow
             {
                 activtyid  = dr_start[0]["id"].ToString();
                 startcode = dr_start[0]["nodecode"].ToString();
+                nextnodeselect = dr_start[0]["nextnodeselect"].ToString();
             }
             else
             {

@@ -55,6 +55,45 @@ namespace RalteRen.flow
             this.Close();
         }
 
+        //上一节点：从本流程的其他节点中选择，存节点编码
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            if (this.gd == null || this.gd.gridview.FocusedRowHandle < 0) return;
+            fw_flow_node_select frm = new fw_flow_node_select();
+            frm.mainid = this.gd.gridview.GetFocusedRowCellValue("mainid").ToString();
+            frm.id = this.gd.gridview.GetFocusedRowCellValue("id").ToString();
+            frm.StartPosition = FormStartPosition.CenterScreen;
+            frm.ShowDialog();
+            if (frm.nodeids == "") return;
+            this.gd.gridview.SetFocusedRowCellValue("parentnodeid", frm.nodeids);
+            devTextEdit9.EditValue = frm.nodenames;
+        }
+
+        //默认处理人
+        private void toolStripButton4_Click(object sender, EventArgs e)
+        {
+            if (this.gd == null || this.gd.gridview.FocusedRowHandle < 0) return;
+            fw_dept_emplist frm = new fw_dept_emplist();
+            frm.StartPosition = FormStartPosition.CenterScreen;
+            frm.ShowDialog();
+            if (frm.DialogResult != DialogResult.OK) return;
+            this.gd.gridview.SetFocusedRowCellValue("defaultoperid", frm.empid);
+            this.gd.gridview.SetFocusedRowCellValue("defaultopercode", frm.empno);
+            devTextEdit7.EditValue = frm.empname;
+        }
+
+        //抄送人：流转到本节点时通知的人员
+        private void toolStripButton5_Click(object sender, EventArgs e)
+        {
+            if (this.gd == null || this.gd.gridview.FocusedRowHandle < 0) return;
+            fw_dept_emplist frm = new fw_dept_emplist();
+            frm.StartPosition = FormStartPosition.CenterScreen;
+            frm.ShowDialog();
+            if (frm.DialogResult != DialogResult.OK) return;
+            this.gd.gridview.SetFocusedRowCellValue("secondoperid", frm.empid);
+            devTextEdit8.EditValue = frm.empname;
+        }
+
         /// <summary>
         /// 必需的设计器变量。
         /// </summary>
@@ -78,6 +117,9 @@ namespace RalteRen.flow
             this.frametoolbar1 = new RalteRen.controls.frametoolbar();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButton5 = new System.Windows.Forms.ToolStripButton();
             this.baselayout1 = new RalteRen.controls.baselayout();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.devTextEdit1 = new RalteRen.controls.devTextEdit(this.components);
@@ -163,6 +205,9 @@ namespace RalteRen.flow
             this.frametoolbar1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.frametoolbar1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripButton1,
+            this.toolStripButton3,
+            this.toolStripButton4,
+            this.toolStripButton5,
             this.toolStripButton2});
             this.frametoolbar1.Location = new System.Drawing.Point(0, 0);
             this.frametoolbar1.MoveFirstItem = null;
@@ -190,6 +235,27 @@ namespace RalteRen.flow
             this.toolStripButton2.Size = new System.Drawing.Size(36, 22);
             this.toolStripButton2.Text = "关闭";
             this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            // 
+            // toolStripButton3
+            // 
+            this.toolStripButton3.Name = "toolStripButton3";
+            this.toolStripButton3.Size = new System.Drawing.Size(60, 22);
+            this.toolStripButton3.Text = "上一节点";
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
+            // 
+            // toolStripButton4
+            // 
+            this.toolStripButton4.Name = "toolStripButton4";
+            this.toolStripButton4.Size = new System.Drawing.Size(72, 22);
+            this.toolStripButton4.Text = "默认处理人";
+            this.toolStripButton4.Click += new System.EventHandler(this.toolStripButton4_Click);
+            // 
+            // toolStripButton5
+            // 
+            this.toolStripButton5.Name = "toolStripButton5";
+            this.toolStripButton5.Size = new System.Drawing.Size(48, 22);
+            this.toolStripButton5.Text = "抄送人";
+            this.toolStripButton5.Click += new System.EventHandler(this.toolStripButton5_Click);
             // 
             // baselayout1
             // 
@@ -563,6 +629,9 @@ namespace RalteRen.flow
         private RalteRen.controls.frametoolbar frametoolbar1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripButton toolStripButton4;
+        private System.Windows.Forms.ToolStripButton toolStripButton5;
         private RalteRen.controls.baselayout baselayout1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private RalteRen.controls.devTextEdit devTextEdit1;

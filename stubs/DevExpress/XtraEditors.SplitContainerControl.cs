@@ -46,6 +46,12 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { PerformLayout(); }
 
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            PerformLayout();
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);

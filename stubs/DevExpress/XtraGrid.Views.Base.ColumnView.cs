@@ -291,6 +291,12 @@ namespace DevExpress.XtraGrid.Views.Base
         private void dv_listchanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) return;
+            // a value of a sorted column moved the focused row: the focus goes with it
+            if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == focused && e.NewIndex >= 0)
+            {
+                set_focus(e.NewIndex, false);
+                return;
+            }
             clamp_focus();
         }
 

@@ -134,7 +134,7 @@ namespace RalteRen.dataserver
 
         public static void querygriddata(CurContext cct)
         {
-            DataTable dt = runnamed(cct, cct.cur_tablecode, cct.cur_paravalues, null, new List<object>(), cct.cur_tablecode);
+            DataTable dt = runnamed(cct, cct.cur_tablecode, cct.cur_paravalues, null, new List<object>(), string.IsNullOrEmpty(cct.cur_tablename) ? cct.cur_tablecode : cct.cur_tablename);
             cct.cur_dataset = new DataSet();
             cct.cur_dataset.Tables.Add(dt);
         }

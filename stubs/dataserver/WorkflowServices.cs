@@ -96,7 +96,7 @@ namespace RalteRen.dataserver
 
         /// <summary>
         /// workid@dataid@nodecode@flowcode@reportcode[,reportcode]: what fw_flow_done shows. cur_databyte =
-        /// dt_rep, dt_exp, dt_datasql, dt_reportdata (the report), dt_file (attachments of dataid), dt_log,
+        /// dt_rep, dt_exp, dt_datasql, dt_reportdata (the reports, as RalteRen.report.cellreport reads them), dt_file (attachments of dataid), dt_log,
         /// dt_todo (this instance's todos, unchanged so that the caller's GetChanges holds only its new
         /// rows) and dt_node (the instance nodes after nodecode; none when nodecode is empty).
         /// </summary>
@@ -110,12 +110,15 @@ namespace RalteRen.dataserver
             {
                 ds.Tables.Add(Db.query(c, "select * from rep_report where reportcode = any(@p0)", new object[] { reports }, "dt_rep", null));
                 ds.Tables.Add(Db.query(c, "select * from rep_express where reportcode = any(@p0)", new object[] { reports }, "dt_exp", null));
-                DataTable sqls = Db.query(c, "select reportcode, expcode, sqltext from rep_express where reportcode = any(@p0) and isnull(sqltext,'') <> '' order by reportcode, expcode", new object[] { reports }, "dt_datasql", null);
+                DataTable sqls = Db.query(c, "select * from rep_datasql where reportcode = any(@p0)", new object[] { reports }, "dt_datasql", null);
                 ds.Tables.Add(sqls);
-                // the data of the first report's first data SQL, {0} = dataid
-                DataTable data = sqls.Rows.Count == 0 ? new DataTable()
-                    : Db.query(c, Convert.ToString(sqls.Rows[0]["sqltext"]).Replace("{0}", dataid.Replace("'", "''")), null, "dt_reportdata", null);
-                data.TableName = "dt_reportdata";
+                // each data set of the reports (a named query) with {0} = dataid, as cellreport.f_show_report does
+                DataTable data = new DataTable("dt_reportdata");
+                foreach (DataRow r in sqls.Rows)
+                {
+                    DataTable ti = Db.query(c, "select sqltext from sys_table_info where tablecode=@p0", new object[] { r["tablecode"] }, "ti", null);
+                    if (ti.Rows.Count > 0) data.Merge(Db.query(c, f_fill(Convert.ToString(ti.Rows[0][0]), new string[] { dataid }), null, "dt_reportdata", null));
+                }
                 ds.Tables.Add(data);
                 ds.Tables.Add(Db.query(c, "select * from sys_ftpfile where recordid=@p0 order by createdate", new object[] { dataid }, "dt_file", null));
                 ds.Tables.Add(Db.query(c, "select * from wf_flow_log where workid=@p0 order by sendtime", new object[] { workid }, "dt_log", null));
