@@ -123,8 +123,7 @@ namespace RalteRen.Tests
             typeof(U_FILE_UP).GetField("foldPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(up, Path.Combine(dir, "down"));
             up.button2.PerformClick();
             string downloaded = Path.Combine(dir, "down", "合同.pdf");
-            for (int i = 0; i < 100 && !File.Exists(downloaded); i++) Thread.Sleep(100);
-            Thread.Sleep(200);
+            for (int i = 0; i < 100 && !(File.Exists(downloaded) && new FileInfo(downloaded).Length == bytes.Length); i++) Thread.Sleep(100);
             Assert.Equal(bytes, File.ReadAllBytes(downloaded));
 
             // delete: row and server file gone

@@ -509,6 +509,8 @@ namespace DevExpress.XtraTreeList
 
         internal void f_removenode(TreeListNodes coll, TreeListNode node)
         {
+            // a node is removed from the collection that holds it, whichever collection is called
+            if (!coll.list.Contains(node)) coll = node.ParentNode != null ? node.ParentNode.Nodes : Nodes;
             if (!coll.list.Contains(node)) return;
             coll.list.Remove(node);
             if (node.row != null && node.row.RowState != DataRowState.Deleted && node.row.RowState != DataRowState.Detached)
