@@ -363,6 +363,20 @@ insert into sys_func (id, mainid, funcname, funccode, winfunc, popetype, created
 ('f-m1002-03', 'm1002', '本部门人员', 'dept', 'deptcode', '行权限', localtimestamp),
 ('f-m1002-04', 'm1002', '工资列', 'salary', 'salarymonth', '列权限', localtimestamp);
 
+-- 兼职单位设置 from the menu, for the user the program runs as; 授权甲 already works in 综合办公室
+insert into sys_menu (popedomid, popedomname, parentid, popeorder, useflag, dllname, windowfullname, openparm, createdate) values
+('m1009', '兼职单位设置', 'm10', 19, '0', 'RalteRen.auth.dll', 'RalteRen.auth.auth_user2dept_set', '', localtimestamp),
+('m1010', '窗口选择', 'm10', 20, '0', 'RalteRen.auth.dll', 'RalteRen.auth.auth_windowselect', '', localtimestamp);
+insert into sys_user2pope (userid, popedomid) values
+('u0000000-0000-0000-0000-000000000001', 'm1009'), ('u0000000-0000-0000-0000-000000000001', 'm1010');
+insert into sys_user2org (id, userid, usercode, username, deptid, deptcode, deptname, deptcomcode, deptcomname, comshortname, sortno) values
+('o-qx-0001', 'u-qx-0001', 'qxa', '授权甲', 'd0000000-0000-0000-0000-000000000002', '0101', '综合办公室', '01', '总公司', '总公司', 1);
+
+-- SQL语句管理: a definition whose columns 解析 reads from its SQL, and one without the (1=1) marker
+insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, pagesortcol, systemcode, updatetable, createdate) values
+('a_qx_faq', 'sys_faq', '问题（解析测试）', $$select faqcode,faqtitle,state,faqdate from sys_faq where (1=1)$$, 'sys_faq', 'faqdate', 'SYS', 'sys_faq', localtimestamp),
+('a_qx_nomark', 'sys_faq', '问题（无占位符）', $$select faqcode,faqtitle from sys_faq$$, 'sys_faq', 'faqcode', 'SYS', 'sys_faq', localtimestamp);
+
 -- ============================================================================
 -- Tree, attachments and reports (frametreelist, U_FILE_UP, cellreport)
 -- A report: rep_report.tempdata holds the template cells (rows by line, columns by tab);
@@ -385,20 +399,6 @@ insert into rep_express (id, reportcode, expcode, express, createdate) values
 
 insert into rep_datasql (id, reportcode, tablecode, createdate) values
 ('q4000000-0000-0000-0000-000000000001', 'rep_dept', 'rep_dept_data', localtimestamp);
-
--- 兼职单位设置 from the menu, for the user the program runs as; 授权甲 already works in 综合办公室
-insert into sys_menu (popedomid, popedomname, parentid, popeorder, useflag, dllname, windowfullname, openparm, createdate) values
-('m1009', '兼职单位设置', 'm10', 19, '0', 'RalteRen.auth.dll', 'RalteRen.auth.auth_user2dept_set', '', localtimestamp),
-('m1010', '窗口选择', 'm10', 20, '0', 'RalteRen.auth.dll', 'RalteRen.auth.auth_windowselect', '', localtimestamp);
-insert into sys_user2pope (userid, popedomid) values
-('u0000000-0000-0000-0000-000000000001', 'm1009'), ('u0000000-0000-0000-0000-000000000001', 'm1010');
-insert into sys_user2org (id, userid, usercode, username, deptid, deptcode, deptname, deptcomcode, deptcomname, comshortname, sortno) values
-('o-qx-0001', 'u-qx-0001', 'qxa', '授权甲', 'd0000000-0000-0000-0000-000000000002', '0101', '综合办公室', '01', '总公司', '总公司', 1);
-
--- SQL语句管理: a definition whose columns 解析 reads from its SQL, and one without the (1=1) marker
-insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, pagesortcol, systemcode, updatetable, createdate) values
-('a_qx_faq', 'sys_faq', '问题（解析测试）', $$select faqcode,faqtitle,state,faqdate from sys_faq where (1=1)$$, 'sys_faq', 'faqdate', 'SYS', 'sys_faq', localtimestamp),
-('a_qx_nomark', 'sys_faq', '问题（无占位符）', $$select faqcode,faqtitle from sys_faq$$, 'sys_faq', 'faqcode', 'SYS', 'sys_faq', localtimestamp);
 
 -- ============================================================================
 -- Administration screens, issue 7 part A (auth_employee, auth_dict_all, auth_dictset,

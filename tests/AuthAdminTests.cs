@@ -24,7 +24,6 @@ namespace RalteRen.Tests
 
         public AuthAdminTests()
         {
-            if (Environment.GetEnvironmentVariable("A7TMP") != null) globalvar.serveradd = Environment.GetEnvironmentVariable("A7TMP"); // TEMP
             globalvar.cct.userid = "u0000000-0000-0000-0000-000000000001";
             globalvar.cct.usercode = "admin";
             globalvar.cct.username = "系统管理员";

@@ -200,6 +200,10 @@ namespace RalteRen.Tests
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_nomark");
             Assert.Equal(new[] { "请设置占位符(1=1)" }, TestUi.answering(() => call(f, "toolStripButton1_Click")));
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_faq");
+            m.gridview.SetFocusedRowCellValue("note", "解析测试");
+            Assert.NotNull(m.gridview.GetFocusedRowCellValue("modifydate"));
+            Assert.Equal(new[] { "数据保存成功！" }, TestUi.answering(() => call(f, "tb_update_Click")));
+            Assert.Equal("解析测试", dbclient.getdt("auth_tableinfo_02", "a_qx_faq").Rows[0]["note"]);
             call(f, "toolStripButton1_Click");
             Assert.Equal(new[] { "faqcode", "faqdate", "faqtitle", "state" }, col(d.U_DT, "colname"));
             Assert.Equal(200, Convert.ToInt32(d.gridview.GetRowCellValue(row(d, "colname", "faqtitle"), "width")));

@@ -42,7 +42,8 @@ namespace RalteRen.baseclass
         public static DataSet readdatads(string path)
         {
             DataSet ds = new DataSet();
-            ds.ReadXml(path, XmlReadMode.ReadSchema);
+            // 与 writedata 一样按文件打开（按路径名读时 XmlReader 把 \ 当作 /，Mono 下找不到 writedata 写的文件）
+            using (FileStream fs = File.OpenRead(path)) ds.ReadXml(fs, XmlReadMode.ReadSchema);
             return ds;
         }
     }
