@@ -17,30 +17,6 @@ namespace RalteRen.Tests
     // frametreelist, U_FILE_UP and cellreport against stubs/dataserver (bash stubs/start-services.sh).
     public class TreeFileReportTests
     {
-        /// <summary>
-        /// Runs the action, answering each MessageBox it shows; returns their texts.
-        /// </summary>
-        static List<string> answering(Action action)
-        {
-            List<string> texts = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in new ArrayList(Application.OpenForms))
-                {
-                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (fi == null) continue;
-                    texts.Add((string)fi.GetValue(f));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
-
         static Form host(Control c)
         {
             Form f = new Form();
@@ -77,7 +53,7 @@ namespace RalteRen.Tests
             Assert.Equal(root["id"], added["parentid"]);
             Assert.Equal(root.Nodes.Count, (int)added["sortno"]);
             added["deptname"] = name;
-            Assert.Equal(new List<string> { "数据保存成功！" }, answering(() => Assert.Equal(0, tree.f_update())));
+            Assert.Equal(new List<string> { "数据保存成功！" }, TestUi.answering(() => Assert.Equal(0, tree.f_update())));
 
             tree.retrieve("");
             root = find(tree.Nodes, "总公司");
@@ -86,7 +62,7 @@ namespace RalteRen.Tests
 
             // the row goes again
             tree.u_dt.Select("deptname='" + name + "'")[0].Delete();
-            answering(() => tree.f_update());
+            TestUi.answering(() => tree.f_update());
             tree.retrieve("");
             Assert.Null(find(find(tree.Nodes, "总公司").Nodes, name));
             f.Close();
@@ -141,7 +117,7 @@ namespace RalteRen.Tests
         {
             U_FILE_UP up = new U_FILE_UP();
             up.pkid = pubfunc.f_getguid();
-            List<string> texts = answering(() => upload(up, Path.Combine(Path.GetTempPath(), up.pkid, "none.doc")));
+            List<string> texts = TestUi.answering(() => upload(up, Path.Combine(Path.GetTempPath(), up.pkid, "none.doc")));
             Assert.Single(texts);
             Assert.StartsWith("上传错误！", texts[0]);
             Assert.Empty(dbclient.getdt("sys_ftpfile", up.pkid).Rows);
