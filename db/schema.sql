@@ -239,12 +239,16 @@ create table sys_table (
     sortno integer
 );
 
--- catalogue of table columns: colnote is the column comment, collen its length or precision
+-- catalogue of table columns: colnote is the column comment, collen its length or precision; coltype
+-- by SQL Server's type names (varchar, char, datetime, numeric, decimal, ...), as auth_tableinfo's
+-- 解析 sizes and types the columns
 create view v_sys_column_list as
 select c.table_name::varchar(100) as tablename,
        c.column_name::varchar(100) as colname,
        coalesce(col_description((quote_ident(c.table_schema) || '.' || quote_ident(c.table_name))::regclass, c.ordinal_position::int), c.column_name)::varchar(200) as colnote,
-       c.data_type::varchar(50) as coltype,
+       (case c.data_type when 'character varying' then 'varchar' when 'character' then 'char'
+            when 'timestamp without time zone' then 'datetime' when 'timestamp with time zone' then 'datetime'
+            when 'integer' then 'int' when 'double precision' then 'float' else c.data_type end)::varchar(50) as coltype,
        coalesce(c.character_maximum_length, c.numeric_precision, 0)::integer as collen
 from information_schema.columns c
 where c.table_schema = 'public';
@@ -405,7 +409,11 @@ create table wf_flow_define_d (
     finddept varchar(50),
     flowcode varchar(50),
     tablecode varchar(100),
-    creater varchar(50), createdate timestamp, modifier varchar(50), modifydate timestamp
+    creater varchar(50), createdate timestamp, modifier varchar(50), modifydate timestamp,
+    -- govalue / returnvalue: a node's after-action values. fw_flow_done replaces "comments" in them
+    -- with the handler's text and wf_submit runs the node's tablecode command with value@dataid.
+    govalue varchar(500),
+    returnvalue varchar(500)
 );
 
 -- instance master (one per started flow; id = workid)
@@ -428,7 +436,8 @@ create table wf_flow_ins_m (
     creater varchar(50), createdate timestamp, modifier varchar(50), modifydate timestamp
 );
 
--- instance nodes: wf_flow_define_d copied per workid
+-- instance nodes: wf_flow_define_d copied per workid, a full copy of its definition node
+-- (wf_getflowdefine copies by column name)
 create table wf_flow_ins_d (
     id varchar(50) primary key default gen_random_uuid()::text,
     workid varchar(50),
@@ -445,7 +454,30 @@ create table wf_flow_ins_d (
     secondopername varchar(1000),
     finddept varchar(50),
     thiscondition varchar(1000),
-    creater varchar(50), createdate timestamp
+    creater varchar(50), createdate timestamp,
+    flowcode varchar(50),
+    nextnodeselect varchar(20),
+    parentnodename varchar(500),
+    goto varchar(10),
+    submit varchar(10),
+    returnto varchar(10),
+    transoper varchar(10),
+    replaceoper varchar(10),
+    reading varchar(10),
+    upfile varchar(10),
+    delfile varchar(10),
+    downfile varchar(10),
+    updatefile varchar(10),
+    reportcode varchar(500),
+    reportname varchar(500),
+    reporturl varchar(500),
+    datatablename varchar(100),
+    sqltext text,
+    argcode varchar(100),
+    argtype varchar(50),
+    tablecode varchar(100),
+    govalue varchar(500),
+    returnvalue varchar(500)
 );
 
 -- todos: state "0" open, "3" done, "5" notice
@@ -498,38 +530,6 @@ create table wf_flow_log (
 -- ============================================================================
 -- Workflow engine (stubs/dataserver/WorkflowServices.cs and the 004 forms)
 -- ============================================================================
--- govalue / returnvalue: a node's after-action values. fw_flow_done replaces "comments" in them
--- with the handler's text and wf_submit runs the node's tablecode command with value@dataid.
-alter table wf_flow_define_d
-    add column govalue varchar(500),
-    add column returnvalue varchar(500);
-
--- an instance node is a full copy of its definition node (wf_getflowdefine copies by column name)
-alter table wf_flow_ins_d
-    add column flowcode varchar(50),
-    add column nextnodeselect varchar(20),
-    add column parentnodename varchar(500),
-    add column goto varchar(10),
-    add column submit varchar(10),
-    add column returnto varchar(10),
-    add column transoper varchar(10),
-    add column replaceoper varchar(10),
-    add column reading varchar(10),
-    add column upfile varchar(10),
-    add column delfile varchar(10),
-    add column downfile varchar(10),
-    add column updatefile varchar(10),
-    add column reportcode varchar(500),
-    add column reportname varchar(500),
-    add column reporturl varchar(500),
-    add column datatablename varchar(100),
-    add column sqltext text,
-    add column argcode varchar(100),
-    add column argtype varchar(50),
-    add column tablecode varchar(100),
-    add column govalue varchar(500),
-    add column returnvalue varchar(500);
-
 -- the business table of the seeded flows: fw_flow_oper.startworkflow runs on its rows, the branch
 -- conditions read amount, the after-action writes flowstate
 create table wf_demo_apply (
@@ -557,17 +557,3 @@ create table rep_datasql (
     createdate timestamp, modifydate timestamp
 );
 
--- ============================================================================
--- Administration screens, issue 7 part B: auth_tableinfo's 解析 sizes and types the columns by the
--- catalogue's SQL Server type names (varchar, char, datetime, numeric, decimal, ...)
--- ============================================================================
-create or replace view v_sys_column_list as
-select c.table_name::varchar(100) as tablename,
-       c.column_name::varchar(100) as colname,
-       coalesce(col_description((quote_ident(c.table_schema) || '.' || quote_ident(c.table_name))::regclass, c.ordinal_position::int), c.column_name)::varchar(200) as colnote,
-       (case c.data_type when 'character varying' then 'varchar' when 'character' then 'char'
-            when 'timestamp without time zone' then 'datetime' when 'timestamp with time zone' then 'datetime'
-            when 'integer' then 'int' when 'double precision' then 'float' else c.data_type end)::varchar(50) as coltype,
-       coalesce(c.character_maximum_length, c.numeric_precision, 0)::integer as collen
-from information_schema.columns c
-where c.table_schema = 'public';

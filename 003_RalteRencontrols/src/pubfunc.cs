@@ -5,7 +5,7 @@ using System.IO;
 namespace RalteRen.baseclass
 {
     /// <summary>
-    /// 公共函数
+    /// 公共函数（stubs/dataserver 也编译本文件，只用 System 程序集）
     /// </summary>
     public static class pubfunc
     {

@@ -4,6 +4,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using Npgsql;
+using RalteRen.baseclass;
 using RalteRen.global;
 
 namespace RalteRen.dataserver
@@ -13,14 +14,14 @@ namespace RalteRen.dataserver
         /// <summary>
         /// The sys_table_info row of a named query: sqltext, pagesortcol, maintable.
         /// </summary>
-        class tableinfo
+        internal class tableinfo
         {
             public string sqltext, pagesortcol, maintable, maintablename;
         }
 
         static readonly ConcurrentDictionary<string, tableinfo> infos = new ConcurrentDictionary<string, tableinfo>(StringComparer.OrdinalIgnoreCase);
 
-        static tableinfo getinfo(string code)
+        internal static tableinfo getinfo(string code)
         {
             tableinfo ti;
             if (infos.TryGetValue(code ?? "", out ti)) return ti;
@@ -32,25 +33,22 @@ namespace RalteRen.dataserver
         }
 
         /// <summary>
-        /// The stored SQL with the '@'-separated values put into {0},{1}... as string-literal text.
+        /// The stored SQL with the values put into {0},{1}... as string-literal text.
         /// </summary>
-        static string fillparas(string sql, string paravalues)
+        internal static string fillparas(string sql, string[] vals)
         {
-            string[] vals = (paravalues ?? "").Split('@');
             for (int i = 0; i < vals.Length; i++)
                 sql = sql.Replace("{" + i + "}", vals[i].Replace("'", "''"));
             return sql;
         }
 
         /// <summary>
-        /// Merges the conditions at the "(1=1)" marker; a statement without it is wrapped.
+        /// Merges the conditions at the "(1=1)" marker as the client does (pubfunc.getnewsql).
         /// </summary>
         static string merge(string sql, List<string> conds)
         {
             if (conds.Count == 0) return sql;
-            string c = "(" + string.Join(" and ", conds) + ")";
-            if (sql.Contains("(1=1)")) return sql.Replace("(1=1)", c);
-            return "select * from (" + sql + ") t where " + c;
+            return pubfunc.getnewsql(sql, "(" + string.Join(" and ", conds) + ")");
         }
 
         static string addpar(List<object> pars, object v)
@@ -123,7 +121,7 @@ namespace RalteRen.dataserver
         static DataTable runnamed(CurContext cct, string code, string paravalues, List<string> extra, List<object> pars, string tablename)
         {
             tableinfo ti = getinfo(code);
-            string sql = fillparas(ti.sqltext, paravalues);
+            string sql = fillparas(ti.sqltext, (paravalues ?? "").Split('@'));
             List<string> conds = new List<string>();
             if (extra != null) conds.AddRange(extra);
             conditions(cct, ti, conds, pars);
@@ -169,7 +167,7 @@ namespace RalteRen.dataserver
         public static void executesql(CurContext cct)
         {
             tableinfo ti = getinfo(cct.cur_tablecode);
-            string sql = fillparas(ti.sqltext, cct.cur_paravalues);
+            string sql = fillparas(ti.sqltext, (cct.cur_paravalues ?? "").Split('@'));
             cct.cur_sqltext = CEncoder.Encode(sql);
             using (NpgsqlConnection c = Db.open())
                 cct.returnvalues = Db.exec(c, sql, null, null).ToString();

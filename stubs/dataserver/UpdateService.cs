@@ -51,22 +51,18 @@ namespace RalteRen.dataserver
             {
                 foreach (DataRow r in dt.Rows)
                 {
+                    if (r.RowState == DataRowState.Unchanged) continue;
                     List<object> pars = new List<object>();
-                    string where = string.Join(" and ", key.Select(k => k + " = @p" + add(pars, Db.tocolumn(r[k, r.RowState == DataRowState.Added ? DataRowVersion.Current : DataRowVersion.Original], tcols[k]))));
-                    switch (r.RowState)
+                    if (r.RowState == DataRowState.Added)
                     {
-                        case DataRowState.Added:
-                            pars.Clear();
-                            n += Db.exec(c, "insert into " + table + " (" + string.Join(",", cols) + ") values (" + string.Join(",", cols.Select(col => "@p" + add(pars, Db.tocolumn(r[col], tcols[col])))) + ")", pars, tr);
-                            break;
-                        case DataRowState.Modified:
-                            string set = string.Join(",", cols.Select(col => col + " = @p" + add(pars, Db.tocolumn(r[col], tcols[col]))));
-                            n += Db.exec(c, "update " + table + " set " + set + " where " + where, pars, tr);
-                            break;
-                        case DataRowState.Deleted:
-                            n += Db.exec(c, "delete from " + table + " where " + where, pars, tr);
-                            break;
+                        n += Db.exec(c, "insert into " + table + " (" + string.Join(",", cols) + ") values (" + string.Join(",", cols.Select(col => "@p" + add(pars, Db.tocolumn(r[col], tcols[col])))) + ")", pars, tr);
+                        continue;
                     }
+                    string where = string.Join(" and ", key.Select(k => k + " = @p" + add(pars, Db.tocolumn(r[k, DataRowVersion.Original], tcols[k]))));
+                    if (r.RowState == DataRowState.Modified)
+                        n += Db.exec(c, "update " + table + " set " + string.Join(",", cols.Select(col => col + " = @p" + add(pars, Db.tocolumn(r[col], tcols[col])))) + " where " + where, pars, tr);
+                    else
+                        n += Db.exec(c, "delete from " + table + " where " + where, pars, tr);
                 }
                 tr.Commit();
             }

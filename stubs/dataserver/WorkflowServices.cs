@@ -117,7 +117,7 @@ namespace RalteRen.dataserver
                 foreach (DataRow r in sqls.Rows)
                 {
                     DataTable ti = Db.query(c, "select sqltext from sys_table_info where tablecode=@p0", new object[] { r["tablecode"] }, "ti", null);
-                    if (ti.Rows.Count > 0) data.Merge(Db.query(c, f_fill(Convert.ToString(ti.Rows[0][0]), new string[] { dataid }), null, "dt_reportdata", null));
+                    if (ti.Rows.Count > 0) data.Merge(Db.query(c, QueryService.fillparas(Convert.ToString(ti.Rows[0][0]), new string[] { dataid }), null, "dt_reportdata", null));
                 }
                 ds.Tables.Add(data);
                 ds.Tables.Add(Db.query(c, "select * from sys_ftpfile where recordid=@p0 order by createdate", new object[] { dataid }, "dt_file", null));
@@ -154,13 +154,9 @@ namespace RalteRen.dataserver
                 f_insertlists(c, tr, ds);
 
                 if (!string.IsNullOrEmpty(cct.cur_tablecode))
-                {
-                    DataTable ti = Db.query(c, "select sqltext from sys_table_info where tablecode=@p0", new object[] { cct.cur_tablecode }, "ti", tr);
-                    if (ti.Rows.Count == 0) throw new InvalidOperationException("数据集编码不存在：" + cct.cur_tablecode);
-                    Db.exec(c, f_fill(Convert.ToString(ti.Rows[0][0]), (cct.cur_paranames ?? "").Split('@')), null, tr);
-                }
+                    Db.exec(c, QueryService.fillparas(QueryService.getinfo(cct.cur_tablecode).sqltext, (cct.cur_paranames ?? "").Split('@')), null, tr);
                 else if (!string.IsNullOrEmpty(CEncoder.Decode(cct.cur_sqltext)))
-                    Db.exec(c, f_fill(CEncoder.Decode(cct.cur_sqltext), new string[] { dataid }), null, tr);
+                    Db.exec(c, QueryService.fillparas(CEncoder.Decode(cct.cur_sqltext), new string[] { dataid }), null, tr);
 
                 f_flowstate(c, tr, workid);
                 tr.Commit();
@@ -231,16 +227,6 @@ namespace RalteRen.dataserver
             foreach (DataColumn dc in to.Table.Columns)
                 if (from.Table.Columns.Contains(dc.ColumnName) && from[dc.ColumnName] != DBNull.Value)
                     to[dc] = Convert.ChangeType(from[dc.ColumnName], dc.DataType);
-        }
-
-        /// <summary>
-        /// {0},{1}... of a stored statement filled with values as string-literal text, as named queries are.
-        /// </summary>
-        static string f_fill(string sql, string[] vals)
-        {
-            for (int i = 0; i < vals.Length; i++)
-                sql = sql.Replace("{" + i + "}", vals[i].Replace("'", "''"));
-            return sql;
         }
 
         /// <summary>
