@@ -24,8 +24,6 @@ namespace RalteRen
             splash.Show();
             Application.DoEvents();
 
-            globalvar.serveradd = ConfigurationManager.AppSettings["serveradd"];
-            globalvar.AppPath = Application.StartupPath;
             globalvar.fontname = ConfigurationManager.AppSettings["fontname"];
             globalvar.fontsize = float.Parse(ConfigurationManager.AppSettings["fontsize"]);
             globalvar.rowheight = int.Parse(ConfigurationManager.AppSettings["rowheight"]);

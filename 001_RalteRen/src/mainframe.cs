@@ -80,7 +80,6 @@ namespace RalteRen
                     bf.Modelid = dr["popedomid"].ToString();
                     bf.windowfullname = windowname;
                     bf.openparm = dr["openparm"].ToString();
-                    bf.wincct = globalvar.cct.clone();
                 }
                 frm.MdiParent = this;
                 frm.Show();

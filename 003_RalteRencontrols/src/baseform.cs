@@ -118,7 +118,6 @@ namespace RalteRen.controls
         private bool f_checkauth()
         {
             DataTable dt = dbclient.getdt("auth_user2pope_01", _cct.userid);
-            if (dt == null) return false;
             foreach (DataRow dr in dt.Rows)
             {
                 if (dr["popedomid"].ToString() == _modelid) return true;
