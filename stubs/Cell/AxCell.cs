@@ -9,8 +9,8 @@ namespace Cell
 {
     public class AxCell : UserControl
     {
-        private TabControl tabs = new TabControl();
-        private int cursheet = 0;
+        // the current sheet is the selected tab
+        private readonly TabControl tabs = new TabControl();
 
         public AxCell()
         {
@@ -30,7 +30,6 @@ namespace Cell
         public void ResetContent()
         {
             tabs.TabPages.Clear();
-            cursheet = 0;
             InsertSheet(0, 1);
         }
 
@@ -66,13 +65,7 @@ namespace Cell
 
         public void SetCurSheet(int sheet)
         {
-            cursheet = sheet;
             tabs.SelectedIndex = sheet;
-        }
-
-        public int GetCurSheet()
-        {
-            return cursheet;
         }
 
         /// <summary>
@@ -100,16 +93,6 @@ namespace Cell
             for (int i = 0; i < rows; i++) dgv.Rows[i].HeaderCell.Value = (i + 1).ToString();
         }
 
-        public int GetCols(int sheet)
-        {
-            return grid(sheet).ColumnCount;
-        }
-
-        public int GetRows(int sheet)
-        {
-            return grid(sheet).RowCount;
-        }
-
         public void SetCellString(int col, int row, int sheet, string text)
         {
             DataGridView dgv = grid(sheet);
@@ -131,7 +114,7 @@ namespace Cell
         /// </summary>
         public void SetRowHidden(int row1, int row2)
         {
-            DataGridView dgv = grid(cursheet);
+            DataGridView dgv = grid(tabs.SelectedIndex);
             for (int r = row1; r <= row2; r++)
             {
                 if (r == 0) dgv.ColumnHeadersVisible = false;
@@ -144,7 +127,7 @@ namespace Cell
         /// </summary>
         public void SetColHidden(int col1, int col2)
         {
-            DataGridView dgv = grid(cursheet);
+            DataGridView dgv = grid(tabs.SelectedIndex);
             for (int c = col1; c <= col2; c++)
             {
                 if (c == 0) dgv.RowHeadersVisible = false;
@@ -154,7 +137,7 @@ namespace Cell
 
         public void SelectRange(int col1, int row1, int col2, int row2)
         {
-            DataGridView dgv = grid(cursheet);
+            DataGridView dgv = grid(tabs.SelectedIndex);
             dgv.ClearSelection();
             for (int r = Math.Max(row1, 1); r <= Math.Min(row2, dgv.RowCount); r++)
                 for (int c = Math.Max(col1, 1); c <= Math.Min(col2, dgv.ColumnCount); c++)

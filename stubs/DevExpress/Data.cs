@@ -2,9 +2,9 @@
 // project names, and a placeholder so the imported namespace exists.
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { Ascending, Descending }
 
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum UnboundColumnType { Bound, Decimal, DateTime, String }
 }
 
 namespace DevExpress.Data.Summary

@@ -3,9 +3,6 @@ namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
-        public UserLookAndFeel() { }
-        public UserLookAndFeel(object owner) { }
-
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
     }

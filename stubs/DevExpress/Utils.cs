@@ -5,9 +5,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { Default, True }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Center }
 
     public class AppearanceOptions
     {

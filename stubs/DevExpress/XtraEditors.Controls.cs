@@ -5,23 +5,20 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Close, Delete, OK, Plus, Minus, DropDown }
+    public enum ButtonPredefines { Combo }
 
-    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum EditValueChangedFiringMode { Default }
 
+    // the button's kind is not drawn: a button-editor column always shows "..."
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-
-        internal ButtonPredefines Kind { get; private set; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection
     {
-        internal readonly List<EditorButton> list = new List<EditorButton>();
-
-        public void AddRange(EditorButton[] buttons) { list.AddRange(buttons); }
+        public void AddRange(EditorButton[] buttons) { }
     }
 
     public class ComboBoxItemCollection
@@ -45,9 +42,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ButtonPressedEventArgs : EventArgs
     {
-        internal ButtonPressedEventArgs(EditorButton button) { Button = button; }
-
-        internal EditorButton Button { get; private set; }
+        internal ButtonPressedEventArgs() { }
     }
 
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);

@@ -2,7 +2,7 @@
 // (the project always sets MaskType.None).
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None }
 
     public class MaskProperties
     {

@@ -2,7 +2,6 @@
 // ("repository items") shared by standalone editors and grid columns. Own code written from the
 // callers; settings that change what an editor shows notify the editors and columns using them.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -31,8 +30,10 @@ namespace DevExpress.XtraEditors.Repository
             set { readonly_ = value; on_changed(); }
         }
 
+#pragma warning disable 0067 // subscribed only on an item that no editor or column uses
         public event EventHandler EditValueChanged;
         public event EventHandler Leave;
+#pragma warning restore 0067
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { on_changed(); }
@@ -41,23 +42,12 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (changed != null) changed(this, EventArgs.Empty);
         }
-
-        internal void raise_editvaluechanged(object sender)
-        {
-            if (EditValueChanged != null) EditValueChanged(sender, EventArgs.Empty);
-        }
-
-        internal void raise_leave(object sender)
-        {
-            if (Leave != null) Leave(sender, EventArgs.Empty);
-        }
     }
 
+    // the designers register their items here; nothing reads them back
     public class RepositoryItemCollection
     {
-        internal readonly List<RepositoryItem> list = new List<RepositoryItem>();
-
-        public void AddRange(RepositoryItem[] items) { list.AddRange(items); }
+        public void AddRange(RepositoryItem[] items) { }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -92,12 +82,9 @@ namespace DevExpress.XtraEditors.Repository
             set { passwordchar = value; on_changed(); }
         }
 
+#pragma warning disable 0067 // subscribed only on an item that no editor or column uses
         public event EventHandler Modified;
-
-        internal void raise_modified(object sender)
-        {
-            if (Modified != null) Modified(sender, EventArgs.Empty);
-        }
+#pragma warning restore 0067
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -115,7 +102,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void raise_buttonclick(object sender)
         {
             if (ButtonClick != null)
-                ButtonClick(sender, new ButtonPressedEventArgs(buttons.list.Count > 0 ? buttons.list[0] : new EditorButton()));
+                ButtonClick(sender, new ButtonPressedEventArgs());
         }
     }
 

@@ -7,9 +7,7 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
-        private readonly UserLookAndFeel lookandfeel;
-
-        public XtraForm() { lookandfeel = new UserLookAndFeel(this); }
+        private readonly UserLookAndFeel lookandfeel = new UserLookAndFeel();
 
         public UserLookAndFeel LookAndFeel { get { return lookandfeel; } }
     }

@@ -1,6 +1,7 @@
 // Stand-in for the editors of DevExpress.XtraEditors (DevExpress WinForms): each editor is a
-// Control hosting a plain WinForms control (TextBox, ComboBox, CheckBox) and takes its settings
-// from its Properties (a RepositoryItem). Own code written from the callers.
+// Control hosting a plain WinForms control (TextBox, ComboBox) and takes its settings from its
+// Properties (a RepositoryItem). Own code written from the callers. CheckEdit, LookUpEdit and
+// SearchLookUpEdit are only named by the callers (never created), so they hold only Properties.
 using System;
 using System.Data;
 using System.Drawing;
@@ -32,30 +33,23 @@ namespace DevExpress.XtraEditors
             Controls.Add(inner);
             Size = new Size(100, 20);
             inner.TextChanged += inner_changed;
-            inner.Leave += delegate { item.raise_leave(this); };
-            inner.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
-            inner.Click += delegate { OnClick(EventArgs.Empty); };
-            inner.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
             item.changed += delegate { apply(); };
             apply();
         }
 
         public object EditValue
         {
-            get { return get_value(); }
+            get { return editvalue; }
             set
             {
                 editvalue = value;
                 showing = true;
                 try { show_value(); }
                 finally { showing = false; }
-                value_changed();
             }
         }
 
         internal virtual Control create_inner() { return new TextBox(); }
-
-        internal virtual object get_value() { return editvalue; }
 
         internal virtual void show_value()
         {
@@ -73,17 +67,9 @@ namespace DevExpress.XtraEditors
 
         private void inner_changed(object sender, EventArgs e)
         {
-            if (!showing)
-            {
-                read_inner();
-                RepositoryItemTextEdit t = item as RepositoryItemTextEdit;
-                if (t != null) t.raise_modified(this);
-                value_changed();
-            }
+            if (!showing) read_inner();
             OnTextChanged(EventArgs.Empty);
         }
-
-        private void value_changed() { item.raise_editvaluechanged(this); }
 
         public override string Text
         {
@@ -198,29 +184,22 @@ namespace DevExpress.XtraEditors
 
     public class CheckEdit : BaseEdit
     {
-        public CheckEdit() : base(new RepositoryItemCheckEdit())
-        {
-            ((CheckBox)inner).CheckedChanged += delegate
-            {
-                RepositoryItemCheckEdit p = Properties;
-                editvalue = ((CheckBox)inner).Checked ? p.ValueChecked : p.ValueUnchecked;
-                p.raise_editvaluechanged(this);
-            };
-            editvalue = Properties.ValueUnchecked;
-        }
+        public CheckEdit() : base(new RepositoryItemCheckEdit()) { }
 
         public RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)item; } }
+    }
 
-        internal override Control create_inner() { return new CheckBox(); }
+    public class LookUpEdit : ButtonEdit
+    {
+        public LookUpEdit() : base(new RepositoryItemLookUpEdit()) { }
 
-        internal override void show_value()
-        {
-            ((CheckBox)inner).Checked = editvalue != null && Properties.ValueChecked != null
-                && Convert.ToString(editvalue) == Convert.ToString(Properties.ValueChecked);
-        }
+        public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)item; } }
+    }
 
-        internal override void read_inner() { }
+    public class SearchLookUpEdit : ButtonEdit
+    {
+        public SearchLookUpEdit() : base(new RepositoryItemSearchLookUpEdit()) { }
 
-        internal override void apply() { inner.Enabled = !item.ReadOnly; }
+        public new RepositoryItemSearchLookUpEdit Properties { get { return (RepositoryItemSearchLookUpEdit)item; } }
     }
 }

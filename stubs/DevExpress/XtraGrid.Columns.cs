@@ -83,8 +83,6 @@ namespace DevExpress.XtraGrid.Columns
                     case UnboundColumnType.String: return typeof(string);
                     case UnboundColumnType.Decimal: return typeof(decimal);
                     case UnboundColumnType.DateTime: return typeof(DateTime);
-                    case UnboundColumnType.Integer: return typeof(int);
-                    case UnboundColumnType.Boolean: return typeof(bool);
                 }
                 return typeof(object);
             }

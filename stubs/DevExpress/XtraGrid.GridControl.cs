@@ -2,7 +2,6 @@
 // DataGridView. The data, the row handles and the focus live in the MainView (a GridView); the
 // DataGridView only shows them and reports the user's actions back to the view.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -11,11 +10,10 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
+    // the designers register their views here; nothing reads them back
     public class ViewRepositoryCollection
     {
-        internal readonly List<BaseView> list = new List<BaseView>();
-
-        public void AddRange(BaseView[] views) { list.AddRange(views); }
+        public void AddRange(BaseView[] views) { }
     }
 
     public class GridControl : UserControl, ISupportInitialize

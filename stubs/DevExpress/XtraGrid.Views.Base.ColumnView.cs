@@ -200,6 +200,14 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
+        public void CloseEditor() { commit(); }
+
+        public bool PostEditor()
+        {
+            commit();
+            return true;
+        }
+
         internal DataColumn datacolumn(string fieldName)
         {
             if (dv == null || string.IsNullOrEmpty(fieldName)) return null;
@@ -214,7 +222,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // ends every pending row edit, so the DataTable holds the values
-        internal override void commit()
+        internal virtual void commit()
         {
             if (dv == null) return;
             foreach (DataRow r in dv.Table.Rows)
@@ -266,7 +274,7 @@ namespace DevExpress.XtraGrid.Views.Base
             StringBuilder sb = new StringBuilder();
             foreach (GridColumnSortInfo si in sortinfo.list)
             {
-                if (si.column == null || si.order == ColumnSortOrder.None) continue;
+                if (si.column == null) continue;
                 DataColumn c = datacolumn(si.column.FieldName);
                 string f = c == null ? si.column.FieldName : c.ColumnName;
                 if (sb.Length > 0) sb.Append(", ");
@@ -337,9 +345,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (FocusedColumnChanged != null) FocusedColumnChanged(this, new FocusedColumnChangedEventArgs(column));
         }
 
-        internal void raise_rowloaded(int rowHandle)
+        internal void raise_rowloaded()
         {
-            if (RowLoaded != null) RowLoaded(this, new RowEventArgs(rowHandle));
+            if (RowLoaded != null) RowLoaded(this, new RowEventArgs());
         }
 
         // display hooks of GridView

@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Default, Never }
 
     public class BaseView : Component, ISupportInitialize
     {
@@ -34,25 +34,7 @@ namespace DevExpress.XtraGrid.Views.Base
             invalidate();
         }
 
-        public void CloseEditor() { commit(); }
-
-        public bool PostEditor()
-        {
-            commit();
-            return true;
-        }
-
-        public void ExportToXlsx(string filePath) { export_xlsx(filePath); }
-
-        public void SaveLayoutToXml(string xmlFile) { save_layout(xmlFile); }
-
-        public void RestoreLayoutFromXml(string xmlFile) { restore_layout(xmlFile); }
-
-        internal virtual void commit() { }
         internal virtual void invalidate() { }
-        internal virtual void export_xlsx(string path) { }
-        internal virtual void save_layout(string path) { }
-        internal virtual void restore_layout(string path) { }
 
         internal void raise_keydown(KeyEventArgs e)
         {
@@ -120,9 +102,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowEventArgs : EventArgs
     {
-        internal RowEventArgs(int rowHandle) { handle = rowHandle; }
-
-        internal int handle;
+        internal RowEventArgs() { }
     }
 
     public delegate void RowEventHandler(object sender, RowEventArgs e);

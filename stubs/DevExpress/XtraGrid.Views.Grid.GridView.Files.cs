@@ -15,7 +15,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView
     {
-        internal override void save_layout(string path)
+        public void SaveLayoutToXml(string path)
         {
             XmlWriterSettings ws = new XmlWriterSettings();
             ws.Indent = true;
@@ -35,7 +35,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        internal override void restore_layout(string path)
+        public void RestoreLayoutFromXml(string path)
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(path);
@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (KeyValuePair<int, GridColumn> p in order) p.Value.VisibleIndex = p.Key;
         }
 
-        internal override void export_xlsx(string path)
+        public void ExportToXlsx(string path)
         {
             commit();
             StringBuilder sheet = new StringBuilder();

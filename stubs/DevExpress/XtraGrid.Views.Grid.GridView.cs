@@ -361,7 +361,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void dgv_bindingcomplete()
         {
-            for (int i = 0; i < RowCount; i++) raise_rowloaded(i);
+            for (int i = 0; i < RowCount; i++) raise_rowloaded();
         }
     }
 }

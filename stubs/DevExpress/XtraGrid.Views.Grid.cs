@@ -10,9 +10,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+    public enum DrawFocusRectStyle { None, RowFocus }
 
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GroupFooterShowMode { Hidden, VisibleAlways }
 
     public class GridOptionsBehavior
     {
@@ -25,8 +25,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             AllowColumnMoving = true;
             AllowColumnResizing = true;
-            AllowFilter = true;
-            AllowGroup = true;
         }
 
         public bool AllowColumnMoving { get; set; }
@@ -38,8 +36,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsSelection
     {
-        public GridOptionsSelection() { EnableAppearanceFocusedCell = true; }
-
         public bool EnableAppearanceFocusedCell { get; set; }
         public bool MultiSelect { get; set; }
     }
@@ -54,8 +50,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             this.view = view;
             ColumnAutoWidth = true;
             ShowColumnHeaders = true;
-            ShowGroupPanel = true;
-            ShowGroupedColumns = true;
             ShowIndicator = true;
         }
 

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -93,10 +94,7 @@ namespace DevExpress.XtraTreeList
             tv.AfterSelect += tv_AfterSelect;
             tv.AfterCheck += tv_AfterCheck;
             tv.MouseDown += (s, e) => OnMouseDown(e);
-            tv.MouseUp += (s, e) => OnMouseUp(e);
-            tv.Click += (s, e) => OnClick(e);
             tv.DoubleClick += (s, e) => OnDoubleClick(e);
-            tv.KeyDown += (s, e) => OnKeyDown(e);
             Controls.Add(tv);
             Size = new Size(200, 200);
         }
@@ -285,29 +283,19 @@ namespace DevExpress.XtraTreeList
             }
             f_refresh();
             TreeListNode newfocus = null;
-            if (focusedrow != null) newfocus = f_findnode(nodes, focusedrow);
+            if (focusedrow != null) newfocus = f_findnode(nodes, n => n.row == focusedrow);
             if (newfocus == null && nodes.Count > 0) newfocus = nodes[0];
             focusednode = null;
             FocusedNode = newfocus;
         }
 
-        private TreeListNode f_findnode(TreeListNodes coll, DataRow dr)
+        // the first node, depth first, that matches
+        private static TreeListNode f_findnode(TreeListNodes coll, Func<TreeListNode, bool> match)
         {
             foreach (TreeListNode node in coll.list)
             {
-                if (node.row == dr) return node;
-                TreeListNode found = f_findnode(node.Nodes, dr);
-                if (found != null) return found;
-            }
-            return null;
-        }
-
-        private TreeListNode f_findbykey(TreeListNodes coll, string key)
-        {
-            foreach (TreeListNode node in coll.list)
-            {
-                if (node.row != null && Convert.ToString(node.row[keyfieldname]) == key) return node;
-                TreeListNode found = f_findbykey(node.Nodes, key);
+                if (match(node)) return node;
+                TreeListNode found = f_findnode(node.Nodes, match);
                 if (found != null) return found;
             }
             return null;
@@ -339,7 +327,7 @@ namespace DevExpress.XtraTreeList
             List<TreeNode> list = new List<TreeNode>();
             foreach (TreeListNode node in coll.list)
             {
-                node.viewnode.Text = f_text(node);
+                f_settext(node);
                 node.viewnode.Checked = node.Checked;
                 f_fillview(node.viewnode.Nodes, node.Nodes);
                 if (node.Nodes.Count == 0 && node.HasChildren) node.viewnode.Nodes.Add(new TreeNode());
@@ -349,31 +337,19 @@ namespace DevExpress.XtraTreeList
             viewnodes.AddRange(list.ToArray());
         }
 
-        private List<TreeListColumn> f_sortcolumns()
+        // the columns that match, by their index; a negative index and equal indexes keep the
+        // collection order (OrderBy is stable)
+        private List<TreeListColumn> f_columns(Func<TreeListColumn, bool> match, Func<TreeListColumn, int> index)
         {
-            List<TreeListColumn> sortcols = new List<TreeListColumn>();
-            foreach (TreeListColumn col in columns.list)
-            {
-                if (col.SortOrder != SortOrder.None) sortcols.Add(col);
-            }
-            // stable: columns without a SortIndex follow in collection order
-            List<TreeListColumn> ordered = new List<TreeListColumn>(sortcols);
-            ordered.Sort((a, b) =>
-            {
-                int ia = a.SortIndex < 0 ? int.MaxValue : a.SortIndex;
-                int ib = b.SortIndex < 0 ? int.MaxValue : b.SortIndex;
-                if (ia != ib) return ia.CompareTo(ib);
-                return sortcols.IndexOf(a).CompareTo(sortcols.IndexOf(b));
-            });
-            return ordered;
+            return columns.list.Where(match).OrderBy(col => index(col) < 0 ? int.MaxValue : index(col)).ToList();
         }
 
+        // equal nodes keep their order
         private void f_sort(List<TreeListNode> list)
         {
-            List<TreeListColumn> sortcols = f_sortcolumns();
+            List<TreeListColumn> sortcols = f_columns(col => col.SortOrder != SortOrder.None, col => col.SortIndex);
             if (sortcols.Count == 0 || list.Count < 2) return;
-            List<TreeListNode> old = new List<TreeListNode>(list);
-            list.Sort((a, b) =>
+            List<TreeListNode> sorted = list.OrderBy(node => node, Comparer<TreeListNode>.Create((a, b) =>
             {
                 foreach (TreeListColumn col in sortcols)
                 {
@@ -381,8 +357,10 @@ namespace DevExpress.XtraTreeList
                     if (col.SortOrder == SortOrder.Descending) c = -c;
                     if (c != 0) return c;
                 }
-                return old.IndexOf(a).CompareTo(old.IndexOf(b));
-            });
+                return 0;
+            })).ToList();
+            list.Clear();
+            list.AddRange(sorted);
         }
 
         private static int f_compare(object a, object b)
@@ -396,34 +374,16 @@ namespace DevExpress.XtraTreeList
             return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.CurrentCulture);
         }
 
-        // the visible columns' values in VisibleIndex order
-        private string f_text(TreeListNode node)
+        // the node shows the visible columns' values in VisibleIndex order
+        internal void f_settext(TreeListNode node)
         {
-            List<TreeListColumn> visible = new List<TreeListColumn>();
-            foreach (TreeListColumn col in columns.list)
-            {
-                if (col.Visible) visible.Add(col);
-            }
-            List<TreeListColumn> ordered = new List<TreeListColumn>(visible);
-            ordered.Sort((a, b) =>
-            {
-                int ia = a.VisibleIndex < 0 ? int.MaxValue : a.VisibleIndex;
-                int ib = b.VisibleIndex < 0 ? int.MaxValue : b.VisibleIndex;
-                if (ia != ib) return ia.CompareTo(ib);
-                return visible.IndexOf(a).CompareTo(visible.IndexOf(b));
-            });
             StringBuilder sb = new StringBuilder();
-            foreach (TreeListColumn col in ordered)
+            foreach (TreeListColumn col in f_columns(col => col.Visible, col => col.VisibleIndex))
             {
                 if (sb.Length > 0) sb.Append("    ");
                 sb.Append(Convert.ToString(node.GetValue(col)));
             }
-            return sb.ToString();
-        }
-
-        internal void f_settext(TreeListNode node)
-        {
-            node.viewnode.Text = f_text(node);
+            node.viewnode.Text = sb.ToString();
         }
 
         internal void f_setcheckboxes()
@@ -494,8 +454,7 @@ namespace DevExpress.XtraTreeList
             ib_selfview = true;
             try
             {
-                node.viewnode.Text = f_text(node);
-                node.viewnode.Checked = node.Checked;
+                f_settext(node);
                 TreeNodeCollection viewnodes = parent == null ? tv.Nodes : parent.viewnode.Nodes;
                 // the first real child replaces the stand-in child of a lazy node
                 if (parent != null && coll.list.Count == 1) viewnodes.Clear();
@@ -558,13 +517,14 @@ namespace DevExpress.XtraTreeList
             if (e.Action == DataRowAction.Commit) return;
             if (e.Action == DataRowAction.Change)
             {
-                TreeListNode node = f_findnode(nodes, e.Row);
+                TreeListNode node = f_findnode(nodes, n => n.row == e.Row);
                 if (node != null)
                 {
                     // a changed parent value moves the node: build again
                     if (dt.Columns.Contains(keyfieldname) && dt.Columns.Contains(parentfieldname))
                     {
-                        TreeListNode parent = f_findbykey(nodes, Convert.ToString(e.Row[parentfieldname]));
+                        string key = Convert.ToString(e.Row[parentfieldname]);
+                        TreeListNode parent = f_findnode(nodes, n => n.row != null && Convert.ToString(n.row[keyfieldname]) == key);
                         if (parent == node) parent = null;
                         if (parent != node.ParentNode)
                         {
