@@ -1,16 +1,14 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
 using RalteRen.auth;
 using RalteRen.baseclass;
 using RalteRen.controls;
 using Xunit;
+using static RalteRen.Tests.TestUi;
 
 namespace RalteRen.Tests
 {
@@ -31,86 +29,16 @@ namespace RalteRen.Tests
             globalvar.cct.projcode = "P001";
         }
 
-        static T open<T>(T f) where T : RalteRen.controls.baseform
-        {
-            f.wincct = globalvar.cct.clone();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        // a handler of the form, as its button or event calls it
-        static void call(object f, string handler)
-        {
-            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
-        }
-
-        static T get<T>(object f, string field)
-        {
-            return (T)f.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(f);
-        }
-
-        static int row(framegrid g, string col, string value)
-        {
-            for (int i = 0; i < g.gridview.RowCount; i++) if (Convert.ToString(g.gridview.GetRowCellValue(i, col)) == value) return i;
-            return -1;
-        }
-
-        // the user's selection of rows
-        static void select(framegrid g, params int[] rows)
-        {
-            DataGridView dgv = g.Controls.OfType<DataGridView>().First();
-            dgv.ClearSelection();
-            foreach (int r in rows) dgv.Rows[r].Selected = true;
-        }
-
-        static void selectall(framegrid g)
-        {
-            select(g, Enumerable.Range(0, g.gridview.RowCount).ToArray());
-        }
-
-        // runs call; the dialog T it opens is handed to act, then closed
-        static void dialog<T>(Action call, Action<T> act) where T : Form
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += delegate
-            {
-                foreach (Form f in new ArrayList(Application.OpenForms))
-                {
-                    if (!(f is T) || !f.Modal || !f.Visible) continue;
-                    t.Stop();
-                    act((T)f);
-                    f.Close();
-                    return;
-                }
-            };
-            t.Start();
-            try { call(); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
         static void text(Control card, string column, string value)
         {
-            foreach (Control c in get<baselayout>(card, "baselayout1").Controls)
+            foreach (Control c in field<baselayout>(card, "baselayout1").Controls)
                 if (c is BaseEdit && Convert.ToString(c.Tag) == column) c.Text = value;
-        }
-
-        static TreeListNode node(IEnumerable nodes, string deptcode)
-        {
-            foreach (TreeListNode n in nodes)
-            {
-                if (Convert.ToString(n["deptcode"]) == deptcode) return n;
-                TreeListNode c = node(n.Nodes, deptcode);
-                if (c != null) return c;
-            }
-            return null;
         }
 
         static void pick(auth_dept_select d, string deptcode)
         {
-            frametreelist tree = get<frametreelist>(d, "frametreelist1");
-            tree.FocusedNode = node(tree.Nodes, deptcode);
+            frametreelist tree = field<frametreelist>(d, "frametreelist1");
+            tree.FocusedNode = node(tree.Nodes, "deptcode", deptcode);
             call(d, "toolStripButton1_Click");
         }
 
@@ -132,7 +60,7 @@ namespace RalteRen.Tests
         public void employees_are_added_saved_and_deleted()
         {
             auth_employee f = open(new auth_employee());
-            framegrid g = get<framegrid>(f, "framegrid1");
+            framegrid g = field<framegrid>(f, "framegrid1");
             string no = "A7E" + stamp;
             call(f, "toolStripButton1_Click");
             g.gridview.SetFocusedRowCellValue("empno", no);
@@ -151,20 +79,20 @@ namespace RalteRen.Tests
         public void employee_departments_are_picked_from_the_department_tree()
         {
             auth_employee f = open(new auth_employee());
-            framegrid g = get<framegrid>(f, "framegrid1");
+            framegrid g = field<framegrid>(f, "framegrid1");
             call(f, "toolStripButton1_Click");
             call(f, "toolStripButton1_Click");
             int last = g.gridview.RowCount - 1;
             // the deptcode cell's button: closing the picker without a pick leaves the cell
-            dialog<auth_dept_select>(() => call(f, "repositoryItemButtonEdit1_ButtonClick"), d => { });
+            ondialog<auth_dept_select>(() => call(f, "repositoryItemButtonEdit1_ButtonClick"), d => { });
             Assert.Equal(DBNull.Value, g.gridview.GetRowCellValue(last, "deptcode"));
-            dialog<auth_dept_select>(() => call(f, "repositoryItemButtonEdit1_ButtonClick"), d => pick(d, "0102"));
+            ondialog<auth_dept_select>(() => call(f, "repositoryItemButtonEdit1_ButtonClick"), d => pick(d, "0102"));
             Assert.Equal("0102", g.gridview.GetRowCellValue(last, "deptcode"));
             Assert.Equal(DBNull.Value, g.gridview.GetRowCellValue(last, "deptname"));
 
             // 设置部门: code and name on every selected row
             select(g, last - 1, last);
-            dialog<auth_dept_select>(() => call(f, "toolStripButton4_Click"), d => pick(d, "0101"));
+            ondialog<auth_dept_select>(() => call(f, "toolStripButton4_Click"), d => pick(d, "0101"));
             foreach (int r in new[] { last - 1, last })
             {
                 Assert.Equal("0101", g.gridview.GetRowCellValue(r, "deptcode"));
@@ -178,7 +106,7 @@ namespace RalteRen.Tests
         {
             string type = "a7t" + stamp;
             auth_dict_all f = open(new auth_dict_all());
-            framegrid m = get<framegrid>(f, "grid_m"), d = get<framegrid>(f, "grid_d");
+            framegrid m = field<framegrid>(f, "grid_m"), d = field<framegrid>(f, "grid_d");
             call(f, "toolStripButton1_Click");
             m.gridview.SetFocusedRowCellValue("typecode", type);
             m.gridview.SetFocusedRowCellValue("typename", "测试字典");
@@ -204,14 +132,14 @@ namespace RalteRen.Tests
             // opened with no parameter: its own message, nothing loaded
             auth_dictset f0 = new auth_dictset();
             Assert.Equal(new[] { "请在功能定义中设置打开参数" }, TestUi.answering(() => open(f0)));
-            Assert.Equal(0, get<framegrid>(f0, "framegrid1").gridview.RowCount);
+            Assert.Equal(0, field<framegrid>(f0, "framegrid1").gridview.RowCount);
             f0.Close();
 
             string type = "a7s" + stamp;
             auth_dictset f = new auth_dictset();
             f.openparm = type;
             open(f);
-            framegrid g = get<framegrid>(f, "framegrid1");
+            framegrid g = field<framegrid>(f, "framegrid1");
             Assert.Equal(0, g.gridview.RowCount);
             call(f, "toolStripButton1_Click");
             g.gridview.SetFocusedRowCellValue("code", "01");
@@ -222,7 +150,7 @@ namespace RalteRen.Tests
 
             auth_dictset f2 = new auth_dictset();
             f2.openparm = "sex";
-            framegrid g2 = get<framegrid>(open(f2), "framegrid1");
+            framegrid g2 = field<framegrid>(open(f2), "framegrid1");
             Assert.Equal(new[] { "sex", "sex" }, Enumerable.Range(0, g2.gridview.RowCount).Select(i => g2.gridview.GetRowCellValue(i, "typecode").ToString()));
             f2.Close();
         }
@@ -232,7 +160,7 @@ namespace RalteRen.Tests
         {
             string code = "A7P" + stamp;
             auth_project_set f = open(new auth_project_set());
-            List<string> msgs = TestUi.answering(() => dialog<auth_project_edit>(() => call(f, "toolStripButton1_Click"), e =>
+            List<string> msgs = TestUi.answering(() => ondialog<auth_project_edit>(() => call(f, "toolStripButton1_Click"), e =>
             {
                 text(e, "projcode", code);
                 text(e, "projname", "新项目");
@@ -255,9 +183,9 @@ namespace RalteRen.Tests
             insert("sys_user", "sys_user", "userid", user, "usercode", user, "username", "改名用户");
             BLLclient.bll_func(BLLclient.BLLtype.sys, "auth_setuser2project", a + "@" + user);
             auth_project_set f = open(new auth_project_set());
-            framegrid g = get<framegrid>(f, "framegrid1");
+            framegrid g = field<framegrid>(f, "framegrid1");
             g.gridview.FocusedRowHandle = row(g, "projcode", a);
-            TestUi.answering(() => dialog<auth_project_edit>(() => call(f, "toolStripButton6_Click"), e =>
+            TestUi.answering(() => ondialog<auth_project_edit>(() => call(f, "toolStripButton6_Click"), e =>
             {
                 text(e, "projcode", b);
                 call(e, "toolStripButton1_Click");
@@ -277,14 +205,14 @@ namespace RalteRen.Tests
             insert("sys_user", "sys_user", "userid", u1, "usercode", u1, "username", "用户一");
             insert("sys_user", "sys_user", "userid", u2, "usercode", u2, "username", "用户二");
             auth_project_set f = open(new auth_project_set());
-            framegrid g = get<framegrid>(f, "framegrid1");
+            framegrid g = field<framegrid>(f, "framegrid1");
             g.gridview.FocusedRowHandle = row(g, "projcode", code);
 
             // 设置用户: the users not on the project; the chosen ones leave that list
             int listed = 0, after = 0;
-            dialog<auth_proj2user_select>(() => call(f, "toolStripButton4_Click"), s =>
+            ondialog<auth_proj2user_select>(() => call(f, "toolStripButton4_Click"), s =>
             {
-                framegrid sg = get<framegrid>(s, "framegrid1");
+                framegrid sg = field<framegrid>(s, "framegrid1");
                 listed = (row(sg, "userid", u1) >= 0 ? 1 : 0) + (row(sg, "userid", u2) >= 0 ? 1 : 0);
                 select(sg, row(sg, "userid", u1), row(sg, "userid", u2));
                 call(s, "toolStripButton1_Click");
@@ -295,9 +223,9 @@ namespace RalteRen.Tests
 
             // 查看已有用户: the list, and the removal of one
             List<string> shown = new List<string>(), left = new List<string>();
-            dialog<auth_proj2user_list>(() => call(f, "toolStripButton5_Click"), l =>
+            ondialog<auth_proj2user_list>(() => call(f, "toolStripButton5_Click"), l =>
             {
-                framegrid lg = get<framegrid>(l, "framegrid1");
+                framegrid lg = field<framegrid>(l, "framegrid1");
                 for (int i = 0; i < lg.gridview.RowCount; i++) shown.Add(lg.gridview.GetRowCellValue(i, "usercode").ToString());
                 select(lg, row(lg, "userid", u1));
                 call(l, "toolStripButton1_Click");
@@ -325,7 +253,7 @@ namespace RalteRen.Tests
             auth_proj2user_list l = open(new auth_proj2user_list("P001"));
             foreach (Form f in new Form[] { p, s, l })
             {
-                framegrid g = get<framegrid>(f, "framegrid1");
+                framegrid g = field<framegrid>(f, "framegrid1");
                 while (g.gridview.RowCount < 21) g.f_addrow();
                 selectall(g);
                 string handler = f == p ? "toolStripButton4_Click" : "toolStripButton1_Click";
@@ -344,7 +272,7 @@ namespace RalteRen.Tests
             insert("sys_emp_info_list", "sys_emp_info", "id", id, "empno", id, "empname", "无部门员工");
             // default mode: the employees without a department; 选择 takes the focused one
             auth_emp_select f = open(new auth_emp_select());
-            framegrid g = get<framegrid>(f, "framegrid1");
+            framegrid g = field<framegrid>(f, "framegrid1");
             g.gridview.FocusedRowHandle = row(g, "id", id);
             call(f, "toolStripButton1_Click");
             Assert.Equal(id, f.empid);
@@ -353,7 +281,7 @@ namespace RalteRen.Tests
             // updatedeptcode: the selected employees go into the department
             auth_emp_select f2 = new auth_emp_select("updatedeptcode");
             f2.deptcode = "0102";
-            framegrid g2 = get<framegrid>(open(f2), "framegrid1");
+            framegrid g2 = field<framegrid>(open(f2), "framegrid1");
             select(g2, row(g2, "id", id));
             call(f2, "toolStripButton1_Click");
             Assert.Equal("0102", rows("sys_emp_info_list", "", "id", id).Single()["deptcode"]);
@@ -363,7 +291,7 @@ namespace RalteRen.Tests
             insert("sys_user", "sys_user", "userid", user, "usercode", user, "username", "项目外用户");
             auth_emp_select f3 = new auth_emp_select("auth_setuser2project");
             f3.projcode = "P001";
-            framegrid g3 = get<framegrid>(open(f3), "framegrid1");
+            framegrid g3 = field<framegrid>(open(f3), "framegrid1");
             Assert.True(row(g3, "userid", user) >= 0);
             Assert.Equal(-1, row(g3, "userid", "u0000000-0000-0000-0000-000000000001"));
             g3.gridview.FocusedRowHandle = row(g3, "userid", user);

@@ -12,6 +12,7 @@ using RalteRen.auth;
 using RalteRen.baseclass;
 using RalteRen.controls;
 using Xunit;
+using static RalteRen.Tests.TestUi;
 
 namespace RalteRen.Tests
 {
@@ -29,34 +30,6 @@ namespace RalteRen.Tests
             globalvar.cct.projcode = "P001";
         }
 
-        static T open<T>(Action<T> before = null) where T : RalteRen.controls.baseform, new()
-        {
-            T f = new T();
-            f.wincct = globalvar.cct.clone();
-            if (before != null) before(f);
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static T get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
-
-        static object call(object form, string method, params object[] args)
-        {
-            MethodInfo m = form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { form, EventArgs.Empty };
-            return m.Invoke(form, args);
-        }
-
-        static int row(framegrid g, string col, string value)
-        {
-            for (int i = 0; i < g.gridview.RowCount; i++) if (value == Convert.ToString(g.gridview.GetRowCellValue(i, col))) return i;
-            return -1;
-        }
-
         static List<string> col(DataTable dt, string colname)
         {
             List<string> l = dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[colname])).ToList();
@@ -64,18 +37,12 @@ namespace RalteRen.Tests
             return l;
         }
 
-        static TreeListNode node(TreeListNodes nodes, string col, string value)
-        {
-            foreach (TreeListNode n in nodes) if (value == Convert.ToString(n[col])) return n;
-            return null;
-        }
-
         [Fact]
         public void user2pope_ticks_menus_and_functions_saves_and_copies_them()
         {
-            auth_user2pope f = open<auth_user2pope>();
-            framegrid users = get<framegrid>(f, "framegrid2"), funcs = get<framegrid>(f, "framegrid1"), datas = get<framegrid>(f, "framegrid3");
-            frametreelist tree = get<frametreelist>(f, "frametreelist1");
+            auth_user2pope f = open(new auth_user2pope());
+            framegrid users = field<framegrid>(f, "framegrid2"), funcs = field<framegrid>(f, "framegrid1"), datas = field<framegrid>(f, "framegrid3");
+            frametreelist tree = field<frametreelist>(f, "frametreelist1");
             users.gridview.FocusedRowHandle = row(users, "usercode", "qxa");
             TreeListNode m10 = node(tree.Nodes, "popedomid", "m10");
             m10.ExpandAll();
@@ -104,7 +71,7 @@ namespace RalteRen.Tests
 
             // more than 20 target users at once are refused
             for (int i = 0; i < 21; i++) users.U_DT.Rows.Add(users.U_DT.NewRow());
-            foreach (Control c in users.Controls) if (c is DataGridView) ((DataGridView)c).SelectAll();
+            selectall(users);
             Assert.Equal(new[] { "一次不能选择超过20行记录!" }, TestUi.answering(() => call(f, "toolStripButton3_Click")));
             f.Close();
         }
@@ -113,10 +80,10 @@ namespace RalteRen.Tests
         public void user2dept_adds_a_department_from_the_tree_saves_and_deletes_it()
         {
             // as the menu opens it: no caller sets the user, the form takes the one it runs as
-            auth_user2dept_set f = open<auth_user2dept_set>(x => { x.wincct.userid = "u-qx-0001"; x.wincct.usercode = "qxa"; x.wincct.username = "授权甲"; });
-            framegrid g = get<framegrid>(f, "framegrid1");
-            frametreelist tree = get<frametreelist>(f, "frametreelist1");
-            Assert.Equal("当前所在部门：总公司/综合办公室", get<Label>(f, "label1").Text);
+            auth_user2dept_set f = open(new auth_user2dept_set(), x => { x.wincct.userid = "u-qx-0001"; x.wincct.usercode = "qxa"; x.wincct.username = "授权甲"; });
+            framegrid g = field<framegrid>(f, "framegrid1");
+            frametreelist tree = field<frametreelist>(f, "frametreelist1");
+            Assert.Equal("当前所在部门：总公司/综合办公室", field<Label>(f, "label1").Text);
             Assert.Equal(new[] { "综合办公室" }, col(g.U_DT, "deptname"));
 
             tree.FocusedNode = node(node(tree.Nodes, "deptname", "总公司").Nodes, "deptname", "工程部");
@@ -138,7 +105,7 @@ namespace RalteRen.Tests
 
         static void edit(auth_faq_edit e, string title)
         {
-            foreach (Control c in get<baselayout>(e, "baselayout1").Controls)
+            foreach (Control c in field<baselayout>(e, "baselayout1").Controls)
                 if ("faqtitle".Equals(c.Tag)) ((DevExpress.XtraEditors.BaseEdit)c).EditValue = title;
             call(e, "toolStripButton1_Click");
         }
@@ -151,8 +118,8 @@ namespace RalteRen.Tests
         [Fact]
         public void faq_registers_edits_uploads_submits_and_deletes_issues()
         {
-            auth_faq_list f = open<auth_faq_list>();
-            framegrid g = get<framegrid>(f, "framegrid1");
+            auth_faq_list f = open(new auth_faq_list());
+            framegrid g = field<framegrid>(f, "framegrid1");
             string title = "问题" + pubfunc.f_getguid().Substring(0, 8);
             List<string> msgs = TestUi.answering(() => TestUi.ondialog<auth_faq_edit>(() => call(f, "toolStripButton1_Click"), e => edit(e, "草稿")));
             Assert.Equal(new[] { "数据保存成功！" }, msgs);
@@ -165,12 +132,7 @@ namespace RalteRen.Tests
             // an attachment for the draft
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), title + ".txt");
             System.IO.File.WriteAllText(file, "截图说明");
-            TestUi.ondialog<base_file_upload>(() => call(f, "toolStripButton7_Click"), b =>
-            {
-                U_FILE_UP up = get<U_FILE_UP>(b, "u_FILE_UP1");
-                ((List<string>)typeof(U_FILE_UP).GetField("filelist", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(up)).Add(file);
-                typeof(U_FILE_UP).GetMethod("f_uploadfile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(up, null);
-            });
+            TestUi.ondialog<base_file_upload>(() => call(f, "toolStripButton7_Click"), b => upload(field<U_FILE_UP>(b, "u_FILE_UP1"), file));
             DataRow a = dbclient.getdt("sys_ftpfile", r["id"].ToString()).Rows[0];
             Assert.Equal(title + ".txt", a["filename"]);
             Assert.Equal("sys_faq", a["tablename"]);
@@ -195,8 +157,8 @@ namespace RalteRen.Tests
         [Fact]
         public void tableinfo_parses_columns_sizes_saves_exports_and_imports_them()
         {
-            auth_tableinfo f = open<auth_tableinfo>();
-            framegrid m = get<framegrid>(f, "framegrid1"), d = get<framegrid>(f, "framegrid2");
+            auth_tableinfo f = open(new auth_tableinfo());
+            framegrid m = field<framegrid>(f, "framegrid1"), d = field<framegrid>(f, "framegrid2");
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_nomark");
             Assert.Equal(new[] { "请设置占位符(1=1)" }, TestUi.answering(() => call(f, "toolStripButton1_Click")));
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_faq");
@@ -211,7 +173,7 @@ namespace RalteRen.Tests
 
             // the focused column's width, dragged on 列宽显示
             d.gridview.FocusedRowHandle = row(d, "colname", "state");
-            GridColumn show = get<GridColumn>(f, "colwidthshow");
+            GridColumn show = field<GridColumn>(f, "colwidthshow");
             show.Width = 66;
             call(f, "gridView2_ColumnWidthChanged", d.gridview, Activator.CreateInstance(typeof(ColumnEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { show }, null));
             Assert.Equal(new[] { "数据保存成功！" }, TestUi.answering(() => call(f, "toolStripButton3_Click")));
@@ -238,8 +200,8 @@ namespace RalteRen.Tests
         [Fact]
         public void data_trans_exports_the_ticked_tables_and_imports_them_again()
         {
-            auth_data_trans f = open<auth_data_trans>();
-            framegrid g = get<framegrid>(f, "framegrid1");
+            auth_data_trans f = open(new auth_data_trans());
+            framegrid g = field<framegrid>(f, "framegrid1");
             Assert.Equal(8, g.gridview.RowCount);
             int h = row(g, "tablename", "sys_func");
             Assert.Equal(DateTime.Today.AddDays(-1).ToString("yyyyMMdd"), g.gridview.GetRowCellValue(h, "startdate"));
@@ -253,7 +215,7 @@ namespace RalteRen.Tests
             Assert.Contains("f-m1002-04", col(pubfunc.readdatads(file).Tables["sys_func"], "id"));
             g.gridview.FocusedRowHandle = h;
             call(f, "toolStripButton5_Click");
-            Assert.Contains("f-m1002-04", col((DataTable)get<DataGridView>(f, "dataGridView1").DataSource, "id"));
+            Assert.Contains("f-m1002-04", col((DataTable)field<DataGridView>(f, "dataGridView1").DataSource, "id"));
             g.gridview.SetRowCellValue(h, "startdate", DateTime.Today.AddDays(1).ToString("yyyyMMdd"));
             call(f, "toolStripButton1_Click");
             Assert.Empty(pubfunc.readdatads(file).Tables["sys_func"].Rows);
@@ -272,7 +234,7 @@ namespace RalteRen.Tests
         [Fact]
         public void windowselect_lists_the_forms_of_a_dll_and_returns_the_chosen_one()
         {
-            auth_windowselect f = open<auth_windowselect>();
+            auth_windowselect f = open(new auth_windowselect());
             Assert.Single(TestUi.answering(() => f.ExplanDll()), t => t.StartsWith("读取窗体信息失败！"));
 
             // as 打开 sets them from the chosen file
@@ -280,7 +242,7 @@ namespace RalteRen.Tests
             typeof(auth_windowselect).GetField("_dllpath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, dll);
             typeof(auth_windowselect).GetField("_dllname", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, "RalteRen.flow.dll");
             f.ExplanDll();
-            framegrid g = get<framegrid>(f, "framegrid1");
+            framegrid g = field<framegrid>(f, "framegrid1");
             Assert.Contains("RalteRen.flow.fw_flow_todo_over", col(g.U_DT, "ffullname"));
             g.gridview.FocusedRowHandle = row(g, "ffullname", "RalteRen.flow.fw_flowdefine");
             call(f, "toolStripButton4_Click");

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using RalteRen.baseclass;
 using RalteRen.controls;
 using Xunit;
+using static RalteRen.Tests.TestUi;
 
 namespace RalteRen.Tests
 {
@@ -49,12 +50,6 @@ namespace RalteRen.Tests
             return l;
         }
 
-        static int handle(framegrid g, string typecode)
-        {
-            for (int i = 0; i < g.gridview.RowCount; i++) if (g.gridview.GetRowCellValue(i, "typecode").ToString() == typecode) return i;
-            return -1;
-        }
-
         [Fact]
         public void retrieve_pages_and_uo_find_searches_on_the_server()
         {
@@ -98,18 +93,18 @@ namespace RalteRen.Tests
             Assert.Equal(new[] { "数据保存成功！" }, TestUi.answering(() => rtn = g.f_update()));
             Assert.Equal(1, rtn);
 
-            g.gridview.SetRowCellValue(handle(g, a), "typename", "改过的名称");
-            Assert.Equal("表格测试", g.gridview.GetRowCellValue(handle(g, a), "modifier"));
-            g.gridview.FocusedRowHandle = handle(g, b);
+            g.gridview.SetRowCellValue(row(g, "typecode", a), "typename", "改过的名称");
+            Assert.Equal("表格测试", g.gridview.GetRowCellValue(row(g, "typecode", a), "modifier"));
+            g.gridview.FocusedRowHandle = row(g, "typecode", b);
             g.f_deleterow();
             TestUi.answering(() => rtn = g.f_update());
             Assert.Equal(1, rtn);
 
             framegrid g2 = addgrid(newform(), "grid_m", "fgtest_dicttype");
             g2.retrieve();
-            Assert.Equal(-1, handle(g2, b));
-            Assert.Equal("改过的名称", g2.gridview.GetRowCellValue(handle(g2, a), "typename"));
-            g2.gridview.FocusedRowHandle = handle(g2, a);
+            Assert.Equal(-1, row(g2, "typecode", b));
+            Assert.Equal("改过的名称", g2.gridview.GetRowCellValue(row(g2, "typecode", a), "typename"));
+            g2.gridview.FocusedRowHandle = row(g2, "typecode", a);
             g2.f_deleterow();
             TestUi.answering(() => rtn = g2.f_update());
             Assert.Equal(1, rtn);

@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static RalteRen.Tests.TestUi;
 
 namespace RalteRen.Tests
 {
@@ -53,11 +54,6 @@ namespace RalteRen.Tests
             Assert.Equal("sex", child.openparm);
             Assert.Equal("m1005", child.Modelid);
             frm.Close();
-        }
-
-        static T field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         [Fact]

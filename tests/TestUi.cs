@@ -1,14 +1,19 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraTreeList.Nodes;
+using RalteRen.baseclass;
+using RalteRen.controls;
 
 namespace RalteRen.Tests
 {
     /// <summary>
     /// Shared by the tests: the program reports with MessageBox.Show, which blocks. A timer on the
-    /// same thread reads each open box's text and closes it.
+    /// same thread reads each open box's text and closes it. Also the reflection and grid/tree
+    /// look-ups the tests use to act on a form as its user would.
     /// </summary>
     static class TestUi
     {
@@ -61,5 +66,79 @@ namespace RalteRen.Tests
             finally { timer.Stop(); timer.Dispose(); }
             if (err != null) throw err;
         }
-    }
+
+        /// <summary>
+        /// Shows the form with the user's context, as its opener does; before runs in between.
+        /// </summary>
+        public static T open<T>(T f, Action<T> before = null) where T : RalteRen.controls.baseform
+        {
+            f.wincct = globalvar.cct.clone();
+            if (before != null) before(f);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        public static T field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>
+        /// Calls a method of the form; an event handler called without arguments gets (null, null).
+        /// </summary>
+        public static object call(object o, string method, params object[] args)
+        {
+            MethodInfo m = o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { null, null };
+            return m.Invoke(o, args);
+        }
+
+        /// <summary>
+        /// The first grid row whose column holds value, -1 if none.
+        /// </summary>
+        public static int row(framegrid g, string col, string value)
+        {
+            for (int i = 0; i < g.gridview.RowCount; i++) if (value == Convert.ToString(g.gridview.GetRowCellValue(i, col))) return i;
+            return -1;
+        }
+
+        /// <summary>
+        /// The user's selection of grid rows.
+        /// </summary>
+        public static void select(framegrid g, params int[] rows)
+        {
+            DataGridView dgv = g.Controls.OfType<DataGridView>().First();
+            dgv.ClearSelection();
+            foreach (int r in rows) dgv.Rows[r].Selected = true;
+        }
+
+        public static void selectall(framegrid g)
+        {
+            select(g, Enumerable.Range(0, g.gridview.RowCount).ToArray());
+        }
+
+        /// <summary>
+        /// The first tree node, at any depth, whose column holds value; null if none.
+        /// </summary>
+        public static TreeListNode node(TreeListNodes nodes, string col, string value)
+        {
+            foreach (TreeListNode n in nodes)
+            {
+                if (value == Convert.ToString(n[col])) return n;
+                TreeListNode c = node(n.Nodes, col, value);
+                if (c != null) return c;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The user's choice of a local file, then 上传.
+        /// </summary>
+        public static void upload(U_FILE_UP up, string localfile)
+        {
+            field<List<string>>(up, "filelist").Add(localfile);
+            call(up, "f_uploadfile");
+        }
+}
 }

@@ -11,6 +11,7 @@ using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.report;
 using Xunit;
+using static RalteRen.Tests.TestUi;
 
 namespace RalteRen.Tests
 {
@@ -26,12 +27,6 @@ namespace RalteRen.Tests
             return f;
         }
 
-        static TreeListNode find(TreeListNodes nodes, string deptname)
-        {
-            foreach (TreeListNode n in nodes) if (deptname.Equals(n["deptname"])) return n;
-            return null;
-        }
-
         [Fact]
         public void tree_shows_departments_and_saves_a_new_child()
         {
@@ -43,8 +38,8 @@ namespace RalteRen.Tests
             tree.U_sortcolname = "sortno";
             Form f = host(tree);
             tree.retrieve("");
-            TreeListNode root = find(tree.Nodes, "总公司");
-            Assert.NotNull(find(root.Nodes, "工程部"));
+            TreeListNode root = node(tree.Nodes, "deptname", "总公司");
+            Assert.NotNull(node(root.Nodes, "deptname", "工程部"));
 
             string name = "部门" + pubfunc.f_getguid().Substring(0, 8);
             tree.FocusedNode = root;
@@ -56,22 +51,16 @@ namespace RalteRen.Tests
             Assert.Equal(new List<string> { "数据保存成功！" }, TestUi.answering(() => Assert.Equal(0, tree.f_update())));
 
             tree.retrieve("");
-            root = find(tree.Nodes, "总公司");
-            TreeListNode child = find(root.Nodes, name);
+            root = node(tree.Nodes, "deptname", "总公司");
+            TreeListNode child = node(root.Nodes, "deptname", name);
             Assert.NotNull(child);
 
             // the row goes again
             tree.u_dt.Select("deptname='" + name + "'")[0].Delete();
             TestUi.answering(() => tree.f_update());
             tree.retrieve("");
-            Assert.Null(find(find(tree.Nodes, "总公司").Nodes, name));
+            Assert.Null(node(node(tree.Nodes, "deptname", "总公司").Nodes, "deptname", name));
             f.Close();
-        }
-
-        static void upload(U_FILE_UP up, string localfile)
-        {
-            ((List<string>)typeof(U_FILE_UP).GetField("filelist", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(up)).Add(localfile);
-            typeof(U_FILE_UP).GetMethod("f_uploadfile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(up, null);
         }
 
         [Fact]

@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.Nodes;
 using RalteRen.baseclass;
 using RalteRen.controls;
 using RalteRen.flow;
 using Xunit;
+using static RalteRen.Tests.TestUi;
 
 namespace RalteRen.Tests
 {
@@ -18,17 +18,6 @@ namespace RalteRen.Tests
     {
         const string admin = "u0000000-0000-0000-0000-000000000001", zhangsan = "u0000000-0000-0000-0000-000000000002",
             lisi = "u0000000-0000-0000-0000-000000000003", wangwu = "u0000000-0000-0000-0000-000000000004";
-
-        static T field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void call(object o, string method)
-        {
-            MethodInfo mi = o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
-            mi.Invoke(o, mi.GetParameters().Length == 0 ? null : new object[] { null, null });
-        }
 
         /// <summary>
         /// Runs main; a form of a type in on gets its handler (from the message loop, so that it may open
@@ -133,17 +122,6 @@ namespace RalteRen.Tests
             Assert.Empty(handle(userid, dataid, f => f.f_submit()));
         }
 
-        static TreeListNode find(TreeListNodes nodes, string id)
-        {
-            foreach (TreeListNode n in nodes)
-            {
-                if (id.Equals(n["id"])) return n;
-                TreeListNode c = find(n.Nodes, id);
-                if (c != null) return c;
-            }
-            return null;
-        }
-
         /// <summary>
         /// fw_dept_emplist: the person is chosen in the tree and returned.
         /// </summary>
@@ -152,7 +130,7 @@ namespace RalteRen.Tests
             return f =>
             {
                 frametreelist tree = field<frametreelist>(f, "frametreelist1");
-                tree.FocusedNode = find(tree.Nodes, userid);
+                tree.FocusedNode = node(tree.Nodes, "id", userid);
                 call(f, "toolStripButton2_Click");
                 call(f, "toolStripButton5_Click");
             };
@@ -337,8 +315,8 @@ namespace RalteRen.Tests
             fw_dept_emplist frm = new fw_dept_emplist { finddept = "0102" };
             frm.Show();
             frametreelist tree = field<frametreelist>(frm, "frametreelist1");
-            Assert.Null(find(tree.Nodes, lisi));
-            Assert.NotNull(find(tree.Nodes, wangwu));
+            Assert.Null(node(tree.Nodes, "id", lisi));
+            Assert.NotNull(node(tree.Nodes, "id", wangwu));
             framegrid staff = field<framegrid>(frm, "framegrid2");
             Assert.Equal(2, staff.gridview.RowCount);
             focus(staff, "userid", zhangsan);
