@@ -104,7 +104,7 @@ insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, p
 -- Named queries: questions, attachments
 -- ============================================================================
 insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, pagesortcol, systemcode, updatetable) values
-('sys_faq_list', 'sys_faq', '问题反馈', $$ SELECT * FROM sys_faq where (1=1)$$, 'sys_faq', 'faqdate', 'SYS', 'sys_faq'),
+('sys_faq_list', 'sys_faq', '问题反馈', $$ SELECT * FROM sys_faq where faquser='{0}' and faqcomshortname='{1}' and (1=1)$$, 'sys_faq', 'faqdate', 'SYS', 'sys_faq'),
 ('sys_ftpfile', 'sys_ftpfile', '附件', $$SELECT ID, typecode, tablename, recordid, filename, ftpfilename, filesize, filetype, transdate, creater, createdate, modifydate, modifier, projcode, comcode, note, dirid, fullpath FROM sys_ftpfile where (1=1) and recordid='{0}'$$, 'sys_ftpfile', 'createdate', 'SYS', 'sys_ftpfile');
 
 -- ============================================================================
@@ -121,10 +121,10 @@ or systemcode like '%{0}%'$$, '', 'tablecode', 'WF', '');
 -- ============================================================================
 -- Named commands (dbclient.executesql)
 -- ============================================================================
--- auth_dept_emp_info3: deptcode@id1,id2...; sys_user2proj_delete: userid1,userid2... (no projcode is sent)
+-- auth_dept_emp_info3: deptcode@id1,id2...; sys_user2proj_delete: projcode@userid1,userid2...
 insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, pagesortcol, systemcode, updatetable) values
 ('auth_dept_emp_info3', 'sys_emp_info', '设置员工部门', $$update sys_emp_info set deptcode='{0}' where strpos(',' || '{1}' || ',', ',' || id || ',') > 0$$, '', '', 'SYS', ''),
-('sys_user2proj_delete', 'sys_user2proj', '移出项目用户', $$delete from sys_user2proj where strpos(',' || '{0}' || ',', ',' || userid || ',') > 0$$, '', '', 'SYS', '');
+('sys_user2proj_delete', 'sys_user2proj', '移出项目用户', $$delete from sys_user2proj where projcode='{0}' and strpos(',' || '{1}' || ',', ',' || userid || ',') > 0$$, '', '', 'SYS', '');
 
 -- ============================================================================
 -- The start (001_RalteRen): the user row, the menus and the seeded user's menu rights
@@ -349,8 +349,8 @@ insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, p
  where  (1=1) and id='{0}'$$, '', 'sortno', 'WF', '');
 
 -- ============================================================================
--- Administration screens, issue 7 part B (auth_user2pope, auth_user2dept_set, auth_faq_*,
--- auth_tableinfo, auth_data_trans; tests/AuthSystemTests.cs)
+-- Rights, part-time units, issues, SQL and data transfer screens (auth_user2pope,
+-- auth_user2dept_set, auth_faq_*, auth_tableinfo, auth_data_trans; tests/AuthSystemTests.cs)
 -- ============================================================================
 -- two users to give rights to (用户授权) and the functions and data rights of 人员基本信息设置
 insert into sys_user (userid, usercode, username, userstatus, islogin, projcode, comcode, createdate) values
@@ -401,7 +401,7 @@ insert into rep_datasql (id, reportcode, tablecode, createdate) values
 ('q4000000-0000-0000-0000-000000000001', 'rep_dept', 'rep_dept_data', localtimestamp);
 
 -- ============================================================================
--- Administration screens, issue 7 part A (auth_employee, auth_dict_all, auth_dictset,
+-- Staff, dictionary and project screens (auth_employee, auth_dict_all, auth_dictset,
 -- auth_project_set and its dialogs, auth_emp_select; tests/AuthAdminTests.cs)
 -- ============================================================================
 -- 人员选择 from the menu (its plain constructor: the employees without a department); its other

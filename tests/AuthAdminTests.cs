@@ -62,6 +62,15 @@ namespace RalteRen.Tests
             auth_employee f = open(new auth_employee());
             framegrid g = field<framegrid>(f, "framegrid1");
             string no = "A7E" + stamp;
+            // 查找 over the first six columns, among them the number column 排序号
+            TextBox box = field<uo_find>(f, "uo_find1").Controls.OfType<TextBox>().Single();
+            f.ActiveControl = g;
+            box.Focus();
+            int all = g.gridview.RowCount;
+            box.Text = "张";
+            Assert.Equal(new[] { "张三" }, Enumerable.Range(0, g.gridview.RowCount).Select(i => g.gridview.GetRowCellValue(i, "empname")));
+            box.Text = "";
+            Assert.Equal(all, g.gridview.RowCount);
             call(f, "toolStripButton1_Click");
             g.gridview.SetFocusedRowCellValue("empno", no);
             g.gridview.SetFocusedRowCellValue("empname", "测试员工");
@@ -204,6 +213,11 @@ namespace RalteRen.Tests
             insert("sys_project", "sys_project", "projcode", code, "projname", "授权项目");
             insert("sys_user", "sys_user", "userid", u1, "usercode", u1, "username", "用户一");
             insert("sys_user", "sys_user", "userid", u2, "usercode", u2, "username", "用户二");
+            // u1 is also granted P001
+            DataTable granted = new DataTable();
+            foreach (string c in new[] { "id", "userid", "projcode" }) granted.Columns.Add(c);
+            granted.Rows.Add(pubfunc.f_getguid(), u1, "P001");
+            Assert.Equal(0, dbclient.updatedata(granted, "sys_user2proj").cur_sql_errorcode);
             auth_project_set f = open(new auth_project_set());
             framegrid g = field<framegrid>(f, "framegrid1");
             g.gridview.FocusedRowHandle = row(g, "projcode", code);
@@ -233,6 +247,8 @@ namespace RalteRen.Tests
             });
             Assert.Equal(new[] { u1, u2 }, shown.OrderBy(s => s));
             Assert.Equal(new[] { u2 }, left);
+            // removed from this project only
+            Assert.Single(rows("sys_user2proj_query", "P001", "userid", u1));
 
             // 删除: the project and its users go on the server
             call(f, "toolStripButton2_Click");

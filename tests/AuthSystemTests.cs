@@ -17,7 +17,7 @@ using static RalteRen.Tests.TestUi;
 namespace RalteRen.Tests
 {
     // The administration screens 用户授权, 兼职单位设置, 问题登记, SQL语句管理, 数据导出导入 and 窗口选择,
-    // through their own handlers, against stubs/dataserver and the rows of db/data.sql (issue 7, part B).
+    // through their own handlers, against stubs/dataserver and the rows of db/data.sql.
     public class AuthSystemTests
     {
         public AuthSystemTests()
@@ -112,15 +112,23 @@ namespace RalteRen.Tests
 
         static DataRow[] faq(string title)
         {
-            return dbclient.getdt("sys_faq_list", "").Select("faqtitle='" + title + "'");
+            return dbclient.getdt("sys_faq_list", "admin@总公司").Select("faqtitle='" + title + "'");
         }
 
         [Fact]
         public void faq_registers_edits_uploads_submits_and_deletes_issues()
         {
+            string title = "问题" + pubfunc.f_getguid().Substring(0, 8);
+            // another user's issue is not on the list
+            DataTable other = dbclient.getdt("sys_faq_list", "zhangsan@总公司").Clone();
+            other.Rows.Add(pubfunc.f_getguid());
+            other.Rows[0]["faquser"] = "zhangsan";
+            other.Rows[0]["faqcomshortname"] = "总公司";
+            other.Rows[0]["faqtitle"] = title + "张三";
+            Assert.Equal(0, dbclient.updatedata(other, "sys_faq").cur_sql_errorcode);
             auth_faq_list f = open(new auth_faq_list());
             framegrid g = field<framegrid>(f, "framegrid1");
-            string title = "问题" + pubfunc.f_getguid().Substring(0, 8);
+            Assert.Equal(-1, row(g, "faqtitle", title + "张三"));
             List<string> msgs = TestUi.answering(() => TestUi.ondialog<auth_faq_edit>(() => call(f, "toolStripButton1_Click"), e => edit(e, "草稿")));
             Assert.Equal(new[] { "数据保存成功！" }, msgs);
             TestUi.answering(() => TestUi.ondialog<auth_faq_edit>(() => call(f, "toolStripButton5_Click"), e => edit(e, title)));
@@ -159,6 +167,11 @@ namespace RalteRen.Tests
         {
             auth_tableinfo f = open(new auth_tableinfo());
             framegrid m = field<framegrid>(f, "framegrid1"), d = field<framegrid>(f, "framegrid2");
+            // the definitions 50 a page: the paging bar's 下一页 shows the rest
+            Assert.Equal(50, m.gridview.RowCount);
+            field<Button>(m.U_pagecontrol, "btn_next").PerformClick();
+            Assert.Equal(m.U_pagecontrol.NMax - 50, m.gridview.RowCount);
+            field<Button>(m.U_pagecontrol, "btn_first").PerformClick();
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_nomark");
             Assert.Equal(new[] { "请设置占位符(1=1)" }, TestUi.answering(() => call(f, "toolStripButton1_Click")));
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_faq");
@@ -171,15 +184,25 @@ namespace RalteRen.Tests
             Assert.Equal(200, Convert.ToInt32(d.gridview.GetRowCellValue(row(d, "colname", "faqtitle"), "width")));
             Assert.Equal("datetime", d.gridview.GetRowCellValue(row(d, "colname", "faqdate"), "coltype"));
 
-            // the focused column's width, dragged on 列宽显示
+            // the focused column's width, dragged on 列宽显示's header edge
             d.gridview.FocusedRowHandle = row(d, "colname", "state");
+            Application.DoEvents();
             GridColumn show = field<GridColumn>(f, "colwidthshow");
-            show.Width = 66;
-            call(f, "gridView2_ColumnWidthChanged", d.gridview, Activator.CreateInstance(typeof(ColumnEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { show }, null));
+            int from = show.Width;
+            DataGridView grid = d.Controls.OfType<DataGridView>().Single();
+            DataGridViewColumn dc = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == show);
+            grid.FirstDisplayedScrollingColumnIndex = dc.Index;
+            int x = grid.GetColumnDisplayRectangle(dc.Index, false).Right - 1, y = grid.ColumnHeadersHeight / 2;
+            call(grid, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+            call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            call(grid, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x + 50, y, 0));
+            call(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, x + 50, y, 0));
+            Application.DoEvents();
+            Assert.Equal(from + 50, Convert.ToInt32(d.gridview.GetFocusedRowCellValue("width")));
             Assert.Equal(new[] { "数据保存成功！" }, TestUi.answering(() => call(f, "toolStripButton3_Click")));
             DataTable cols = dbclient.getdt("auth_tableinfo_03", "a_qx_faq");
             Assert.Equal(new[] { "100", "200", "300", "400" }, col(cols, "colorder"));
-            Assert.Equal(66, Convert.ToInt32(cols.Select("colname='state'")[0]["width"]));
+            Assert.Equal(from + 50, Convert.ToInt32(cols.Select("colname='state'")[0]["width"]));
 
             // the focused definition to the file; a removed column comes back from it
             string file = Application.StartupPath + "\\数据集.ds";

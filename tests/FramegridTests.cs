@@ -57,7 +57,6 @@ namespace RalteRen.Tests
             framegrid g = addgrid(f, "grid_m", "fgtest_dicttype");
             g.U_setpageshow = true;
             g.pagerows = 3;
-            g.f_setpagecontrol();
             g.retrieve();
             Assert.Equal(new[] { "fgt01", "fgt02", "fgt03" }, col(g, "typecode"));
             Assert.True(g.U_pagecontrol.NMax >= 7);

@@ -81,6 +81,14 @@ namespace RalteRen.Tests
             return dbclient.getdt("wf_select_todo", userid).Select("dataid='" + dataid + "'");
         }
 
+        static List<string> items(string userid, string dataid)
+        {
+            List<string> l = new List<string>();
+            foreach (DataRow r in todo(userid, dataid)) l.Add(r["nodename"] + " " + r["todotype"]);
+            l.Sort(string.CompareOrdinal);
+            return l;
+        }
+
         static DataRow lastlog(string dataid)
         {
             DataTable dt = dbclient.getdt("wf_flow_log", todo_over(dataid)["workid"].ToString());
@@ -267,13 +275,24 @@ namespace RalteRen.Tests
         public void all_next_nodes_start_and_the_merge_waits_for_each_branch()
         {
             string dataid = start("wf_demo_branch", 1200);
+            // each branch tells (抄送) a user of its own: 会签甲 admin, 会签乙 张三
+            DataTable nodes = dbclient.getdt("wf_next_node_select", "node2@" + todo_over(dataid)["workid"]);
+            foreach (DataRow n in nodes.Rows)
+            {
+                n["secondoperid"] = n["nodecode"].ToString() == "node4" ? admin : zhangsan;
+                n["secondopername"] = n["nodecode"].ToString() == "node4" ? "系统管理员" : "张三";
+            }
+            Assert.Equal(0, dbclient.updatedata(nodes.GetChanges(), "wf_flow_ins_d", "id,secondoperid,secondopername").cur_sql_errorcode);
             handle(zhangsan, dataid, f => f.f_submit(), new Dictionary<Type, Action<Form>> { { typeof(fw_next_node_select), f => call(f, "toolStripButton1_Click") } });
-            Assert.Equal("会签甲", todo(lisi, dataid)[0]["nodename"]);
-            Assert.Equal("会签乙", todo(wangwu, dataid)[0]["nodename"]);
+            Assert.Equal(new[] { "会签甲 待办" }, items(lisi, dataid));
+            Assert.Equal(new[] { "会签乙 待办" }, items(wangwu, dataid));
+            Assert.Equal(new[] { "会签甲 阅知" }, items(admin, dataid));
+            Assert.Equal(new[] { "会签乙 阅知" }, items(zhangsan, dataid));
+            Assert.Empty(todo("", dataid));
             submit(lisi, dataid);
-            Assert.Empty(todo(zhangsan, dataid));
+            Assert.Equal(new[] { "会签乙 阅知" }, items(zhangsan, dataid));
             submit(wangwu, dataid);
-            Assert.Equal("汇总", todo(zhangsan, dataid)[0]["nodename"]);
+            Assert.Equal(new[] { "会签乙 阅知", "汇总 待办" }, items(zhangsan, dataid));
         }
 
         [Fact]

@@ -53,7 +53,7 @@ namespace RalteRen.auth
                     }
                     text = text.Substring(0, text.Length - 1);
                 }
-                dbclient.executesql("sys_user2proj_delete", text);
+                dbclient.executesql("sys_user2proj_delete", this.projcode + "@" + text);
                 this.framegrid1.retrieve(this.projcode);
             }
         }

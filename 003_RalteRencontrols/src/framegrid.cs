@@ -940,6 +940,7 @@ namespace RalteRen.controls
             
             if(ib_page)
             {
+                if (U_pagecontrol == null) f_setpagecontrol();
                 // Page 0 means "no paging" to the server, so a paged grid is moved to page 1
                 // before the query.
                 if (pagenumber == 0) pagenumber = 1;

@@ -128,8 +128,6 @@ namespace RalteRen.flow
                         nodeids = nodeids + "," + this.grid_m.gridview.GetRowCellValue(i, "id").ToString();
                         nodecodes = nodecodes + "," + this.grid_m.gridview.GetRowCellValue(i, "nodecode").ToString();
                         nodenames = nodenames + "," + this.grid_m.gridview.GetRowCellValue(i, "nodename").ToString();
-                        // These two lists are not trimmed below, so each chosen row adds a leading
-                        // '@', for example "@a@b".
                         this.nextnoticeuserid = this.nextnoticeuserid + "@" + this.grid_m.gridview.GetRowCellValue(i, "secondoperid").ToString();
                         this.nextnoticeusername = this.nextnoticeusername + "@" + this.grid_m.gridview.GetRowCellValue(i, "secondopername").ToString();
                         //确定处理人
@@ -181,6 +179,8 @@ namespace RalteRen.flow
                 nodenames = nodenames.Substring(1);
                 nodecodes = nodecodes.Substring(1);
                 usercodes = usercodes.Substring(1);
+                nextnoticeuserid = nextnoticeuserid.Substring(1);
+                nextnoticeusername = nextnoticeusername.Substring(1);
             }
 
             // No DialogResult is set. The caller reads the public fields after close.

@@ -24,6 +24,8 @@ namespace DevExpress.XtraGrid
         private BaseView mainview;
         private object datasource;
         private Control editor;
+        // a left press on the column headers: a column width that changes until its release is the user's
+        internal bool pressed;
 
         public GridControl()
         {
@@ -60,7 +62,9 @@ namespace DevExpress.XtraGrid
                 if (mainview != null) mainview.raise_doubleclick();
                 OnDoubleClick(EventArgs.Empty);
             };
-            dgv.MouseDown += delegate (object s, MouseEventArgs e) { OnMouseDown(e); };
+            dgv.MouseDown += delegate (object s, MouseEventArgs e) { if (e.Button == MouseButtons.Left && e.Y < dgv.ColumnHeadersHeight) pressed = true; OnMouseDown(e); };
+            // Mono sets a dragged column's width once the button is up: the press ends after that
+            dgv.MouseUp += delegate { BeginInvoke(new MethodInvoker(delegate { pressed = false; })); };
             dgv.MouseMove += delegate (object s, MouseEventArgs e) { OnMouseMove(e); };
         }
 

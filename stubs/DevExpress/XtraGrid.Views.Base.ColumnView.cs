@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
@@ -47,7 +48,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (dv == null) return;
                 DataRow fr = GetDataRow(focused);
                 busy = true;
-                try { dv.RowFilter = filter; }
+                try { dv.RowFilter = filter_text(); }
                 finally { busy = false; }
                 int h = index_of(fr);
                 if (h < 0 && dv.Count > 0 && !nofocus) h = 0;
@@ -236,7 +237,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (dv != null)
             {
                 try { dv.Sort = sort_text(); } catch (Exception) { }
-                try { dv.RowFilter = filter; } catch (Exception) { }
+                try { dv.RowFilter = filter_text(); } catch (Exception) { }
                 dv.ListChanged += dv_listchanged;
             }
             nofocus = false;
@@ -281,6 +282,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 sb.Append("[").Append(f).Append("]").Append(si.order == ColumnSortOrder.Descending ? " DESC" : " ASC");
             }
             return sb.ToString();
+        }
+
+        // as the grid does, a like compares the value's text, whatever the column holds (a null as "")
+        private string filter_text()
+        {
+            string f = filter;
+            foreach (DataColumn c in dv.Table.Columns)
+                f = Regex.Replace(f, @"(?<![\w.])" + Regex.Escape(c.ColumnName) + @"(?=\s+like\s)", "IsNull(Convert($0, 'System.String'), '')", RegexOptions.IgnoreCase);
+            return f;
         }
 
         internal void apply_sort()

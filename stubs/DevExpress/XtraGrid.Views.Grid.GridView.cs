@@ -343,7 +343,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (c == null) return;
             c.set_width(e.Column.Width);
             // told only for the user's drag, not for widths the layout gives
-            if (ColumnWidthChanged != null && Control.MouseButtons == MouseButtons.Left)
+            if (ColumnWidthChanged != null && grid.pressed)
                 ColumnWidthChanged(this, new ColumnEventArgs(c));
         }
 
