@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -62,8 +62,6 @@ namespace RalteRen.Tests
             TcpClient other = new TcpClient("127.0.0.1", 8021);
             NetworkStream ns = other.GetStream();
             main_msgshow_new frm = new main_msgshow_new();
-            frm.GetType().GetField("ip", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, "127.0.0.1");
-            frm.GetType().GetField("portno", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, "8021");
             frm.Show();
             TextBox textBox1 = field<TextBox>(frm, "textBox1");
             TextBox tb_all = field<TextBox>(frm, "tb_all");
@@ -89,6 +87,23 @@ namespace RalteRen.Tests
 
             frm.Close();
             other.Close();
+        }
+
+        [Fact]
+        public void chat_recipient_is_found_and_chosen_in_the_user_picker()
+        {
+            main_msgshow_new frm = new main_msgshow_new();
+            frm.Show();
+            ondialog<main_user_select>(() => field<Button>(frm, "button4").PerformClick(), s =>
+            {
+                TextBox box = field<RalteRen.controls.uo_find>(s, "uo_find1").Controls.OfType<TextBox>().Single();
+                s.ActiveControl = field<RalteRen.controls.framegrid>(s, "framegrid1");
+                box.Focus();
+                box.Text = "李四";
+                call(s, "toolStripButton1_Click");
+            });
+            Assert.Equal("当前联系人：李四", field<Label>(frm, "label1").Text);
+            frm.Close();
         }
     }
 }

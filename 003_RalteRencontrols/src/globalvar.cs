@@ -29,7 +29,7 @@ namespace RalteRen.baseclass
         /// <summary>
         /// 应用服务器地址，以'/'结尾
         /// </summary>
-        public static string serveradd = ConfigurationManager.AppSettings["serveradd"] ?? "http://127.0.0.1:8020/";
+        public static string serveradd = ConfigurationManager.AppSettings["serveradd"];
         public static string fontname = "Tahoma";
         public static float fontsize = 9f;
         public static int rowheight = 22;

@@ -1,9 +1,8 @@
 // Stand-in for the application server (the WCF service SolnoTor.svc that the program's dbclient,
 // BLLclient, fileclient and authclient talk to). The real server can't be had; this one answers the
 // same calls over HTTP on 127.0.0.1 against PostgreSQL. Wire: POST <base>/SolnoTor.svc/<method>,
-// body and answer a BinaryFormatter-serialized RalteRen.global.CurContext (see notes/wire.md).
-// Usage: mono dataserver.exe [port] [connection string]; the connection string can also come from
-// the environment variable RALTEREN_PG. Files go under RALTEREN_FILES (default: ./files).
+// body and answer a BinaryFormatter-serialized RalteRen.global.CurContext, the service's name in the
+// path. Usage: mono dataserver.exe port "connection string"; files go under ./files.
 using System;
 using System.IO;
 using System.Net;
@@ -30,12 +29,9 @@ namespace RalteRen.dataserver
 
         static int Main(string[] args)
         {
-            int port = args.Length > 0 ? int.Parse(args[0]) : 8020;
-            string conn = args.Length > 1 ? args[1] : Environment.GetEnvironmentVariable("RALTEREN_PG");
-            if (string.IsNullOrEmpty(conn)) conn = "Host=127.0.0.1;Username=postgres;Password=postgres;Database=ralteren";
-            Db.connstr = conn;
-            FileService.root = Environment.GetEnvironmentVariable("RALTEREN_FILES");
-            if (string.IsNullOrEmpty(FileService.root)) FileService.root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files");
+            int port = int.Parse(args[0]);
+            Db.connstr = args[1];
+            FileService.root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files");
             Directory.CreateDirectory(FileService.root);
 
             HttpListener listener = new HttpListener();
@@ -55,14 +51,6 @@ namespace RalteRen.dataserver
             {
                 string method = hc.Request.Url.AbsolutePath.TrimEnd('/');
                 method = method.Substring(method.LastIndexOf('/') + 1);
-                if (hc.Request.HttpMethod != "POST")
-                {
-                    // a plain GET answers so that scripts can wait for the port
-                    byte[] ok = System.Text.Encoding.UTF8.GetBytes("dataserver");
-                    hc.Response.OutputStream.Write(ok, 0, ok.Length);
-                    hc.Response.Close();
-                    return;
-                }
                 BinaryFormatter bf = new BinaryFormatter();
                 bf.Binder = new localbinder();
                 CurContext req = (CurContext)bf.Deserialize(hc.Request.InputStream);
