@@ -63,9 +63,7 @@ namespace RalteRen.Tests
             framegrid g = field<framegrid>(f, "framegrid1");
             string no = "A7E" + stamp;
             // 查找 over the first six columns, among them the number column 排序号
-            TextBox box = field<uo_find>(f, "uo_find1").Controls.OfType<TextBox>().Single();
-            f.ActiveControl = g;
-            box.Focus();
+            TextBox box = findbox(f, g);
             int all = g.gridview.RowCount;
             box.Text = "张";
             Assert.Equal(new[] { "张三" }, Enumerable.Range(0, g.gridview.RowCount).Select(i => g.gridview.GetRowCellValue(i, "empname")));

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -96,10 +95,7 @@ namespace RalteRen.Tests
             frm.Show();
             ondialog<main_user_select>(() => field<Button>(frm, "button4").PerformClick(), s =>
             {
-                TextBox box = field<RalteRen.controls.uo_find>(s, "uo_find1").Controls.OfType<TextBox>().Single();
-                s.ActiveControl = field<RalteRen.controls.framegrid>(s, "framegrid1");
-                box.Focus();
-                box.Text = "李四";
+                findbox(s, field<RalteRen.controls.framegrid>(s, "framegrid1")).Text = "李四";
                 call(s, "toolStripButton1_Click");
             });
             Assert.Equal("当前联系人：李四", field<Label>(frm, "label1").Text);

@@ -113,6 +113,17 @@ namespace RalteRen.Tests
             foreach (int r in rows) dgv.Rows[r].Selected = true;
         }
 
+        /// <summary>
+        /// The user clicks in the grid, then in the form's 查找 box, which from then on searches that grid.
+        /// </summary>
+        public static TextBox findbox(Form f, framegrid g)
+        {
+            f.ActiveControl = g;
+            TextBox box = field<uo_find>(f, "uo_find1").Controls.OfType<TextBox>().Single();
+            box.Focus();
+            return box;
+        }
+
         public static void selectall(framegrid g)
         {
             select(g, Enumerable.Range(0, g.gridview.RowCount).ToArray());
