@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -89,10 +91,34 @@ namespace RalteRen.Tests
         }
 
         [Fact]
+        public void chat_window_notices_the_server_closing_the_connection()
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            main_msgshow_new frm = new main_msgshow_new();
+            typeof(main_msgshow_new).GetField("portno", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, ((IPEndPoint)server.LocalEndpoint).Port.ToString());
+            frm.Show();
+            server.AcceptTcpClient().Close();
+            TextBox tb_all = field<TextBox>(frm, "tb_all");
+            for (int i = 0; i < 50 && !tb_all.Text.Contains("远程服务器已中断连接！"); i++) { Application.DoEvents(); Thread.Sleep(100); }
+            Assert.Contains("远程服务器已中断连接！", tb_all.Text);
+            Assert.False(field<bool>(frm, "lb_connected"));
+            frm.Close();
+            server.Stop();
+        }
+
+        [Fact]
         public void chat_recipient_is_found_and_chosen_in_the_user_picker()
         {
             main_msgshow_new frm = new main_msgshow_new();
             frm.Show();
+            // no row found: 选择 closes the picker and the contact stays
+            ondialog<main_user_select>(() => field<Button>(frm, "button4").PerformClick(), s =>
+            {
+                findbox(s, field<RalteRen.controls.framegrid>(s, "framegrid1")).Text = "无此人";
+                call(s, "toolStripButton1_Click");
+            });
+            Assert.Equal("默认联系人：客服", field<Label>(frm, "label1").Text);
             ondialog<main_user_select>(() => field<Button>(frm, "button4").PerformClick(), s =>
             {
                 findbox(s, field<RalteRen.controls.framegrid>(s, "framegrid1")).Text = "李四";

@@ -49,9 +49,6 @@ namespace RalteRen
         public main_msgshow_new()
         {
             InitializeComponent();
-            // RecMsg and keepalive run on their own threads and write to tb_all, Visible and
-            // button2 directly. This switch keeps those writes from throwing.
-            Control.CheckForIllegalCrossThreadCalls = false;   // 控制cross thead 错误
         }
 
 
@@ -109,9 +106,10 @@ namespace RalteRen
         // 保持连接
         private void keepalive()
         {
-            // Sends "userok" every 180000 ms (3 minutes). A failed send calls F_CONNECT, which
-            // replaces socketClient and starts a new receive thread.
-            while (true)
+            // Sends "userok" every 180000 ms (3 minutes) until the window is closed. A failed send
+            // has the window's thread call F_CONNECT, which replaces socketClient and starts a new
+            // receive thread.
+            while (!ib_exit)
             {
                 try
                 {
@@ -120,7 +118,7 @@ namespace RalteRen
                 }
                 catch (Exception)
                 {
-                    F_CONNECT();  // 连接
+                    this.BeginInvoke((MethodInvoker)F_CONNECT);  // 连接
                 }
 
                 Thread.Sleep(180000);
@@ -144,12 +142,13 @@ namespace RalteRen
         }
 
         /// <summary>
-        /// Always builds a new socket, even when the connect fails. On success it starts RecMsg on
-        /// a background thread and sets lb_connected. On failure it only logs and clears
-        /// lb_connected. A bad ip or portno value throws before the try.
+        /// Always closes the old socket and builds a new one, even when the connect fails. On
+        /// success it starts RecMsg on a background thread for that socket and sets lb_connected.
+        /// On failure it only logs and clears lb_connected. A bad ip or portno value throws before the try.
         /// </summary>
         private void F_CONNECT()
         {
+            if (socketClient != null) socketClient.Close();
             socketClient = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp); //实例化 套接字 (IP4寻找协议,流式协议,TCP协议)
             IPAddress ip1 = IPAddress.Parse(this.ip); //将IP地址字符串转换为IPAddress实例
             IPEndPoint endpoint = new IPEndPoint(ip1, int.Parse(this.portno)); //用指定的端口和IP初始化Ip
@@ -161,7 +160,7 @@ namespace RalteRen
                 //创建新的线程 用和客户端通信
                 threadClient = new Thread(RecMsg);
                 threadClient.IsBackground = true;  //设置为后台线程
-                threadClient.Start();  //启动该线程
+                threadClient.Start(socketClient);  //启动该线程
                 tb_all.AppendText(System.DateTime.Now.ToString()+"服务端连接成功！\r\n");
                 lb_connected = true;
             }
@@ -176,7 +175,7 @@ namespace RalteRen
         /// <summary>
         /// 接受消息
         /// </summary>
-        void RecMsg()
+        void RecMsg(object socket)
         {
             while (true)
             {
@@ -188,32 +187,45 @@ namespace RalteRen
                     // calls, and each part is shown as its own entry.
                     byte[] buffer = new byte[1048576];
                     //实际接受到的有效字节数
-                    int num = socketClient.Receive(buffer);
+                    int num = ((Socket)socket).Receive(buffer);
+                    if (num == 0) throw new SocketException((int)SocketError.ConnectionReset);  // 服务端已关闭连接
 
                     string dt = Encoding.UTF8.GetString(buffer, 0, num);
-                  
-                    // Only non-empty data brings the window up and re-enables sending.
-                    if (dt != "")
-                    {
-                        havemsg = true;
 
-                        this.Visible = true;
-                        button2.Enabled = true;
-                    }
-                    else
+                    // Controls are written on the window's own thread.
+                    this.BeginInvoke((MethodInvoker)delegate
                     {
-                        havemsg = false;
-                    }
-                 
-                    tb_all.AppendText("客服 " + GetCurrentTime() + "\r\n" + dt + "\r\n");
-                    tb_all.AppendText("\r\n");
+                        // Only non-empty data brings the window up and re-enables sending.
+                        if (dt != "")
+                        {
+                            havemsg = true;
+
+                            this.Visible = true;
+                            button2.Enabled = true;
+                        }
+                        else
+                        {
+                            havemsg = false;
+                        }
+
+                        tb_all.AppendText("客服 " + GetCurrentTime() + "\r\n" + dt + "\r\n");
+                        tb_all.AppendText("\r\n");
+                    });
                 }
                 catch (Exception ) // 服务器中断
                 {
-                    // Any receive error ends this thread. Clearing lb_connected makes the next
-                    // show or send call F_CONNECT, which starts a new one.
-                    tb_all.AppendText(GetCurrentTime() + "远程服务器已中断连接！\r\n");
-                    lb_connected = false;
+                    // Any receive error, or the server closing the connection, ends this thread.
+                    // Clearing lb_connected makes the next show or send call F_CONNECT, which starts
+                    // a new one. Nothing is written after the window is closed, nor by the thread of a
+                    // socket that F_CONNECT has already replaced.
+                    if (!ib_exit && socket == socketClient)
+                    {
+                        this.BeginInvoke((MethodInvoker)delegate
+                        {
+                            tb_all.AppendText(GetCurrentTime() + "远程服务器已中断连接！\r\n");
+                            lb_connected = false;
+                        });
+                    }
                     break;
                 }               
             }
@@ -229,11 +241,11 @@ namespace RalteRen
                 socketClient.Send(msg);
                 // Drops the protocol prefix before echoing. "login:" is 6 characters and "talk:"
                 // is 5, so "talk:hi" shows as "hi".
-                if (sendMsg.IndexOf("login") >= 0)
+                if (sendMsg.StartsWith("login:"))
                 {
                     sendMsg = sendMsg.Substring(6);
                 }
-                if (sendMsg.IndexOf("talk") >= 0)
+                if (sendMsg.StartsWith("talk:"))
                 {
                     sendMsg = sendMsg.Substring(5);
                 }
@@ -312,8 +324,11 @@ namespace RalteRen
 
         private void main_msgshow_new_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // On a dropped connection this logout send fails and is only logged.
+            // On a dropped connection this logout send fails and is only logged. Then the socket
+            // is closed, which ends the receive thread, and the keep-alive thread stops.
             ClientSendMsg("logout:退出系统");
+            ib_exit = true;
+            socketClient.Close();
         }
 
         private void main_msgshow_Shown(object sender, EventArgs e)

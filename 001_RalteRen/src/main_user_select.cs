@@ -24,10 +24,10 @@ namespace RalteRen
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
             // The button and a double-click copy the same three fields of the focused row and
-            // close. The caller gets identical values either way.
-            userid = this.framegrid1.gridview.GetFocusedRowCellValue("userid").ToString();
-            usercode = this.framegrid1.gridview.GetFocusedRowCellValue("usercode").ToString();
-            username = this.framegrid1.gridview.GetFocusedRowCellValue("username").ToString();
+            // close. The caller gets identical values either way, and "" when no row is focused.
+            userid = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("userid"));
+            usercode = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("usercode"));
+            username = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("username"));
             this.Close();
         }
 
@@ -38,9 +38,9 @@ namespace RalteRen
 
         private void framegrid1_DoubleClick(object sender, EventArgs e)
         {
-            userid = this.framegrid1.gridview.GetFocusedRowCellValue("userid").ToString();
-            usercode = this.framegrid1.gridview.GetFocusedRowCellValue("usercode").ToString();
-            username = this.framegrid1.gridview.GetFocusedRowCellValue("username").ToString();
+            userid = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("userid"));
+            usercode = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("usercode"));
+            username = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("username"));
             this.Close();
         }
 
