@@ -1,5 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RalteRen.baseclass;
 using RalteRen.controls;
@@ -138,8 +143,13 @@ namespace RalteRen.Tests
             d.U_parentgrid = m;
             m.retrieve();
             Assert.Equal(new[] { "fgt01a", "fgt01b" }, col(d, "code"));
+            // one child query a row change: the detail grid on screen is loaded once
+            DataGridView shown = d.Controls.OfType<DataGridView>().First();
+            int loads = 0;
+            shown.DataSourceChanged += delegate { if (shown.DataSource != null) loads++; };
             m.gridview.FocusedRowHandle = 1;
             Assert.Equal(new[] { "fgt02a" }, col(d, "code"));
+            Assert.Equal(1, loads);
 
             // the master row keeps its details: it can't be deleted before them
             int rtn = 0;
@@ -150,6 +160,49 @@ namespace RalteRen.Tests
             Assert.Equal("fgt02", d.gridview.GetFocusedRowCellValue("typecode"));
             m.gridview.FocusedRowHandle = 2;
             Assert.Empty(col(d, "code"));
+            f.Close();
+        }
+
+        [Fact]
+        public void row_copy_pastes_the_rows_selected_in_a_filtered_grid()
+        {
+            RalteRen.baseclass.baseform f = newform();
+            framegrid g = addgrid(f, "grid_m", "fgtest_dicttype");
+            g.retrieve();
+            g.gridview.ActiveFilterString = "typecode in ('fgt05', 'fgt06')";
+            selectall(g);
+            g.f_rowcopy();
+            g.f_rowpaste();
+            List<string> pasted = g.U_DT.GetChanges(DataRowState.Added).Rows.Cast<DataRow>().Select(r => r["typecode"].ToString()).ToList();
+            pasted.Sort(string.CompareOrdinal);
+            Assert.Equal(new[] { "fgt05", "fgt06" }, pasted);
+            f.Close();
+        }
+
+        [Fact]
+        public void saved_layout_adds_the_width_after_a_column_without_one()
+        {
+            RalteRen.baseclass.baseform f = newform();
+            framegrid g = addgrid(f, "grid_m", "fgtest_dicttype");
+            g.cct.usercode = "admin";
+            g.windowfullname = "fgtest_form";
+            // the designer file under the setting sourcepath, as the program finds it
+            string dir = Path.Combine(Path.GetTempPath(), "fgsrc" + DateTime.Now.Ticks);
+            Directory.CreateDirectory(dir);
+            string file = dir + "\\fgtest_form.Designer.cs";
+            string name = "            this.grid_m_typecode.Name = \"grid_m_typecode\";\n";
+            File.WriteAllText(file, "            this.grid_m_typecode.Caption = \"类别编码\";\n" + name + "            this.grid_m_typecode.VisibleIndex = 1;\n");
+            // the setting, in Mono's loaded configuration
+            object sys = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            KeyValueConfigurationCollection settings = ((Configuration)sys.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sys)).AppSettings.Settings;
+            settings.Add("sourcepath", dir);
+            try { g.f_modifysource(); }
+            finally { settings.Remove("sourcepath"); }
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            Directory.Delete(dir);
+            Assert.StartsWith("            this.grid_m_typecode.Caption = \"类别编码\";\n" + name.TrimEnd('\n'), text);
+            Assert.Contains("this.grid_m_typecode.Width =" + g.gridview.Columns.ColumnByFieldName("typecode").VisibleWidth + ";\n", text);
             f.Close();
         }
     }

@@ -277,6 +277,8 @@ namespace RalteRen.controls
         {
             get { return u_parentgrid; }
             set {
+                // The grid leaves the old parent's child list first.
+                if (u_parentgrid != null) u_parentgrid.childgrid.Remove(this);
                 u_parentgrid = value;
                 // Setting a parent registers this grid in the parent's child list. The parent then
                 // loads it on focus change and saves against it.
@@ -310,7 +312,7 @@ namespace RalteRen.controls
                 if (u_pagecontrol != null)
                 {
                     u_pagecontrol.Width = this.Width;
-                    u_pagecontrol.Size = new Size(this.Location.X, this.Location.Y);                   
+                    u_pagecontrol.Size = new Size(this.Width, u_pagecontrol.Height);                   
                 }
             }
         }
@@ -484,8 +486,8 @@ namespace RalteRen.controls
 
                     }
                     // No metadata rows means no columns are changed. dt_col stays null when only a
-                    // table name is set.
-                    if (dt_col.Rows.Count < 1) return;
+                    // table name is set, and nothing is changed either.
+                    if (dt_col == null || dt_col.Rows.Count < 1) return;
                     is_newcolumn = false;
                     for (int i = 0; i < dt_col.Rows.Count; i ++)
                     {
@@ -909,9 +911,14 @@ namespace RalteRen.controls
             }
             // Handlers are attached only on the first retrieve. Attaching them again would make
             // each event fire more than once. The saved layout is also restored only once, here.
+            // InitializeComponent has already attached the draw and focus handlers to the grid's
+            // own view, so they are detached first.
             if (!ib_registevent)
             {
                 gridview = (GridView)base.MainView;
+                gridview.CustomDrawRowIndicator -= new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridView_CustomDrawRowIndicator);
+                gridview.FocusedRowChanged -= new FocusedRowChangedEventHandler(this.gridview_OnFocusedRowChanged);
+                gridview.CustomDrawCell -= new RowCellCustomDrawEventHandler(gridview_CustomDrawCell);
                 gridview.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridView_CustomDrawRowIndicator);
                 gridview.FocusedRowChanged += new FocusedRowChangedEventHandler(this.gridview_OnFocusedRowChanged);
                 gridview.CustomDrawCell += new RowCellCustomDrawEventHandler(gridview_CustomDrawCell);
@@ -1135,6 +1142,7 @@ namespace RalteRen.controls
                         CurContext cct1 = dbclient.querychilddata(cct);
                         if (cct1.cur_sql_errorcode < 0)
                         {
+                            this.Cursor = Cursors.Default;
                             MessageBox.Show("查询错误！"+cct1.cur_sql_msg, "提示");
                             return;
                         }
@@ -1232,15 +1240,16 @@ namespace RalteRen.controls
                             CurContext cct1 = dbclient.querychilddata(cct);
                             if (cct1.cur_sql_errorcode < 0)
                             {
+                                this.Cursor = Cursors.Default;
                                 MessageBox.Show("查询错误！" + cct1.cur_sql_msg, "提示");
                                 return;
                             }
                             if (cct1.cur_databyte != null) cct1.cur_dataset = (DataSet)ZipTools.DecompressionDataSet(cct1.cur_databyte);
-                            // Every child is filled from the result by its Name, including
-                            // children that were not in the request lists.
+                            // Every child that was in the request lists is filled from the
+                            // result by its Name.
                             foreach (framegrid cgrid in childgrid)
                             {
-                                f_childset(cct1.cur_dataset.Tables[cgrid.Name], cgrid);
+                                if (cct1.cur_dataset.Tables[cgrid.Name] != null) f_childset(cct1.cur_dataset.Tables[cgrid.Name], cgrid);
                             }
                         }
                         
@@ -1264,8 +1273,12 @@ namespace RalteRen.controls
             if (!fg.ib_registevent)
             {
                 // A child grid gets a wider indicator than a master grid (55 against 40), and its
-                // events are attached once, the first time it is filled.
+                // events are attached once, the first time it is filled. The draw and focus
+                // handlers that InitializeComponent attached to its own view are detached first.
                 fg.gridview.IndicatorWidth = 55;
+                fg.gridview.CustomDrawRowIndicator -= new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(fg.gridView_CustomDrawRowIndicator);
+                fg.gridview.FocusedRowChanged -= new FocusedRowChangedEventHandler(fg.gridview_OnFocusedRowChanged);
+                fg.gridview.CustomDrawCell -= new RowCellCustomDrawEventHandler(fg.gridview_CustomDrawCell);
                 fg.gridview.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(fg.gridView_CustomDrawRowIndicator);
                 fg.gridview.FocusedRowChanged += new FocusedRowChangedEventHandler(fg.gridview_OnFocusedRowChanged);
                 fg.gridview.CustomDrawCell += new RowCellCustomDrawEventHandler(fg.gridview_CustomDrawCell);
@@ -1774,10 +1787,10 @@ namespace RalteRen.controls
             int[] chkrows = gridview.GetSelectedRows();
             for (int i = 0; i < chkrows.Length; i++)
             {
-                // These are row handles used as DataTable indexes. They match only while the grid
-                // is unsorted, unfiltered and ungrouped. The DataRow references are kept, not
-                // copies of their values.
-                copyrow.Add(u_dt.Rows[chkrows[i]]);
+                // The row handles are turned into the grid's DataRows, so a sorted or filtered grid
+                // copies the rows it shows. The DataRow references are kept, not copies of their
+                // values.
+                copyrow.Add(gridview.GetDataRow(chkrows[i]));
  
             }
         }
@@ -2246,12 +2259,12 @@ namespace RalteRen.controls
                         index3 = sourcestr.IndexOf(widthstr);
                         if (index3 > 0)
                         {
+                            // The cut point is the end of the Name statement, and nothing after it
+                            // is dropped.
+                            index2 = index3 + widthstr.Length;
                             orderstr = "this." + colname + ".VisibleIndex =" + order.ToString();
                             widthstr = "this." + colname + ".Width =" + width.ToString();
-                            // The cut point is index3 plus the length of the rebuilt width text,
-                            // not the length of the Name line. Changing either string moves where
-                            // the insertion lands.
-                            sourcestr = sourcestr.Substring(0, index3 + widthstr.Length) + orderstr + ";"+  widthstr + ";" + sourcestr.Substring(index3 + widthstr.Length+1);
+                            sourcestr = sourcestr.Substring(0, index2) + orderstr + ";"+  widthstr + ";" + sourcestr.Substring(index2);
  
                         }
                             
