@@ -79,6 +79,11 @@ namespace RalteRen.Tests
             call(f, "toolStripButton2_Click");
             TestUi.answering(() => call(f, "toolStripButton3_Click"));
             Assert.Empty(rows("sys_emp_info_list", "", "empno", no));
+
+            // with every column hidden 查找 has nothing to search and filters nothing
+            for (int i = 0; i < g.gridview.Columns.Count; i++) g.gridview.Columns[i].Visible = false;
+            box.Text = "张";
+            Assert.Equal(all, g.gridview.RowCount);
             f.Close();
         }
 

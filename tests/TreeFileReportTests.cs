@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Reflection;
@@ -37,6 +38,8 @@ namespace RalteRen.Tests
             tree.U_ParentId = "parentid";
             tree.U_sortcolname = "sortno";
             Form f = host(tree);
+            // 保存 before anything is loaded fails, and f_update says so
+            Assert.Single(TestUi.answering(() => Assert.Equal(-1, tree.f_update())), t => t.StartsWith("数据保存失败！"));
             tree.retrieve("");
             TreeListNode root = node(tree.Nodes, "deptname", "总公司");
             Assert.NotNull(node(root.Nodes, "deptname", "工程部"));
@@ -60,6 +63,15 @@ namespace RalteRen.Tests
             TestUi.answering(() => tree.f_update());
             tree.retrieve("");
             Assert.Null(node(node(tree.Nodes, "deptname", "总公司").Nodes, "deptname", name));
+
+            // f_getparentnodes lists every ancestor, the nearest first
+            TreeListNode eng = node(tree.Nodes, "deptname", "工程部");
+            tree.FocusedNode = eng;
+            tree.f_addsubrow();
+            TreeListNode sub = eng.Nodes[eng.Nodes.Count - 1];
+            tree.FocusedNode = sub;
+            tree.f_addsubrow();
+            Assert.Equal(new[] { sub, eng, eng.ParentNode }, tree.f_getparentnodes(sub.Nodes[0]));
             f.Close();
         }
 
@@ -90,6 +102,10 @@ namespace RalteRen.Tests
             string downloaded = Path.Combine(dir, "down", "合同.pdf");
             for (int i = 0; i < 100 && !(File.Exists(downloaded) && new FileInfo(downloaded).Length == bytes.Length); i++) Thread.Sleep(100);
             Assert.Equal(bytes, File.ReadAllBytes(downloaded));
+            // a download that fails (the chosen folder is gone) says so
+            Directory.Delete(Path.Combine(dir, "down"), true);
+            List<string> texts = TestUi.answering(() => { up.button2.PerformClick(); for (int i = 0; i < 20; i++) { Thread.Sleep(100); Application.DoEvents(); } });
+            Assert.Single(texts, t => t.StartsWith("下载错误！"));
 
             // delete: row and server file gone
             up.button3.PerformClick();
@@ -98,6 +114,19 @@ namespace RalteRen.Tests
             string again = Path.Combine(dir, "again.pdf");
             fileclient.downloadfile(remote, again);
             Assert.False(File.Exists(again));
+
+            // 上传附件 takes no more files while an upload still runs
+            BackgroundWorker worker = field<BackgroundWorker>(up, "Worker1");
+            worker.RunWorkerAsync();
+            bool asked = false;
+            ondialog<Form>(() => up.button1.PerformClick(), d => asked = true);
+            Assert.False(asked);
+            while (worker.IsBusy) { Thread.Sleep(50); Application.DoEvents(); }
+            // an upload that fails says so, and its files leave the queue
+            field<List<string>>(up, "filelist").Add(local);
+            call(up, "Worker1_RunWorkerCompleted", worker, new RunWorkerCompletedEventArgs(null, new IOException("网络中断"), false));
+            Assert.Equal("上传错误！网络中断", field<Label>(up, "label1").Text);
+            Assert.Empty(field<List<string>>(up, "filelist"));
             f.Close();
         }
 

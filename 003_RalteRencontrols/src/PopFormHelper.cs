@@ -45,8 +45,8 @@ namespace RalteRen.controls
             colummn.maxscale = xn.Attributes["maxscale"].Value;
             colummn.mustinput = xn.Attributes["mustinput"].Value;
             // The readonly value is kept as the raw string. The setters below make the editor
-            // read-only unless it is exactly "true" (case-sensitive), so "True", "false" or an
-            // empty value all lock it.
+            // read-only only when it is exactly "true" (case-sensitive), so "True", "false" or an
+            // empty value all leave it editable.
             colummn.ReadOnly = xn.Attributes["readonly"].Value;
             colummn.text = xn.Attributes["text"].Value;
             colummn.visible = xn.Attributes["visible"].Value;
@@ -59,9 +59,9 @@ namespace RalteRen.controls
         /// <param name="name">属性值</param>
         private XmlNode GetXmlNode(XmlElement xe, string name)
         {
-            // Returns null when there are no children or none match. A child without db_name, such
-            // as a comment node, throws. That ends the search and also returns null, even if a
-            // later child would match.
+            // Returns null when there are no children or none match. Comment and text nodes are
+            // skipped. An element without db_name throws. That ends the search and also returns
+            // null, even if a later child would match.
             XmlNode node = null;
             try
             {
@@ -69,6 +69,7 @@ namespace RalteRen.controls
                 {
                     foreach (XmlNode xn in xe.ChildNodes)
                     {
+                        if (xn.NodeType != XmlNodeType.Element) continue;
                         // Ordinal, case-sensitive match; the first matching child wins.
                         if (xn.Attributes["db_name"].Value.Equals(name))
                         {
@@ -91,7 +92,7 @@ namespace RalteRen.controls
         private void SetTextEdit(TextEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
         }
         /// <summary>
         /// 设置时间类型
@@ -99,7 +100,7 @@ namespace RalteRen.controls
         private void SetDateEdit(DateEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
         }
         /// <summary>
         /// 字典下拉框类型设置
@@ -107,7 +108,7 @@ namespace RalteRen.controls
         private void SetLookUpEdit(LookUpEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true"))?true:false;          
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true"))?true:false;          
         }
         /// <summary>
         /// search下拉类型设置
@@ -115,7 +116,7 @@ namespace RalteRen.controls
         private void SetSearchLookUpEdit(SearchLookUpEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
         }
         /// <summary>
         /// 下拉框类型设置
@@ -123,7 +124,7 @@ namespace RalteRen.controls
         private void SetComboBoxEdit(ComboBoxEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
 
         }
 
@@ -133,7 +134,7 @@ namespace RalteRen.controls
         private void SetMemoEdit(MemoEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
         }
         /// <summary>
         /// 按钮编辑控件
@@ -141,7 +142,7 @@ namespace RalteRen.controls
         private void SetButtonEdit(ButtonEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;         
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;         
         }
         /// <summary>
         /// 选择框类型设置
@@ -149,7 +150,7 @@ namespace RalteRen.controls
         private void SetCheckEdit(CheckEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
         }
 
         /// <summary>
@@ -158,7 +159,7 @@ namespace RalteRen.controls
         private void SetSpinEdit(SpinEdit editCon, Colummn colummn)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = !(colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
 
         }
         #endregion

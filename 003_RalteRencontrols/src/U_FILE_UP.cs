@@ -97,6 +97,8 @@ namespace RalteRen.controls
             if (!ib_canUporDel) return;
             // An empty pkid means no record is selected, so nothing is uploaded.
             if (pkid == "") return;
+            // While an earlier upload still runs, no more files are taken.
+            if (Worker1.IsBusy) return;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Filter = "文件|*.*;*.*";            
             openFileDialog1.RestoreDirectory = true;
@@ -110,8 +112,8 @@ namespace RalteRen.controls
                 label1.ForeColor = Color.Red;
                 for (int i = 0; i < openFileDialog1.FileNames.Length; i++)
                 {
-                    // Files add to any still queued; the list is cleared only after f_uploadfile
-                    // finishes.
+                    // Files add to any still queued; the list is cleared when f_uploadfile
+                    // finishes or fails.
                     filelist.Add(openFileDialog1.FileNames[i]);
                 }
                 // The upload runs on the worker thread; the completed handler reloads the grid.
@@ -207,16 +209,17 @@ namespace RalteRen.controls
             string filename = "";
             string remotefile = "";
             string localfile = "";
-            // Selected handles are read on the UI thread before the task starts.
+            // Selected rows are read on the UI thread before the task starts.
             int[] handle=grid_ftpfile.gridview.GetSelectedRows();
-            // The method returns before the files are written, and nothing signals completion.
+            DataRow[] rows = Array.ConvertAll(handle, h => grid_ftpfile.gridview.GetDataRow(h));
+            // The method returns before the files are written; only a failure is reported.
             System.Threading.Tasks.Task l_task = System.Threading.Tasks.Task.Factory.StartNew(()=>
                 {
             for (int i = 0; i < handle.Length; i++)
                 {
-                    filename = grid_ftpfile.gridview.GetRowCellValue(handle[i], "filename").ToString();
-                    filetype = grid_ftpfile.gridview.GetRowCellValue(handle[i], "filetype").ToString();
-                    remotefile = grid_ftpfile.gridview.GetRowCellValue(handle[i], "fullpath").ToString();
+                    filename = rows[i]["filename"].ToString();
+                    filetype = rows[i]["filetype"].ToString();
+                    remotefile = rows[i]["fullpath"].ToString();
                     // The local copy keeps the original file name, not the GUID name.
                     localfile = System.IO.Path.Combine(foldPath, System.IO.Path.GetFileName(filename));
 
@@ -226,6 +229,7 @@ namespace RalteRen.controls
             }
                 }
             );
+            l_task.ContinueWith(t => this.BeginInvoke(new Action(() => MessageBox.Show("下载错误！" + t.Exception.InnerException.Message, "提示"))), System.Threading.Tasks.TaskContinuationOptions.OnlyOnFaulted);
         }
         /// <summary>
         /// 下载按钮
@@ -305,6 +309,13 @@ namespace RalteRen.controls
         {
             // Runs on the UI thread, so the grid and label can be updated here.
             grid_ftpfile.retrieve(pkid);
+            if (e.Error != null)
+            {
+                // The failed files are dropped from the queue; the label stays red.
+                filelist.Clear();
+                label1.Text = "上传错误！" + e.Error.Message;
+                return;
+            }
             label1.Text = "上传完成！";
             label1.ForeColor = Color.Green;
         }

@@ -66,11 +66,11 @@ namespace RalteRen.controls
             listnodes.Clear();
             try
             {
-                do
+                while (currentnode.ParentNode != null)
                 {
                     listnodes.Add(currentnode.ParentNode);
                     currentnode = currentnode.ParentNode;
-                } while (currentnode.ParentNode == currentnode.RootNode);
+                }
             }
             catch (Exception)
             {

@@ -125,7 +125,7 @@ namespace RalteRen.controls
                 // A negative code stops here before anything is bound, so the tree keeps its old
                 // data.
                 System.Windows.Forms.MessageBox.Show("查询错误！" + lo_curbackvalue.cur_sql_msg, "提示");
-                return 0;
+                return lo_curbackvalue.cur_sql_errorcode;
             }
             // When cur_databyte is present the data arrives compressed in it. Otherwise
             // cur_dataset is used as the service returned it.
@@ -288,7 +288,7 @@ namespace RalteRen.controls
         }
         /// <summary>
         /// Saves pending changes through the data service and returns its error code: 0 means
-        /// saved, -1 means no table name is set.
+        /// saved, -1 means no table name is set or the save threw.
         /// </summary>
         public int f_update()
         {
@@ -349,6 +349,7 @@ namespace RalteRen.controls
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("数据保存失败！" + ex.Message, "提示");
+                cct.cur_sql_errorcode = -1;
             }
             return cct.cur_sql_errorcode ;
         }

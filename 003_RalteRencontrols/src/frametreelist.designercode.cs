@@ -17,13 +17,14 @@ namespace RalteRen.controls
     {
         /// <summary>
         /// Commits the focused edit by simulating a left click 20 pixels in from the control's
-        /// Location. Returns false without clicking when nothing is focused.
+        /// top-left corner on screen. Returns false without clicking when nothing is focused.
         /// </summary>
         public bool CommitXtraGridUpdate(DevExpress.XtraTreeList.TreeList treelist)
         {
             if (treelist.FocusedNode  != null)
             {
-              AutoClick(treelist.Location.X + 20, treelist.Location.Y + 20);
+              System.Drawing.Point p = treelist.PointToScreen(new System.Drawing.Point(20, 20));
+              AutoClick(p.X, p.Y);
               //提交结束
               return true;
             }

@@ -127,6 +127,8 @@ namespace RalteRen.controls
             // A zero-width pen draws a one-pixel outline; the fill then covers the whole control.
             e.Graphics.DrawRectangle(pen, 0, 0, x, y);
             e.Graphics.FillRectangle(brush, 0, 0, x, y);
+            pen.Dispose();
+            brush.Dispose();
         }
 
         #endregion
@@ -137,6 +139,7 @@ namespace RalteRen.controls
             get
             {
                 System.Windows.Forms.CreateParams createParamsVal = base.CreateParams;
+                createParamsVal.ExStyle |= 0x00000020; // WS_EX_TRANSPARENT: the controls below show through the layer
                 return createParamsVal;
             }
         }

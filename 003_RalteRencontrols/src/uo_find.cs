@@ -74,8 +74,9 @@ namespace RalteRen.controls
                 // With columns a and b and text x this builds "a like '%x%' or b like '%x%' or ".
                 ls_str += s_findcolumn[i] + " like '%" + ls_text + "%' or ";
             }
-            // Cutting three characters drops the final "or ", which leaves a trailing space.
-            ls_str = ls_str.Substring(0, ls_str.Length - 3);
+            // Cutting three characters drops the final "or ", which leaves a trailing space. With
+            // no visible column the filter stays empty.
+            if (li_count > 0) ls_str = ls_str.Substring(0, ls_str.Length - 3);
             fgrid.gridview.ActiveFilterString = ls_str;
         }
 

@@ -89,71 +89,71 @@ namespace RalteRen.controls
       
 
         /// <summary>
-        /// Raises New as is, so at least one handler must be attached before this runs. The same
+        /// Raises New when a handler is attached; without one the click does nothing. The same
         /// holds for every f_ method below.
         /// </summary>
         public void f_new(object sender, System.EventArgs e)
         {
         
-                New(sender, e);
+                if (New != null) New(sender, e);
            
 
         }
         public void f_save(object sender, System.EventArgs e)
         {
-            Save(sender, e);
+            if (Save != null) Save(sender, e);
         }
         public void f_delete(object sender, System.EventArgs e)
         {
-            Delete(sender, e);
+            if (Delete != null) Delete(sender, e);
         }
         public void f_refresh(object sender, System.EventArgs e)
         {
-            Refresh(sender, e);
+            if (Refresh != null) Refresh(sender, e);
         }
         public void f_submit(object sender, System.EventArgs e)
         {
-            Submit(sender, e);
+            if (Submit != null) Submit(sender, e);
         }
         public void f_approve(object sender, System.EventArgs e)
         {
-            Approve(sender, e);
+            if (Approve != null) Approve(sender, e);
         }
         public void f_sure(object sender, System.EventArgs e)
         {
-            Sure(sender, e);
+            if (Sure != null) Sure(sender, e);
         }
         public void f_issuse(object sender, System.EventArgs e)
         {
-            Issuse(sender, e);
+            if (Issuse != null) Issuse(sender, e);
         }
         public void f_back(object sender, System.EventArgs e)
         {
-            Back(sender, e);
+            if (Back != null) Back(sender, e);
         }
         public void f_enter(object sender, System.EventArgs e)
         {
-            Enter(sender, e);
+            if (Enter != null) Enter(sender, e);
         }
         public void f_other1(object sender, System.EventArgs e)
         {
-            Other1(sender, e);
+            if (Other1 != null) Other1(sender, e);
         }
         public void f_other2(object sender, System.EventArgs e)
         {
-            Other2(sender, e);
+            if (Other2 != null) Other2(sender, e);
         }
         public void f_other3(object sender, System.EventArgs e)
         {
-            Other3(sender, e);
+            if (Other3 != null) Other3(sender, e);
         }
         public void f_other4(object sender, System.EventArgs e)
         {
-            Other4(sender, e);
+            if (Other4 != null) Other4(sender, e);
         }
         public void f_other5(object sender, System.EventArgs e)
         {
-            Other5(sender, e);
+            if (Other5 != null) Other5(sender, e);
         }
         private void m_new_Click(object sender, System.EventArgs e)
         {
@@ -207,7 +207,7 @@ namespace RalteRen.controls
 
         public void m_other1_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.MessageBox.Show(m_other1.Text);
+            f_other1(sender, e);
         }
 
         private void m_other2_Click(object sender, System.EventArgs e)
