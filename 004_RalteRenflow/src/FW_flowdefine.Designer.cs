@@ -647,8 +647,10 @@ namespace RalteRen.flow
             this.grid_d.U_tablename = "wf_flow_define_d";
             this.grid_d.U_text = "流程节点明细";
             this.grid_d.U_toolbar = this.frametoolbar2;
-            this.grid_d.U_updatesql = " id,mainid,itemname,spec,unit,qty,price,amount,remark,creater,createdate,modifier" +
-    ",modifydate,projcode,comcode";
+            this.grid_d.U_updatesql = " id,mainid,sortno,nodecode,nodename,nodetype,opertype,nextnodeselect,defaultoperid,defaultopername" +
+    ",defaultopercode,secondoperid,secondopername,parentnodeid,parentnodename,goto,thiscondition,submit,returnto,transoper" +
+    ",replaceoper,reading,upfile,delfile,downfile,updatefile,reportcode,reportname,reporturl,datatablename,sqltext,argcode" +
+    ",argtype,finddept,flowcode,tablecode,creater,createdate,modifier,modifydate,govalue,returnvalue";
             this.grid_d.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView2});
             // 
