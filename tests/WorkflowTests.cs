@@ -165,6 +165,15 @@ namespace RalteRen.Tests
             Assert.Equal("5", todo(wangwu, dataid)[0]["todostate"]);
             // the node's after-action on the record
             Assert.Equal("部门已审：同意。", dbclient.getdt("wf_demo_apply_rep", dataid).Rows[0]["flowstate"]);
+
+            // no default handler on the next node, and the picker is cancelled: nothing is sent
+            dataid = start("wf_demo", 1200);
+            DataTable nodes = dbclient.getdt("wf_next_node_select", "node2@" + todo_over(dataid)["workid"]);
+            nodes.Rows[0]["defaultoperid"] = "";
+            Assert.Equal(0, dbclient.updatedata(nodes.GetChanges(), "wf_flow_ins_d", "id,defaultoperid").cur_sql_errorcode);
+            handle(zhangsan, dataid, f => { f.f_submit(); f.Close(); }, new Dictionary<Type, Action<Form>> { { typeof(fw_dept_emplist), f => f.Close() } });
+            Assert.Single(todo(zhangsan, dataid));
+            Assert.Empty(todo("", dataid));
         }
 
         static void submit_checked(string dataid)
@@ -262,6 +271,12 @@ namespace RalteRen.Tests
                 f.Close();
             } } });
             over.Close();
+
+            // opened with no report code or name
+            fw_flow_done done = new fw_flow_done { modetype = "read", dataid = dataid, workid = todo_over(dataid)["workid"].ToString() };
+            done.Show();
+            Assert.Equal(3, field<framegrid>(done, "grid_log").U_DT.Rows.Count);
+            done.Close();
         }
 
         [Fact]

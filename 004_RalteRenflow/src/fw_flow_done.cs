@@ -169,10 +169,10 @@ namespace RalteRen.flow
 
 
             // 加载报表
-            string[] reports = reportcode.Split(',');
+            string[] reports = (reportcode ?? "").Split(',');
             // reportname is split alongside reportcode and read at the same position, so it needs
             // at least as many names as there are codes.
-            string[] reportnames = reportname.Split(',');
+            string[] reportnames = (reportname ?? "").Split(',');
             // The report filter is always the record id, replacing any reportwhere set by the
             // caller.
             reportwhere = dataid;
@@ -240,7 +240,10 @@ namespace RalteRen.flow
                 dt_nextnode = ds.Tables["dt_node"];
             }
             else
+            {
+                this.Cursor = Cursors.Default;
                 return;
+            }
             grid_log.U_DT = dt_log;
 
             u_FILE_UP1.pkid = dataid;
@@ -434,7 +437,10 @@ namespace RalteRen.flow
                                     lfrm_temp.StartPosition = FormStartPosition.CenterScreen;
                                     lfrm_temp.ShowDialog();
                                     if (lfrm_temp.DialogResult != DialogResult.OK)
+                                    {
+                                        nextactivtyid = "";
                                         return;
+                                    }
                                     nextuserid = lfrm_temp.empid;
                                     nextusername = lfrm_temp.empname;
                                     nextusercode = lfrm_temp.empno;
@@ -468,7 +474,10 @@ namespace RalteRen.flow
                                 lfrm_temp.StartPosition = FormStartPosition.CenterScreen;
                                 lfrm_temp.ShowDialog();
                                 if (lfrm_temp.DialogResult != DialogResult.OK)
+                                {
+                                    nextactivtyid = "";
                                     return;
+                                }
                                 nextuserid = lfrm_temp.empid;
                                 nextusername = lfrm_temp.empname;
                                 nextusercode = lfrm_temp.empno;
@@ -517,7 +526,10 @@ namespace RalteRen.flow
                                     lfrm_temp.finddept = findept;
                                     lfrm_temp.ShowDialog();
                                     if (lfrm_temp.DialogResult != DialogResult.OK)
+                                    {
+                                        nextactivtyid = "";
                                         return;
+                                    }
                                     nextuserid = lfrm_temp.empid;
                                     nextusername = lfrm_temp.empname;
                                     nextusercode = lfrm_temp.empno;
@@ -607,7 +619,10 @@ namespace RalteRen.flow
                                         lfrm_temp.finddept = findept;
                                         lfrm_temp.ShowDialog();
                                         if (lfrm_temp.DialogResult != DialogResult.OK)
+                                        {
+                                            nextactivtyid = "";
                                             return;
+                                        }
                                         nextuserid = lfrm_temp.empid;
                                         nextusername = lfrm_temp.empname;
                                         nextusercode = lfrm_temp.empno;
@@ -857,8 +872,8 @@ namespace RalteRen.flow
             action = "提交";
             if (this.opertype == "单人处理")
             {
-                // A single-handler node always tries to move on. With no candidates, or with a
-                // merge still waiting, nothing is sent.
+                // A single-handler node always tries to move on. With no candidates, with a
+                // merge still waiting, or with the handler picker cancelled, nothing is sent.
                 f_get_nextnode();
                 if (nextactivtyid == "")
                     return;
@@ -931,11 +946,12 @@ namespace RalteRen.flow
             cct_curr.cur_dataset = null;
             cct_curr = BLLclient.bll_func(cct_curr);
 
-            // A negative error code keeps the window open with retvalue -1. Success sets retvalue
-            // to 1 and closes the window.
+            // A negative error code keeps the window open with retvalue -1 and drops the to-do rows
+            // added for this try. Success sets retvalue to 1 and closes the window.
             if (cct_curr.cur_sql_errorcode < 0)
             {
                 MessageBox.Show("提交失败，请重新打开页面！", "提示");
+                dt_todo.RejectChanges();
                 this.retvalue = -1;
             }
             else
@@ -1011,6 +1027,7 @@ namespace RalteRen.flow
             if (cct_curr.cur_sql_errorcode < 0)
             {
                 MessageBox.Show("退回失败，请重新打开页面！", "提示");
+                dt_todo.RejectChanges();
                 this.retvalue = -1;
             }
             else
@@ -1062,6 +1079,7 @@ namespace RalteRen.flow
             if (cct_curr.cur_sql_errorcode < 0)
             {
                 MessageBox.Show("提交失败，请重新打开页面！", "提示");
+                dt_todo.RejectChanges();
                 this.retvalue = -1;
             }
             else
