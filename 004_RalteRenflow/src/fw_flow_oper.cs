@@ -130,7 +130,7 @@ namespace RalteRen.flow
 
 
 
-            DataRow[] dr_nextnode = dt_flow_insd.Select("parentnodeid like '%" + startcode + "%'");
+            DataRow[] dr_nextnode = dt_flow_insd.Select("',' + parentnodeid + ',' like '%," + startcode + ",%'");
             f_get_nextnode(dr_nextnode);
 
             if (nextuserid == "")

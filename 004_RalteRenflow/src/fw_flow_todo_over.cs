@@ -78,10 +78,10 @@ namespace RalteRen.flow
             string reportcode = this.grid_m.gridview.GetFocusedRowCellValue("reportcode").ToString();
             string dataid = this.grid_m.gridview.GetFocusedRowCellValue("dataid").ToString();
             string workid = this.grid_m.gridview.GetFocusedRowCellValue("workid").ToString();
-            new fw_flow_done { 
+            using (fw_flow_done frm = new fw_flow_done { 
                 modetype = "read", reportcode = reportcode, dataid = dataid, workid = workid, reportname = this.grid_m.gridview.GetFocusedRowCellValue("reportname").ToString(), flowcode = this.grid_m.gridview.GetFocusedRowCellValue("flowcode").ToString(), flowid = this.grid_m.gridview.GetFocusedRowCellValue("flowid").ToString(), flowname = this.grid_m.gridview.GetFocusedRowCellValue("flowname").ToString(), upfile = this.grid_m.gridview.GetFocusedRowCellValue("upfile").ToString(), 
                 delfile = this.grid_m.gridview.GetFocusedRowCellValue("delfile").ToString(), downfile = this.grid_m.gridview.GetFocusedRowCellValue("downfile").ToString(), updatefile = this.grid_m.gridview.GetFocusedRowCellValue("updatefile").ToString(), syscode = this.grid_m.gridview.GetFocusedRowCellValue("syscode").ToString(), datatablename = this.grid_m.gridview.GetFocusedRowCellValue("datatablename").ToString()
-             }.ShowDialog();
+             }) frm.ShowDialog();
         }
 
         /// <summary>
