@@ -206,6 +206,13 @@ namespace RalteRen.Tests
             Assert.Equal("部门审批", todo(zhangsan, dataid)[0]["nodename"]);
             Assert.Equal("退回", lastlog(dataid)["action"]);
             Assert.Equal("部门退回：同意。", dbclient.getdt("wf_demo_apply_rep", dataid).Rows[0]["flowstate"]);
+
+            // with no node to return to, 选择 chooses nothing
+            fw_return_node_select none = new fw_return_node_select { workid = "" };
+            none.Show();
+            call(none, "toolStripButton1_Click");
+            Assert.True(none.Visible);
+            none.Close();
         }
 
         [Fact]
@@ -321,9 +328,38 @@ namespace RalteRen.Tests
             Assert.Equal(lisi, frm.userids);
             Assert.Equal("node3", frm.nodecodes);
 
+            // several default handlers: the one chosen through 设置人员 is taken
+            frm = new fw_next_node_select { id = "node2", workid = frm.workid };
+            frm.Show();
+            framegrid g = field<framegrid>(frm, "grid_m");
+            g.gridview.SetFocusedRowCellValue("defaultoperid", wangwu + "," + lisi);
+            g.gridview.SetFocusedRowCellValue("defaultopername", "王五,李四");
+            g.gridview.SetFocusedRowCellValue("defaultopercode", "wangwu,lisi");
+            run(() => call(frm, "toolStripButton3_Click"), new Dictionary<Type, Action<Form>> { { typeof(fw_next_user_select), f => call(f, "toolStripButton1_Click") } });
+            Assert.Empty(answering(() => call(frm, "toolStripButton1_Click")));
+            Assert.Equal(wangwu, frm.userids);
+            Assert.Equal("wangwu", frm.usercodes);
+
             frm = new fw_next_node_select { id = "node3", workid = frm.workid };
             frm.Show();
             Assert.Equal(new List<string> { "请设置处理人员!" }, run(() => call(frm, "toolStripButton1_Click"), new Dictionary<Type, Action<Form>>()));
+            Assert.True(frm.Visible);
+            frm.Close();
+        }
+
+        [Fact]
+        public void next_node_picker_multi_select_asks_for_a_node_and_each_handler()
+        {
+            string dataid = start("wf_demo_branch", 1200);
+            fw_next_node_select frm = new fw_next_node_select { id = "node2", workid = todo_over(dataid)["workid"].ToString(), stype = "多选" };
+            frm.Show();
+            // nothing ticked, then a ticked branch without a handler
+            Assert.Equal(new List<string> { "请选择节点!" }, answering(() => call(frm, "toolStripButton1_Click")));
+            framegrid g = field<framegrid>(frm, "grid_m");
+            g.gridview.SetRowCellValue(0, "flag", "1");
+            g.gridview.SetRowCellValue(1, "flag", "1");
+            g.gridview.SetRowCellValue(1, "selectuserid", "");
+            Assert.Equal(new List<string> { "有分支没有设置处理人员!" }, answering(() => call(frm, "toolStripButton1_Click")));
             Assert.True(frm.Visible);
             frm.Close();
         }
@@ -336,10 +372,16 @@ namespace RalteRen.Tests
             framegrid g = field<framegrid>(frm, "grid_m");
             g.gridview.SetRowCellValue(0, "flag", "1");
             g.gridview.SetRowCellValue(1, "flag", "1");
+            // several default handlers and none chosen yet
+            g.gridview.SetRowCellValue(1, "defaultoperid", wangwu + "," + zhangsan);
+            g.gridview.SetRowCellValue(1, "selectuserid", "");
+            Assert.Equal(new List<string> { "有分支没有设置处理人员!" }, answering(() => call(frm, "toolStripButton1_Click")));
+            g.gridview.SetRowCellValue(1, "selectuserid", wangwu);
             call(frm, "toolStripButton1_Click");
             // the list runs by sortno descending
-            Assert.Equal("node3,node2", frm.nodeids);
-            Assert.Equal(lisi + "@" + zhangsan, frm.userids);
+            Assert.Equal("n0000000-0000-0000-0000-000000000023,n0000000-0000-0000-0000-000000000022", frm.nodeids);
+            Assert.Equal("node3,node2", frm.nodecodes);
+            Assert.Equal(lisi + "@" + wangwu, frm.userids);
         }
 
         [Fact]
@@ -359,6 +401,30 @@ namespace RalteRen.Tests
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal(zhangsan + "," + wangwu, frm.empid);
             Assert.Equal("zhangsan,wangwu", frm.empno);
+        }
+
+        [Fact]
+        public void people_picker_filters_as_typed_and_cancels_an_empty_single_choice()
+        {
+            login(admin);
+            fw_dept_emplist frm = new fw_dept_emplist { finddept = "0102", selecttype = "单选" };
+            frm.Show();
+            framegrid staff = field<framegrid>(frm, "framegrid2");
+            // eleven people: the 查找 text filters them, and clearing it shows them all again
+            for (int i = 0; i < 9; i++)
+            {
+                DataRow r = staff.U_DT.NewRow();
+                r["userid"] = r["usercode"] = "e" + i;
+                r["empname"] = "员工" + i;
+                staff.U_DT.Rows.Add(r);
+            }
+            ToolStripTextBox find = field<ToolStripTextBox>(frm, "tb_find");
+            find.Text = "张";
+            Assert.Equal(1, staff.gridview.RowCount);
+            find.Text = "";
+            Assert.Equal(11, staff.gridview.RowCount);
+            call(frm, "toolStripButton5_Click");
+            Assert.Equal(DialogResult.Cancel, frm.DialogResult);
         }
     
         static Dictionary<Type, Action<Form>> choose(Type picker, string col, string value)

@@ -70,6 +70,8 @@ namespace RalteRen.flow
             usercodes = "";
             userids = "";
             usernames = "";
+            nextnoticeuserid = "";
+            nextnoticeusername = "";
             string flag = "";
             // Node lists are joined with ',' and user and notice lists with '@'. A stype other
             // than the three listed skips both branches and closes with the lists emptied.
@@ -89,12 +91,18 @@ namespace RalteRen.flow
                     string defaultopername = this.grid_m.gridview.GetFocusedRowCellValue("defaultopername").ToString();
                     string defaultoperid = this.grid_m.gridview.GetFocusedRowCellValue("defaultoperid").ToString();
                     this.usercodes = (this.grid_m.gridview.GetFocusedRowCellValue("defaultopercode")).ToString();
-                    // A comma means several default handlers, so nothing is taken and the check
-                    // below asks for one to be chosen through 设置人员. usercodes is still set.
+                    // A comma means several default handlers: the one chosen through 设置人员 is
+                    // taken from the select columns, and with none chosen the check below asks for one.
                     if (defaultoperid.IndexOf(',') < 0)
                     {
                         this.userids = defaultoperid;
                         this.usernames = defaultopername;
+                    }
+                    else
+                    {
+                        this.userids = (this.grid_m.gridview.GetFocusedRowCellValue("selectuserid")).ToString();
+                        this.usernames = (this.grid_m.gridview.GetFocusedRowCellValue("selectusername")).ToString();
+                        this.usercodes = (this.grid_m.gridview.GetFocusedRowCellValue("selectcode")).ToString();
                     }
 
                 }
@@ -138,13 +146,18 @@ namespace RalteRen.flow
 
                             string defaultopername = this.grid_m.gridview.GetRowCellValue(i, "defaultopername").ToString();
                             string defaultoperid = this.grid_m.gridview.GetRowCellValue(i, "defaultoperid").ToString();
-                            this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "defaultopercode")).ToString();
-                            // A default id list with ',' adds nothing to userids or usernames
-                            // here.
+                            // A default id list with ',' takes the handler chosen through 设置人员.
                             if (defaultoperid.IndexOf(',') < 0)
                             {
                                 this.userids = this.userids + "@" + defaultoperid;
                                 this.usernames = this.usernames + "@" + defaultopername;
+                                this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "defaultopercode")).ToString();
+                            }
+                            else
+                            {
+                                this.userids = this.userids + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectuserid")).ToString();
+                                this.usernames = this.usernames + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectusername")).ToString();
+                                this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectcode")).ToString();
                             }
 
                         }
@@ -155,10 +168,9 @@ namespace RalteRen.flow
                             this.usernames = this.usernames + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectusername")).ToString();
                             this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectcode")).ToString();
                         }
-                        // This tests the whole userids string gathered so far, not this row alone.
-                        // Below 3 characters means at most '@' plus one character has been
-                        // collected, for example "" or "@5", and kk counts such rows.
-                        if (this.userids.Length < 3)
+                        // Each chosen row adds '@' and its handler, so a trailing '@' means this
+                        // row has none; kk counts such rows.
+                        if (this.userids.EndsWith("@"))
                         {
                             kk++;
                         }
@@ -171,8 +183,13 @@ namespace RalteRen.flow
                     return;
                 }
 
-                // Each list starts with a separator, for example ",7,9" becomes "7,9". At least
-                // one row must be chosen: with none, userids is "" and Substring(1) throws.
+                if (nodeids == "")
+                {
+                    MessageBox.Show("请选择节点!", "提示");
+                    return;
+                }
+
+                // Each list starts with a separator, for example ",7,9" becomes "7,9".
                 userids = userids.Substring(1);
                 usernames = usernames.Substring(1);
                 nodeids = nodeids.Substring(1);

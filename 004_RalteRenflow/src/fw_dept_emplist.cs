@@ -105,13 +105,16 @@ namespace RalteRen.flow
             framegrid1.gridview.UpdateCurrentRow();
 
 
-            // Single mode returns only the focused row; any other mode joins every row with
-            // commas.
+            // Single mode returns only the focused row, nothing when the list is empty; any other
+            // mode joins every row with commas.
             if (selecttype == "单选")
             {
-                empid = framegrid1.gridview.GetFocusedRowCellValue("id").ToString();
-                empname = framegrid1.gridview.GetFocusedRowCellValue("empname").ToString();
-                empno = framegrid1.gridview.GetFocusedRowCellValue("empno").ToString();
+                if (framegrid1.gridview.FocusedRowHandle >= 0)
+                {
+                    empid = framegrid1.gridview.GetFocusedRowCellValue("id").ToString();
+                    empname = framegrid1.gridview.GetFocusedRowCellValue("empname").ToString();
+                    empno = framegrid1.gridview.GetFocusedRowCellValue("empno").ToString();
+                }
 
             }
             else
@@ -183,7 +186,9 @@ namespace RalteRen.flow
              string worktype = framegrid2.gridview.GetFocusedRowCellValue("worktype").ToString();
              string posttype = framegrid2.gridview.GetFocusedRowCellValue("posttype").ToString();
 
-
+             // The same limits as f_select_emp: no id twice, and one row at most in single mode.
+             if (framegrid1.U_DT.Select("id='" + deptid + "'").Length > 0) return;
+             if (this.selecttype == "单选" && framegrid1.gridview.RowCount == 1) return;
 
             
 
@@ -214,9 +219,9 @@ namespace RalteRen.flow
         }
         private void tb_find_TextChanged(object sender, EventArgs e)
         {
-            // The live filter applies only when the list has more than 10 rows; smaller lists stay
-            // unfiltered.
-            if (this.framegrid2.gridview.RowCount > 10)
+            // The live filter starts when the list has more than 10 rows; smaller lists stay
+            // unfiltered. Once set, it follows every edit, even when it shows 10 rows or fewer.
+            if (this.framegrid2.gridview.RowCount > 10 || this.framegrid2.gridview.ActiveFilterString != "")
             {
                 // Quotes are doubled so the text stays inside the filter literal, e.g. a'b becomes
                 // a''b.

@@ -84,6 +84,8 @@ namespace RalteRen.flow
             grid_m.gridview.CloseEditor();
             grid_m.gridView1.PostEditor();
             grid_m.gridview.UpdateCurrentRow();
+            // With no focused row (no returnable node) there is nothing to choose.
+            if (grid_m.gridview.FocusedRowHandle < 0) return;
             // Every output is cleared before reading. Only the focused row is read, even though
             // the view allows multi-select.
             nodeids = "";

@@ -66,6 +66,11 @@ namespace RalteRen.flow
 
             int i = 0;
             string flag = "";
+            nodeids = "";
+            nodecodes = "";
+            nodenames = "";
+            userids = "";
+            usernames = "";
 
             // Single choice reads only the focused row and ignores its check box.
             if (this.stype == "单选")//单选要判断处理人是否已设置
@@ -80,12 +85,17 @@ namespace RalteRen.flow
                     string username = this.grid_m.gridview.GetFocusedRowCellValue("defaultopername").ToString();
                     string userid = this.grid_m.gridview.GetFocusedRowCellValue("defaultoperid").ToString();
 
-                    // A default holding several comma-separated ids is not returned; userids then
-                    // keeps its earlier value.
+                    // A default holding several comma-separated ids returns the one chosen through
+                    // 设置人员.
                     if (userid.IndexOf(',') < 0)//如果是一个人则也返回他的id和name
                     {
                         userids = userid;
                         usernames = username;
+                    }
+                    else
+                    {
+                        userids = this.grid_m.gridview.GetFocusedRowCellValue("selectuserid").ToString();
+                        usernames = this.grid_m.gridview.GetFocusedRowCellValue("selectusername").ToString();
                     }
                 }
                 else
@@ -114,7 +124,8 @@ namespace RalteRen.flow
 
                     if (flag == "1")//被选择的节点
                     {
-                        nodeids = nodeids + "," + this.grid_m.gridview.GetRowCellValue(j, "nodecode").ToString();
+                        nodeids = nodeids + "," + this.grid_m.gridview.GetRowCellValue(j, "id").ToString();
+                        nodecodes = nodecodes + "," + this.grid_m.gridview.GetRowCellValue(j, "nodecode").ToString();
                         nodenames = nodenames + "," + this.grid_m.gridview.GetRowCellValue(j, "nodename").ToString();
                         string opertype = this.grid_m.gridview.GetRowCellValue(j, "opertype").ToString();
 
@@ -128,6 +139,11 @@ namespace RalteRen.flow
                                 userids = userids + "@" + userid;
                                 usernames = usernames + "@" + username;
                             }
+                            else
+                            {
+                                userids = userids + "@" + this.grid_m.gridview.GetRowCellValue(j, "selectuserid").ToString();
+                                usernames = usernames + "@" + this.grid_m.gridview.GetRowCellValue(j, "selectusername").ToString();
+                            }
                         }
                         else
                         {
@@ -135,7 +151,8 @@ namespace RalteRen.flow
                             usernames = usernames + "@" + this.grid_m.gridview.GetRowCellValue(j, "selectusername").ToString();
                         }
 
-                        if (userids == "") i += 1;
+                        // A trailing separator means this row has no handler.
+                        if (userids.EndsWith("@")) i += 1;
                     }
                 }
                 // These strips run before the i check below, so a rejected click still leaves the
@@ -143,6 +160,7 @@ namespace RalteRen.flow
                 if (userids.Length > 0) userids = userids.Substring(1);
                 if (usernames.Length > 0) usernames = usernames.Substring(1);
                 if (nodeids.Length > 0) nodeids = nodeids.Substring(1);
+                if (nodecodes.Length > 0) nodecodes = nodecodes.Substring(1);
                 if (nodenames.Length > 0) nodenames = nodenames.Substring(1);
 
                 if (i > 0)
