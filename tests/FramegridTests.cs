@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RalteRen.baseclass;
 using RalteRen.controls;
@@ -187,17 +186,12 @@ namespace RalteRen.Tests
             g.cct.usercode = "admin";
             g.windowfullname = "fgtest_form";
             // the designer file under the setting sourcepath, as the program finds it
-            string dir = Path.Combine(Path.GetTempPath(), "fgsrc" + DateTime.Now.Ticks);
+            string dir = ConfigurationManager.AppSettings["sourcepath"];
             Directory.CreateDirectory(dir);
             string file = dir + "\\fgtest_form.Designer.cs";
             string name = "            this.grid_m_typecode.Name = \"grid_m_typecode\";\n";
             File.WriteAllText(file, "            this.grid_m_typecode.Caption = \"类别编码\";\n" + name + "            this.grid_m_typecode.VisibleIndex = 1;\n");
-            // the setting, in Mono's loaded configuration
-            object sys = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            KeyValueConfigurationCollection settings = ((Configuration)sys.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sys)).AppSettings.Settings;
-            settings.Add("sourcepath", dir);
-            try { g.f_modifysource(); }
-            finally { settings.Remove("sourcepath"); }
+            g.f_modifysource();
             string text = File.ReadAllText(file);
             File.Delete(file);
             Directory.Delete(dir);
