@@ -35,6 +35,16 @@ namespace RalteRen.Tests
                 if (c is BaseEdit && Convert.ToString(c.Tag) == column) c.Text = value;
         }
 
+        // the field the user finds by its caption on the card
+        static void labelled(Form card, string caption, object value)
+        {
+            foreach (System.Reflection.FieldInfo fi in card.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+            {
+                DevExpress.XtraLayout.LayoutControlItem item = fi.GetValue(card) as DevExpress.XtraLayout.LayoutControlItem;
+                if (item != null && item.Text == caption) ((BaseEdit)item.Control).EditValue = value;
+            }
+        }
+
         static void pick(auth_dept_select d, string deptcode)
         {
             frametreelist tree = field<frametreelist>(d, "frametreelist1");
@@ -100,7 +110,7 @@ namespace RalteRen.Tests
             Assert.Equal(DBNull.Value, g.gridview.GetRowCellValue(last, "deptcode"));
             ondialog<auth_dept_select>(() => call(f, "repositoryItemButtonEdit1_ButtonClick"), d => pick(d, "0102"));
             Assert.Equal("0102", g.gridview.GetRowCellValue(last, "deptcode"));
-            Assert.Equal(DBNull.Value, g.gridview.GetRowCellValue(last, "deptname"));
+            Assert.Equal("工程部", g.gridview.GetRowCellValue(last, "deptname"));
 
             // 设置部门: code and name on every selected row
             select(g, last - 1, last);
@@ -176,10 +186,15 @@ namespace RalteRen.Tests
             {
                 text(e, "projcode", code);
                 text(e, "projname", "新项目");
+                labelled(e, "开始日期", new DateTime(2024, 1, 1));
+                labelled(e, "结束日期", new DateTime(2024, 12, 31));
                 call(e, "toolStripButton1_Click");
             }));
             Assert.Equal(new[] { "数据保存成功！" }, msgs);
-            Assert.Equal("新项目", rows("sys_project", "", "projcode", code).Single()["projname"]);
+            DataRow p = rows("sys_project", "", "projcode", code).Single();
+            Assert.Equal("新项目", p["projname"]);
+            Assert.Equal(new DateTime(2024, 1, 1), p["startdate"]);
+            Assert.Equal(new DateTime(2024, 12, 31), p["enddate"]);
             // the new row came with the session's project code: the card's rename of it fails on
             // the existing project, which keeps its code and users
             Assert.Single(rows("sys_project", "", "projcode", "P001"));
@@ -292,6 +307,8 @@ namespace RalteRen.Tests
             // default mode: the employees without a department; 选择 takes the focused one
             auth_emp_select f = open(new auth_emp_select());
             framegrid g = field<framegrid>(f, "framegrid1");
+            // the stored password is not shown
+            Assert.False(g.gridview.Columns.ColumnByFieldName("userpwd").Visible);
             g.gridview.FocusedRowHandle = row(g, "id", id);
             call(f, "toolStripButton1_Click");
             Assert.Equal(id, f.empid);

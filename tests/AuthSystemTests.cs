@@ -40,6 +40,17 @@ namespace RalteRen.Tests
         [Fact]
         public void user2pope_ticks_menus_and_functions_saves_and_copies_them()
         {
+            // a user without menus, and a data right of 项目设置, which has no functions
+            string tag = pubfunc.f_getguid().Substring(0, 8), nomenu = "u-qx-" + tag, fid = "f-m1003-" + tag;
+            DataTable u = dbclient.getdt("sys_user", "").Clone();
+            u.Rows.Add(nomenu);
+            u.Rows[0]["usercode"] = "qx" + tag;
+            Assert.Equal(0, dbclient.updatedata(u, "sys_user").cur_sql_errorcode);
+            DataTable fn = dbclient.getdt("auth_user2pope_08", "m1003").Clone();
+            fn.Columns.Remove("isflag");
+            fn.Rows.Add(fid, "m1003", "本项目", "proj", "projcode", "行权限");
+            Assert.Equal(0, dbclient.updatedata(fn, "sys_func").cur_sql_errorcode);
+
             auth_user2pope f = open(new auth_user2pope());
             framegrid users = field<framegrid>(f, "framegrid2"), funcs = field<framegrid>(f, "framegrid1"), datas = field<framegrid>(f, "framegrid3");
             frametreelist tree = field<frametreelist>(f, "frametreelist1");
@@ -68,6 +79,23 @@ namespace RalteRen.Tests
             Assert.True(m1002.Checked);
             Assert.Equal("0", funcs.gridview.GetRowCellValue(row(funcs, "funcname", "删除"), "isflag"));
             Assert.Equal("1", funcs.gridview.GetRowCellValue(row(funcs, "funcname", "增加"), "isflag"));
+
+            // zhangsan lacks 系统管理: its loaded children are not ticked for him either
+            users.gridview.FocusedRowHandle = row(users, "usercode", "zhangsan");
+            Assert.False(m1002.Checked);
+            // nor, with 系统管理 collapsed, for a user without menus; saving gives him none
+            users.gridview.FocusedRowHandle = row(users, "usercode", "qxb");
+            tree.Controls.OfType<TreeView>().Single().Nodes.Cast<TreeNode>().Single(t => t.Tag == m10).Collapse();
+            users.gridview.FocusedRowHandle = row(users, "usercode", "qx" + tag);
+            Assert.False(m1002.Checked);
+            call(f, "toolStripButton1_Click");
+            Assert.Empty(dbclient.getdt("auth_user2pope_01", nomenu).Rows);
+            // a ticked data right of a menu without functions is saved
+            tree.FocusedNode = node(m10.Nodes, "popedomid", "m1003");
+            Assert.Equal(0, funcs.gridview.RowCount);
+            datas.gridview.SetRowCellValue(row(datas, "id", fid), "isflag", "1");
+            call(f, "toolStripButton1_Click");
+            Assert.Equal(new[] { fid }, col(dbclient.getdt("auth_user2pope_02", nomenu), "popedomid"));
 
             // more than 20 target users at once are refused
             for (int i = 0; i < 21; i++) users.U_DT.Rows.Add(users.U_DT.NewRow());
@@ -148,10 +176,20 @@ namespace RalteRen.Tests
             // submitted: state 30; from then on it opens read-only and can't be deleted
             TestUi.answering(() => call(f, "toolStripButton4_Click"));
             Assert.Equal("30", faq(title)[0]["state"]);
+            // 编辑 right after 提交, with no row focused: opens read-only
+            TestUi.ondialog<auth_faq_edit>(() => call(f, "toolStripButton5_Click"), e => Assert.False(e.ib_caneditdata));
             g.gridview.FocusedRowHandle = row(g, "faqtitle", title);
             TestUi.ondialog<auth_faq_edit>(() => call(f, "toolStripButton5_Click"), e => Assert.False(e.ib_caneditdata));
             call(f, "toolStripButton2_Click");
             Assert.Null(g.U_DT.GetChanges());
+            // replied (40): 提交 again leaves the reply's state
+            DataTable t = dbclient.getdt("sys_faq_list", "admin@总公司");
+            t.Select("faqtitle='" + title + "'")[0]["state"] = "40";
+            Assert.Equal(0, dbclient.updatedata(t, "sys_faq").cur_sql_errorcode);
+            call(f, "auth_employee_Load");
+            g.gridview.FocusedRowHandle = row(g, "faqtitle", title);
+            TestUi.answering(() => call(f, "toolStripButton4_Click"));
+            Assert.Equal("40", faq(title)[0]["state"]);
 
             // a draft can
             TestUi.answering(() => TestUi.ondialog<auth_faq_edit>(() => call(f, "toolStripButton1_Click"), e => edit(e, title + "删")));
@@ -172,6 +210,9 @@ namespace RalteRen.Tests
             field<Button>(m.U_pagecontrol, "btn_next").PerformClick();
             Assert.Equal(m.U_pagecontrol.NMax - 50, m.gridview.RowCount);
             field<Button>(m.U_pagecontrol, "btn_first").PerformClick();
+            // 解析 with no definition focused, then with one without the marker
+            m.gridview.FocusedRowHandle = -1;
+            Assert.Equal(new[] { "请设置占位符(1=1)" }, TestUi.answering(() => call(f, "toolStripButton1_Click")));
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_nomark");
             Assert.Equal(new[] { "请设置占位符(1=1)" }, TestUi.answering(() => call(f, "toolStripButton1_Click")));
             m.gridview.FocusedRowHandle = row(m, "tablecode", "a_qx_faq");

@@ -225,9 +225,9 @@ namespace RalteRen.auth
                 dataGridView1.DataSource = dt; 
 		         
 		    }
-		    catch (Exception )
+		    catch (Exception ex)
 		    {
-		         
+		        MessageBox.Show(ex.Message, "提示");
 		    }
 		}
 

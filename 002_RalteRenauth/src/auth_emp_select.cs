@@ -538,8 +538,8 @@ namespace RalteRen.auth
             // 
             this.coluserpwd.FieldName = "userpwd";
             this.coluserpwd.Name = "coluserpwd";
-            this.coluserpwd.Visible = true;
-            this.coluserpwd.VisibleIndex = 26;
+            this.coluserpwd.Visible = false;
+            this.coluserpwd.VisibleIndex = -1;
             this.coluserpwd.Width = 90;
             // 
             // frametoolbar1

@@ -111,9 +111,11 @@ namespace RalteRen.auth
 			// untouched.
 			if (!string.IsNullOrEmpty(auth_dept_select.deptcode))
 			{
-				// Only deptcode is written for the focused row; deptname is left as it was.
+				// The focused row gets both the code and the name of the pick.
 				this.framegrid1.gridview.SetFocusedRowCellValue("deptcode", auth_dept_select.deptcode);
+				this.framegrid1.gridview.SetFocusedRowCellValue("deptname", auth_dept_select.deptname);
 			}
+			auth_dept_select.Dispose();
 		}
 
 		/// <summary>
@@ -156,6 +158,7 @@ namespace RalteRen.auth
 					this.framegrid1.gridview.SetRowCellValue(selectedRows[i], "deptname", auth_dept_select.deptname);
 				}
 			}
+			auth_dept_select.Dispose();
 		}
 
 		private void toolStripButton5_Click(object sender, EventArgs e)

@@ -29,7 +29,7 @@ namespace RalteRen.auth
 
                     // Example: 7 Mar 2024 at 09:05:09.37 gives 2024030709050937 once the dots are
                     // removed.
-                    string s_code = System.DateTime.Now.ToString("yyyMMddhhmm.ss.ff").Replace(".", "");
+                    string s_code = System.DateTime.Now.ToString("yyyMMddHHmm.ss.ff").Replace(".", "");
                     this.devTextEdit2.Text = s_code;
                 }
                 baselayout1.saverowdata();

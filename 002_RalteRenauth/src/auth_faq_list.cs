@@ -147,9 +147,11 @@ namespace RalteRen.auth
         {
             
             //提交
-            framegrid1.gridview.SetFocusedRowCellValue("state", "30");
-            // The state is set before saving so that the update writes 30 with the row. From then
-            // on, delete, upload and editing are refused for it.
+            string bb = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
+            if (bb == "0" || bb == "10")
+                framegrid1.gridview.SetFocusedRowCellValue("state", "30");
+            // Only a created or returned row (0 or 10) is set to 30, before saving so that the
+            // update writes 30 with the row. From then on, delete, upload and editing are refused for it.
             framegrid1.f_update();
 
             // Setting -1 leaves no row focused, so the focused-row buttons read a null state until
@@ -164,7 +166,7 @@ namespace RalteRen.auth
         {
             bool caneditdata = true;
            
-            string bb = framegrid1.gridview.GetFocusedRowCellValue("state").ToString();//0 创建 10 退回  30 已提交 40  已回复
+            string bb = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
             if (bb != "0" && bb != "10")
                 caneditdata = false;
 

@@ -377,21 +377,21 @@ namespace RalteRen.auth
             // layoutControlItem8
             // 
             this.layoutControlItem8.Control = this.devTextEdit8;
-            this.layoutControlItem8.CustomizationFormText = "解决人";
+            this.layoutControlItem8.CustomizationFormText = "结束日期";
             this.layoutControlItem8.Location = new System.Drawing.Point(308, 96);
             this.layoutControlItem8.Name = "layoutControlItem8";
             this.layoutControlItem8.Size = new System.Drawing.Size(309, 24);
-            this.layoutControlItem8.Text = "开始日期";
+            this.layoutControlItem8.Text = "结束日期";
             this.layoutControlItem8.TextSize = new System.Drawing.Size(72, 14);
             // 
             // layoutControlItem10
             // 
             this.layoutControlItem10.Control = this.devTextEdit10;
-            this.layoutControlItem10.CustomizationFormText = "结束日期";
+            this.layoutControlItem10.CustomizationFormText = "开始日期";
             this.layoutControlItem10.Location = new System.Drawing.Point(0, 96);
             this.layoutControlItem10.Name = "layoutControlItem10";
             this.layoutControlItem10.Size = new System.Drawing.Size(308, 24);
-            this.layoutControlItem10.Text = "结束日期";
+            this.layoutControlItem10.Text = "开始日期";
             this.layoutControlItem10.TextSize = new System.Drawing.Size(72, 14);
             // 
             // layoutControlItem7

@@ -1153,7 +1153,7 @@ namespace RalteRen.auth
             for (int ii = this.framegrid2.gridview.RowCount - 1; ii >= 0; ii--)
             {
                 this.framegrid2.gridview.SetRowCellValue(ii, "colorder", (ii + 1) * 100);
-                if (this.framegrid2.gridview.GetRowCellValue(ii, "width") == null)
+                if (Convert.ToString(this.framegrid2.gridview.GetRowCellValue(ii, "width")) == "")
                     this.framegrid2.gridview.SetRowCellValue(ii, "width", 100);
 
             }
@@ -1181,9 +1181,8 @@ namespace RalteRen.auth
 
         public void f_get_column()       //获取表的列
         {
-            // GetFocusedRowCellValue returns null when no row is focused, and ToString then
-            // throws.
-            string zzzsql = this.framegrid1.gridview.GetFocusedRowCellValue("sqltext").ToString();
+            // With no row focused the SQL reads as empty, so the user is asked for the placeholder.
+            string zzzsql = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("sqltext"));
             // The definition's SQL must contain the literal placeholder "(1=1)" after its first
             // character; otherwise the user is told to add it and nothing is read.
             if (zzzsql.IndexOf("(1=1)") < 1)

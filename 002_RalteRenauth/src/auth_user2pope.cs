@@ -129,7 +129,7 @@ namespace RalteRen.auth
                 for (int i = 0; i < tns.Count; i++)
                 {
                     tns[i].Checked = false;
-                    if (tns[i].Expanded)
+                    if (tns[i].Nodes.Count > 0)
                     {
                         List<TreeListNode> items = frametreelist1.f_getallsubnodes(tns[i]);
                         for (int k = 0; k < items.Count; k++)
@@ -146,10 +146,6 @@ namespace RalteRen.auth
                 popopid = tns[i].GetValue("popedomid").ToString();
                 DataRow dr = dt_user_menu.Rows.Find(popopid);
                 if (dr != null) tns[i].Checked = true; else tns[i].Checked = false;
-                if (tns[i].Checked == false)
-                {
-                    continue;
-                }
                 List<TreeListNode> items = frametreelist1.f_getallsubnodes(tns[i]);
                 if (items == null)
                 {
@@ -211,9 +207,8 @@ namespace RalteRen.auth
 
             int t_rtn = 0;
  
-            // With no function rows the method returns 0 at once, which also skips the data-rights
-            // grid.
-            if (framegrid1.gridview.RowCount <1) return t_rtn;
+            // With no function rows and no data-rights rows the method returns 0 at once.
+            if (framegrid1.gridview.RowCount <1 && framegrid3.gridview.RowCount <1) return t_rtn;
  
             if (dt_user_pope == null) return t_rtn;
 
@@ -469,9 +464,9 @@ namespace RalteRen.auth
             DataRow[] drs = dt_allmenu.Select("parentid='" + popedomid + "'");
             foreach (DataRow dr in drs)
             {
-                // Rows.Find needs the key set in f_check_menu, and dt_user_menu must already be
-                // loaded for the focused user.
-                DataRow dr_isflag = dt_user_menu.Rows.Find(dr["popedomid"]);
+                // Rows.Find needs the key set in f_check_menu; before a user is focused no child is
+                // checked.
+                DataRow dr_isflag = dt_user_menu == null ? null : dt_user_menu.Rows.Find(dr["popedomid"]);
                 TreeListNode tn = e.Node;
                 TreeListNode node = tn.Nodes.Add(dr);
                 if (dr_isflag != null) node.Checked = true;
