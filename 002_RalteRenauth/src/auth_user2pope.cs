@@ -146,6 +146,12 @@ namespace RalteRen.auth
                 popopid = tns[i].GetValue("popedomid").ToString();
                 DataRow dr = dt_user_menu.Rows.Find(popopid);
                 if (dr != null) tns[i].Checked = true; else tns[i].Checked = false;
+                // An unchecked root is passed over only when it has no loaded children; loaded
+                // children follow the user's rows as well.
+                if (tns[i].Checked == false && tns[i].Nodes.Count == 0)
+                {
+                    continue;
+                }
                 List<TreeListNode> items = frametreelist1.f_getallsubnodes(tns[i]);
                 if (items == null)
                 {
