@@ -127,7 +127,7 @@ insert into sys_table_info (tablecode, tablename, tablecn, sqltext, maintable, p
 ('sys_user2proj_delete', 'sys_user2proj', '移出项目用户', $$delete from sys_user2proj where projcode='{0}' and strpos(',' || '{1}' || ',', ',' || userid || ',') > 0$$, '', '', 'SYS', '');
 
 -- ============================================================================
--- The start (001_RalteRen): the user row, the menus and the seeded user's menu rights
+-- The start (RalteRen): the user row, the menus and the seeded user's menu rights
 -- ============================================================================
 -- main_user: Program reads the user named by App.config's userid; main_menu: mainframe's menu,
 -- the sys_menu rows the user holds in sys_user2pope, by popeorder

@@ -5,5 +5,5 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 bash stubs/start-services.sh
 dotnet build RalteRen.sln -v q -nologo
-cd 001_RalteRen/bin/Debug/net48
+cd RalteRen/bin/Debug/net48
 if [ -n "${DISPLAY:-}" ]; then exec mono RalteRen.exe; else exec xvfb-run -a mono RalteRen.exe; fi

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -60,7 +61,7 @@ namespace RalteRen.Tests
         [Fact]
         public void chat_message_reaches_other_client_and_reply_shows()
         {
-            TcpClient other = new TcpClient("127.0.0.1", 8021);
+            TcpClient other = new TcpClient(ConfigurationManager.AppSettings["msgip"], int.Parse(ConfigurationManager.AppSettings["msgport"]));
             NetworkStream ns = other.GetStream();
             main_msgshow_new frm = new main_msgshow_new();
             frm.Show();

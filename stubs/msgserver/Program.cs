@@ -1,4 +1,4 @@
-// Stand-in for the chat server (the "客服" message server) that 001_RalteRen's main_msgshow_new
+// Stand-in for the chat server (the "客服" message server) that RalteRen.exe's main_msgshow_new
 // connects to. A TCP relay on 127.0.0.1 (port from the command line, default 8021).
 // The client sends UTF-8 text with no framing: "login:<text>" on connect, "talk:<text>" per message,
 // "userok" as keep-alive and "logout:<text>" on close. What follows "talk:" is sent, as plain text,

@@ -187,16 +187,16 @@ namespace RalteRen
                     // calls, and each part is shown as its own entry.
                     byte[] buffer = new byte[1048576];
                     //实际接受到的有效字节数
-                    int num = ((Socket)socket).Receive(buffer);
-                    if (num == 0) throw new SocketException((int)SocketError.ConnectionReset);  // 服务端已关闭连接
+                    int length = ((Socket)socket).Receive(buffer);
+                    if (length == 0) throw new SocketException((int)SocketError.ConnectionReset);  // 服务端已关闭连接
 
-                    string dt = Encoding.UTF8.GetString(buffer, 0, num);
+                    string text = Encoding.UTF8.GetString(buffer, 0, length);
 
                     // Controls are written on the window's own thread.
                     this.BeginInvoke((MethodInvoker)delegate
                     {
                         // Only non-empty data brings the window up and re-enables sending.
-                        if (dt != "")
+                        if (text != "")
                         {
                             havemsg = true;
 
@@ -208,7 +208,7 @@ namespace RalteRen
                             havemsg = false;
                         }
 
-                        tb_all.AppendText("客服 " + GetCurrentTime() + "\r\n" + dt + "\r\n");
+                        tb_all.AppendText("客服 " + GetCurrentTime() + "\r\n" + text + "\r\n");
                         tb_all.AppendText("\r\n");
                     });
                 }
@@ -263,9 +263,7 @@ namespace RalteRen
         //获取当前时间
         DateTime GetCurrentTime()
         {
-            DateTime currentTime = new DateTime();
-            currentTime = DateTime.Now;
-            return currentTime;
+            return DateTime.Now;
         }
 
         void f_sendmsg()

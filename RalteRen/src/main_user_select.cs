@@ -31,7 +31,7 @@ namespace RalteRen
             this.Close();
         }
 
-        private void auth_emp_select_Load(object sender, EventArgs e)
+        private void main_user_select_Load(object sender, EventArgs e)
         {
             this.framegrid1.retrieve();
         }
@@ -347,7 +347,7 @@ namespace RalteRen
             this.Name = "main_user_select";
             this.Text = "人员选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.auth_emp_select_Load);
+            this.Load += new System.EventHandler(this.main_user_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);
