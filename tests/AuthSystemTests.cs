@@ -186,7 +186,7 @@ namespace RalteRen.Tests
             DataTable t = dbclient.getdt("sys_faq_list", "admin@总公司");
             t.Select("faqtitle='" + title + "'")[0]["state"] = "40";
             Assert.Equal(0, dbclient.updatedata(t, "sys_faq").cur_sql_errorcode);
-            call(f, "auth_employee_Load");
+            call(f, "auth_faq_list_Load");
             g.gridview.FocusedRowHandle = row(g, "faqtitle", title);
             TestUi.answering(() => call(f, "toolStripButton4_Click"));
             Assert.Equal("40", faq(title)[0]["state"]);

@@ -58,8 +58,8 @@ namespace RalteRen.auth
                     // GetTypes throws if any type in the library fails to load, and then nothing
                     // is listed. The outer catch shows the error instead.
                     Assembly _assembly = Assembly.LoadFrom(_dllpath);
-                    Type[] myassemblys = _assembly.GetTypes();
-                    foreach (Type _type in myassemblys)
+                    Type[] types = _assembly.GetTypes();
+                    foreach (Type _type in types)
                     {
                         // Only types whose immediate base is one of these classes are listed. A
                         // form two levels down, such as a subclass of a subclass of Form, is
@@ -75,8 +75,7 @@ namespace RalteRen.auth
                             // listed.
                             try
                             {
-                                DataTable mydt1 = framegrid1.U_DS.Tables[0];
-                                DataRow _newrow = mydt1.Rows.Add();
+                                DataRow _newrow = framegrid1.U_DS.Tables[0].Rows.Add();
                                 // DataTable column lookup ignores case, so "dllpath" finds the
                                 // DLLPATH column from the grid's SQL. ftitle is never set and
                                 // stays empty.
@@ -111,8 +110,8 @@ namespace RalteRen.auth
                 {
                     framegrid1.retrieve();
                     Assembly _assembly = Assembly.LoadFrom(_dllpath);
-                    Type[] myassemblys = _assembly.GetTypes();
-                    foreach (Type _type in myassemblys)
+                    Type[] types = _assembly.GetTypes();
+                    foreach (Type _type in types)
                     {
                         if (_type.BaseType == typeof(F_UPDOWN)
                             || _type.BaseType == typeof(F_SHEET_LIST)
@@ -129,8 +128,7 @@ namespace RalteRen.auth
                                 // matches every type because IndexOf of "" is 0.
                                 if (_type.Name.ToUpper().IndexOf(strValue.ToUpper().Trim()) >= 0 || _type.FullName.ToUpper().IndexOf(strValue.ToUpper().Trim()) >= 0)
                                 {
-                                    DataTable mydt1 = framegrid1.U_DS.Tables[0];
-                                    DataRow _newrow = mydt1.Rows.Add();
+                                    DataRow _newrow = framegrid1.U_DS.Tables[0].Rows.Add();
                                     _newrow["dllpath"] = _dllpath;
                                     _newrow["dllname"] = _dllname;
                                     _newrow["fname"] = _type.Name;

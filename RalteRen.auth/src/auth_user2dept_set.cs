@@ -47,8 +47,7 @@ namespace RalteRen.auth
             this.frametreelist1.retrieve();
 
             //显示当前部门信息
-            global::RalteRen.global.CurContext context_deptpath = new RalteRen.global.CurContext();
-            context_deptpath = BLLclient.bll_func(BLLclient.BLLtype.hr, "hr_get_dept_path", this.userid);
+            global::RalteRen.global.CurContext context_deptpath = BLLclient.bll_func(BLLclient.BLLtype.hr, "hr_get_dept_path", this.userid);
            
             label1.Text = "当前所在部门："+context_deptpath.returnvalues;
 
@@ -112,9 +111,8 @@ namespace RalteRen.auth
                 this.framegrid1.gridview.SetFocusedRowCellValue("deptcode", this.frametreelist1.FocusedNode["deptcode"]);
                 this.framegrid1.gridview.SetFocusedRowCellValue("sortno", this.framegrid1.gridview.RowCount);
 
-                global::RalteRen.global.CurContext context_deptcom = new RalteRen.global.CurContext();
                 // Company fields come from the chosen department, not from the user's current one.
-                context_deptcom = BLLclient.bll_func(BLLclient.BLLtype.hr, "hr_get_dept_comp", deptid_new);
+                global::RalteRen.global.CurContext context_deptcom = BLLclient.bll_func(BLLclient.BLLtype.hr, "hr_get_dept_comp", deptid_new);
 
                 this.framegrid1.gridview.SetFocusedRowCellValue("deptcomcode", context_deptcom.comcode);
                 this.framegrid1.gridview.SetFocusedRowCellValue("deptcomname", context_deptcom.comname);

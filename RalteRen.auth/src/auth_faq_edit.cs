@@ -13,7 +13,7 @@ namespace RalteRen.auth
             InitializeComponent();
         }
 
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void auth_faq_edit_Load(object sender, EventArgs e)
         {
             baselayout1.bindlayoutdata(this.gd, this.ib_caneditdata);
         }
@@ -29,8 +29,7 @@ namespace RalteRen.auth
 
                     // Example: 7 Mar 2024 at 09:05:09.37 gives 2024030709050937 once the dots are
                     // removed.
-                    string s_code = System.DateTime.Now.ToString("yyyMMddHHmm.ss.ff").Replace(".", "");
-                    this.devTextEdit2.Text = s_code;
+                    this.devTextEdit2.Text = System.DateTime.Now.ToString("yyyMMddHHmm.ss.ff").Replace(".", "");
                 }
                 baselayout1.saverowdata();
             }

@@ -68,7 +68,7 @@ namespace RalteRen.auth
             dbclient.executeservice("resetcache", "");
 
             //自动刷新缓存
-            var task = Task.Factory.StartNew(() =>
+            Task.Factory.StartNew(() =>
             {
                 authclient.get_user_all(wincct.userid);
             });

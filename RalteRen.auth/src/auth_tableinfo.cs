@@ -1162,8 +1162,6 @@ namespace RalteRen.auth
             // global table info.
             this.framegrid2.f_update();
 
-            CurContext cct = new CurContext();
-
             dbclient.executeservice("resetcache", "");
             globalvar.f_gettableinfo();
 
@@ -1182,10 +1180,10 @@ namespace RalteRen.auth
         public void f_get_column()       //获取表的列
         {
             // With no row focused the SQL reads as empty, so the user is asked for the placeholder.
-            string zzzsql = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("sqltext"));
+            string sqltext = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("sqltext"));
             // The definition's SQL must contain the literal placeholder "(1=1)" after its first
             // character; otherwise the user is told to add it and nothing is read.
-            if (zzzsql.IndexOf("(1=1)") < 1)
+            if (sqltext.IndexOf("(1=1)") < 1)
             {
                 MessageBox.Show("请设置占位符(1=1)", "提示");
                 return;
@@ -1193,10 +1191,10 @@ namespace RalteRen.auth
 
             // Swapping the placeholder for 1=2 makes the query return no rows, so only the
             // result's column structure comes back.
-            zzzsql = zzzsql.Replace("(1=1)", "1=2");
+            sqltext = sqltext.Replace("(1=1)", "1=2");
             DataTable colTable;
 
-            colTable = dbclient.getdtbycompletesql(zzzsql, "dd"); //取得与 SELSQL 相匹配的表格结构和约束
+            colTable = dbclient.getdtbycompletesql(sqltext, "dd"); //取得与 SELSQL 相匹配的表格结构和约束
 
             if (colTable == null)
             {
@@ -1206,7 +1204,7 @@ namespace RalteRen.auth
 
             string spsql = "SELECT * FROM v_sys_column_list WHERE tablename IN ";
 
-            String sp1;
+            String colname;
 
             string tablename = this.framegrid1.gridview.GetFocusedRowCellValue("tablename").ToString();
 
@@ -1216,24 +1214,24 @@ namespace RalteRen.auth
             // types and lengths used below.
             DataTable gridstanddt = dbclient.getdt("auth_tableinfo_01", tablename);
 
-            String sp2;
+            String collabel;
             //=================取数据窗口表
 
             for (int i = 0; i < colTable.Columns.Count; i++)
             {
-                sp1 = colTable.Columns[i].ColumnName;
+                colname = colTable.Columns[i].ColumnName;
                 // DataView.Find searches on the sort key, so the sort on colname must be set
                 // before Find. Columns that already have a row are skipped, so parsing again only
                 // adds new columns.
                 this.framegrid2.U_DT.DefaultView.Sort = "colname asc";
-                int ii = this.framegrid2.U_DT.DefaultView.Find(sp1);
+                int ii = this.framegrid2.U_DT.DefaultView.Find(colname);
 
                 if (ii >= 0) continue;
 
                 this.framegrid2.f_addrow();
-                this.framegrid2.gridview.SetFocusedRowCellValue("colname", sp1);
-                this.framegrid2.gridview.SetFocusedRowCellValue("collabel", sp1);
-                DataRow[] dr = gridstanddt.Select("colname='" + sp1 + "'");
+                this.framegrid2.gridview.SetFocusedRowCellValue("colname", colname);
+                this.framegrid2.gridview.SetFocusedRowCellValue("collabel", colname);
+                DataRow[] dr = gridstanddt.Select("colname='" + colname + "'");
 
                 string sptype = "";
 
@@ -1241,10 +1239,10 @@ namespace RalteRen.auth
                 // set to its name; flags, order, type and width stay empty.
                 if (dr.Length != 0)
                 {
-                    sp2 = dr[0]["colnote"].ToString();
+                    collabel = dr[0]["colnote"].ToString();
                     sptype = dr[0]["coltype"].ToString();
 
-                    this.framegrid2.gridview.SetFocusedRowCellValue("collabel", sp2);
+                    this.framegrid2.gridview.SetFocusedRowCellValue("collabel", collabel);
                     this.framegrid2.gridview.SetFocusedRowCellValue("isvisible", "1");
                     this.framegrid2.gridview.SetFocusedRowCellValue("isedit", "1");
                     this.framegrid2.gridview.SetFocusedRowCellValue("isnotnull", "0");
@@ -1265,10 +1263,10 @@ namespace RalteRen.auth
 
                     // Width estimated from the label at 20 per character, or 90 when there is no
                     // label. For example, a 4-character label gives 80.
-                    if (string.IsNullOrEmpty(sp2))
+                    if (string.IsNullOrEmpty(collabel))
                         len = 90;
                     else
-                        len = sp2.Length * 20;
+                        len = collabel.Length * 20;
 
                     // Type names match exactly and are case-sensitive. String types take the
                     // larger of catalogue length and label estimate: varchar(50) with a
@@ -1335,8 +1333,6 @@ namespace RalteRen.auth
         private void gridView2_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
 
-            int colwidth = 100;
-
             // Focusing a row resizes colwidthshow to the row's stored width, so the column acts as
             // a visual width editor. A null or empty width leaves the column as it was, and
             // non-integer text makes int.Parse throw.
@@ -1344,9 +1340,7 @@ namespace RalteRen.auth
             {
                 if (this.framegrid2.gridview.GetFocusedRowCellValue("width").ToString() != "")
                 {
-                    colwidth = int.Parse(this.framegrid2.gridview.GetFocusedRowCellValue("width").ToString());
-
-                    this.colwidthshow.Width = colwidth; 
+                    this.colwidthshow.Width = int.Parse(this.framegrid2.gridview.GetFocusedRowCellValue("width").ToString()); 
                 }
             }
             
@@ -1368,9 +1362,7 @@ namespace RalteRen.auth
             // focused row's width field.
             if (e.Column.Name == "colwidthshow")
             {
-                int colwidth = e.Column.Width;
-
-                this.framegrid2.gridview.SetFocusedRowCellValue("width", colwidth);
+                this.framegrid2.gridview.SetFocusedRowCellValue("width", e.Column.Width);
             }
         }
 
@@ -1384,9 +1376,6 @@ namespace RalteRen.auth
         private void toolStripButton5_Click(object sender, System.EventArgs e)
         {
 
-
-            DataTable d1 = new DataTable("ex");
-            DataTable d2 = new DataTable("ex2");
 
             string selserial_id = "";
 
@@ -1404,14 +1393,14 @@ namespace RalteRen.auth
             string filename = Application.StartupPath + "\\数据集.ds";
 
 
-            d1 = dbclient.getdt("auth_tableinfo_02", selserial_id);
+            DataTable d1 = dbclient.getdt("auth_tableinfo_02", selserial_id);
             // Both export buttons use the names dt_ex and dt_ex2, so files from either button have
             // the same table names.
             d1.TableName = "dt_ex";
 
             string sql2 = "select  *  From sys_table_column_info where tablecode in " + selserial_id;
 
-            d2 = dbclient.getdt("auth_tableinfo_03", selserial_id);
+            DataTable d2 = dbclient.getdt("auth_tableinfo_03", selserial_id);
 
             d2.TableName = "dt_ex2";
 
@@ -1429,15 +1418,11 @@ namespace RalteRen.auth
         {
 
             string filename = Application.StartupPath + "\\数据集.ds";
-            CurContext cct = globalvar.cloneCurContext();
-
-            DataSet ds = new DataSet();
-
-            ds = pubfunc.readdatads(filename);
+            DataSet ds = pubfunc.readdatads(filename);
 
 
             // The same data set is passed to the sync together with the two target table names.
-            cct = dbclient.sys_sync_data(ds, "sys_table_info,sys_table_column_info", "");
+            CurContext cct = dbclient.sys_sync_data(ds, "sys_table_info,sys_table_column_info", "");
 
             // A non-negative error code counts as success. The list is reloaded whether the import
             // succeeded or failed.
@@ -1463,9 +1448,6 @@ namespace RalteRen.auth
 
         private void toolStripButton7_Click(object sender, System.EventArgs e)
         {
-            DataTable d1 = new DataTable("ex");
-            DataTable d2 = new DataTable("ex2");
-
             string selserial_id = "";
 
 
@@ -1474,12 +1456,12 @@ namespace RalteRen.auth
 
             // Full export reads every definition and every column row through the named queries,
             // not through the selection.
-            d1 = dbclient.getdt("sys_table_info", "");
+            DataTable d1 = dbclient.getdt("sys_table_info", "");
             d1.TableName = "dt_ex";
 
             string sql2 = "select  *  From sys_table_column_info where tablecode in " + selserial_id;
 
-            d2 = dbclient.getdt("sys_table_column_info_set", "");
+            DataTable d2 = dbclient.getdt("sys_table_column_info_set", "");
 
             d2.TableName = "dt_ex2";
 

@@ -103,9 +103,9 @@ namespace RalteRen.auth
  
  
             }
-            catch (Exception eeee)
+            catch (Exception ex)
             {
-                MessageBox.Show(eeee.Message, "创建菜单错误");
+                MessageBox.Show(ex.Message, "创建菜单错误");
             }
         
         }
@@ -123,7 +123,7 @@ namespace RalteRen.auth
             dt_user_menu.PrimaryKey = pk;
  
             TreeListNodes tns = frametreelist1.Nodes;
-            string popopid = ""; 
+            string popedomid = ""; 
             if (dt_user_menu.Rows.Count<=0)
             {
                 for (int i = 0; i < tns.Count; i++)
@@ -134,7 +134,7 @@ namespace RalteRen.auth
                         List<TreeListNode> items = frametreelist1.f_getallsubnodes(tns[i]);
                         for (int k = 0; k < items.Count; k++)
                         {
-                            popopid = items[k].GetValue("popedomid").ToString();
+                            popedomid = items[k].GetValue("popedomid").ToString();
                             items[k].Checked = false;
                         }
                     }
@@ -143,8 +143,8 @@ namespace RalteRen.auth
             }
             for (int i = 0; i < tns.Count; i++)
             {
-                popopid = tns[i].GetValue("popedomid").ToString();
-                DataRow dr = dt_user_menu.Rows.Find(popopid);
+                popedomid = tns[i].GetValue("popedomid").ToString();
+                DataRow dr = dt_user_menu.Rows.Find(popedomid);
                 if (dr != null) tns[i].Checked = true; else tns[i].Checked = false;
                 // An unchecked root is passed over only when it has no loaded children; loaded
                 // children follow the user's rows as well.
@@ -159,8 +159,8 @@ namespace RalteRen.auth
                 }
                 for (int k = 0; k < items.Count; k++)
                 {
-                    popopid = items[k].GetValue("popedomid").ToString();
-                    DataRow dr1 = dt_user_menu.Rows.Find(popopid);
+                    popedomid = items[k].GetValue("popedomid").ToString();
+                    DataRow dr1 = dt_user_menu.Rows.Find(popedomid);
                     if (dr1 != null) items[k].Checked = true; else items[k].Checked = false; 
                 }  
             }
@@ -236,7 +236,7 @@ namespace RalteRen.auth
             dt_user_pope.PrimaryKey = pk;
 
             string isflag = "";
-            string popopid = "";
+            string popedomid = "";
             // Rights are saved for the user focused in the user list.
             string userid = framegrid2.gridview.GetFocusedRowCellValue("userid").ToString();
 
@@ -245,12 +245,12 @@ namespace RalteRen.auth
             {
  
                 isflag = framegrid1.gridview.GetRowCellValue(i, "isflag").ToString(); //判断是否选入这个用户
-                popopid = framegrid1.gridview.GetRowCellValue(i, "id").ToString(); //取功能ID
+                popedomid = framegrid1.gridview.GetRowCellValue(i, "id").ToString(); //取功能ID
                 // An empty flag counts as unchecked.
                 if (string.IsNullOrEmpty(isflag)) isflag = "0";
 
                 //找原gt表里有无这个设置
-                DataRow drfind = dt_user_pope.Rows.Find(new object[] { userid, popopid });
+                DataRow drfind = dt_user_pope.Rows.Find(new object[] { userid, popedomid });
                 // Existing row and unchecked means the row is deleted; missing row and checked
                 // means a row is added. Every other combination leaves the table as it is.
                 if (drfind != null)
@@ -270,7 +270,7 @@ namespace RalteRen.auth
                         DataRow newdr = dt_user_pope.NewRow();
                         newdr["id"] = pubfunc.f_getguid();
                         newdr["userid"] = userid;
-                        newdr["popedomid"] = popopid;
+                        newdr["popedomid"] = popedomid;
 
                         dt_user_pope.Rows.Add(newdr);
                     }
@@ -285,11 +285,11 @@ namespace RalteRen.auth
             {
 
                 isflag = framegrid3.gridview.GetRowCellValue(i, "isflag").ToString(); //判断是否选入这个用户
-                popopid = framegrid3.gridview.GetRowCellValue(i, "id").ToString(); //取功能ID
+                popedomid = framegrid3.gridview.GetRowCellValue(i, "id").ToString(); //取功能ID
                 if (string.IsNullOrEmpty(isflag)) isflag = "0";
 
                 //找原gt表里有无这个设置
-                DataRow drfind = dt_user_pope.Rows.Find(new object[] { userid, popopid });
+                DataRow drfind = dt_user_pope.Rows.Find(new object[] { userid, popedomid });
                 if (drfind != null)
                 {
                     //gt_user_pope有此记录，但现在没有选中
@@ -307,7 +307,7 @@ namespace RalteRen.auth
                         DataRow newdr = dt_user_pope.NewRow();
                         newdr["id"] = pubfunc.f_getguid();
                         newdr["userid"] = userid;
-                        newdr["popedomid"] = popopid;
+                        newdr["popedomid"] = popedomid;
 
                         dt_user_pope.Rows.Add(newdr);
                     }
@@ -323,8 +323,7 @@ namespace RalteRen.auth
             DataTable dt = dt_user_pope.GetChanges();
             if (dt != null)
             {
-                CurContext cct = new CurContext();
-                cct = dbclient.updatedata(dt, "sys_user2pope", " id,userid,popedomid");
+                CurContext cct = dbclient.updatedata(dt, "sys_user2pope", " id,userid,popedomid");
                 if (cct.cur_sql_errorcode == 0)
                 {
                     dt_user_pope.AcceptChanges();
@@ -355,7 +354,7 @@ namespace RalteRen.auth
             //设置主键
             dt_user_menu.PrimaryKey = pk;
 
-            string popopid = "";
+            string popedomid = "";
             string popopname = "";
             string userid = framegrid2.gridview.GetFocusedRowCellValue("userid").ToString();
              
@@ -367,9 +366,9 @@ namespace RalteRen.auth
                 //先把一级菜单加入进去
                 popopname = tns[i].GetValue("popedomname").ToString();
  
-                popopid = tns[i].GetValue("popedomid").ToString();
+                popedomid = tns[i].GetValue("popedomid").ToString();
 
-                DataRow drfind = dt_user_menu.Rows.Find(popopid);
+                DataRow drfind = dt_user_menu.Rows.Find(popedomid);
                 if (drfind != null)
                 {
                     //gt_user_pope有此记录，但现在没有选中
@@ -387,7 +386,7 @@ namespace RalteRen.auth
                         DataRow newdr = dt_user_menu.NewRow();
                         newdr["id"] = pubfunc.f_getguid();
                         newdr["userid"] = userid;
-                        newdr["popedomid"] = popopid;
+                        newdr["popedomid"] = popedomid;
                         dt_user_menu.Rows.Add(newdr);
                     }
                 }
@@ -402,9 +401,9 @@ namespace RalteRen.auth
                 }
                 for (int k = 0; k < items.Count; k++)
                 {
-                    popopid = items[k].GetValue("popedomid").ToString();
+                    popedomid = items[k].GetValue("popedomid").ToString();
 
-                    DataRow drfind2 = dt_user_menu.Rows.Find(popopid);
+                    DataRow drfind2 = dt_user_menu.Rows.Find(popedomid);
                     if (drfind2 != null)
                     {
                         if (items[k].Checked == false)
@@ -421,7 +420,7 @@ namespace RalteRen.auth
                             DataRow newdr = dt_user_menu.NewRow();
                             newdr["id"] = pubfunc.f_getguid();
                             newdr["userid"] = userid;
-                            newdr["popedomid"] = popopid;
+                            newdr["popedomid"] = popedomid;
                             dt_user_menu.Rows.Add(newdr);
                         }
                     }
@@ -435,8 +434,7 @@ namespace RalteRen.auth
             DataTable dt = dt_user_menu.GetChanges();
             if (dt != null)
             {
-                CurContext cct = new CurContext();
-                cct = dbclient.updatedata(dt_user_menu, "sys_user2pope", "id,userid,popedomid");
+                CurContext cct = dbclient.updatedata(dt_user_menu, "sys_user2pope", "id,userid,popedomid");
                 if (cct.cur_sql_errorcode == 0)
                 {
                     dt_user_menu.AcceptChanges();
@@ -473,8 +471,7 @@ namespace RalteRen.auth
                 // Rows.Find needs the key set in f_check_menu; before a user is focused no child is
                 // checked.
                 DataRow dr_isflag = dt_user_menu == null ? null : dt_user_menu.Rows.Find(dr["popedomid"]);
-                TreeListNode tn = e.Node;
-                TreeListNode node = tn.Nodes.Add(dr);
+                TreeListNode node = e.Node.Nodes.Add(dr);
                 if (dr_isflag != null) node.Checked = true;
                 // The expand button is shown only when this child has children of its own in the
                 // cached menu table.

@@ -82,7 +82,7 @@ namespace RalteRen.auth
             
         }
 
-        private void auth_employee_Load(object sender, EventArgs e)
+        private void auth_faq_list_Load(object sender, EventArgs e)
         {
             // The key joins the user code and the company short name with "@". For example, "u01"
             // and "hq" give "u01@hq".
@@ -125,10 +125,10 @@ namespace RalteRen.auth
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             //state 为0或10删除，当是状态30时已经提交到it不能删除，40已经回复
-            string bb = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
+            string state = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
             // Convert.ToString turns a missing row or a null state into "", so nothing is deleted
             // when no row is focused.
-            if (bb != "0" && bb != "10")
+            if (state != "0" && state != "10")
                 return;
 
             framegrid1.f_deleterow();
@@ -147,8 +147,8 @@ namespace RalteRen.auth
         {
             
             //提交
-            string bb = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
-            if (bb == "0" || bb == "10")
+            string state = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
+            if (state == "0" || state == "10")
                 framegrid1.gridview.SetFocusedRowCellValue("state", "30");
             // Only a created or returned row (0 or 10) is set to 30, before saving so that the
             // update writes 30 with the row. From then on, delete, upload and editing are refused for it.
@@ -166,8 +166,8 @@ namespace RalteRen.auth
         {
             bool caneditdata = true;
            
-            string bb = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
-            if (bb != "0" && bb != "10")
+            string state = Convert.ToString(framegrid1.gridview.GetFocusedRowCellValue("state"));//0 创建 10 退回  30 已提交 40  已回复
+            if (state != "0" && state != "10")
                 caneditdata = false;
 
             // A row in state 30, 40 or any other value besides 0 and 10 opens with editing turned
@@ -839,7 +839,7 @@ namespace RalteRen.auth
             this.Name = "auth_faq_list";
             this.Text = "问题登记";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.auth_employee_Load);
+            this.Load += new System.EventHandler(this.auth_faq_list_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -47,8 +47,7 @@ namespace RalteRen.auth
           string sql = @" SELECT '0' as isselect, TABLEname,sortno,convert( varchar(12),GETDATE() - 1,112 )AS startdate  FROM sys_table
  WHERE tablename IN('sys_menu', 'sys_func', 'sys_table_info',
  'sys_table_column_info', 'rep_report', 'rep_express', 'sys_codeset', 'sys_codeset_d')";
-		    DataTable dt = dbclient.getdt("auth_data_trans_01",""); 
-		    framegrid1.U_DT = dt; 
+		    framegrid1.U_DT = dbclient.getdt("auth_data_trans_01",""); 
 		}
 
 		private void toolStripButton3_Click(object sender, System.EventArgs e)
@@ -133,12 +132,8 @@ namespace RalteRen.auth
 		    if (System.IO.File.Exists(path))
 		    {
 		        DataSet ds_read = pubfunc.readdatads(path); 
-		        DataTable dt_it = new DataTable();
 
 		        string tablelist = "";
-		        string sql = ""; 
-
-		        DataTable dt_dest = new DataTable(); 
 		        try
 		        {
 		            for (int k = 0; k < ds_read.Tables.Count; k++)
@@ -151,7 +146,7 @@ namespace RalteRen.auth
 		            tablelist = tablelist.Substring(1);
                     // The table list is passed in the same order the tables were written to the
                     // file.
-                    CurContext nc = dbclient.sys_sync_data(ds_read,tablelist,"");
+                    dbclient.sys_sync_data(ds_read,tablelist,"");
                     MessageBox.Show("导入完成" + tablelist, "提示");
 
 		        }
@@ -221,8 +216,7 @@ namespace RalteRen.auth
                      sql = "select * from " + sqltablename(tablename) + " where convert( varchar(12),createdate,112 ) >='" + sqlvalue(startdate) + "' or convert( varchar(12),modifydate,112 )  >='" + sqlvalue(startdate) + "'";
                  }
                 
-                DataTable dt = dbclient.getdsbycompletesql(sql, "da").Tables[0];
-                dataGridView1.DataSource = dt; 
+                dataGridView1.DataSource = dbclient.getdsbycompletesql(sql, "da").Tables[0]; 
 		         
 		    }
 		    catch (Exception ex)
@@ -236,11 +230,11 @@ namespace RalteRen.auth
 		    string path = System.Windows.Forms.Application.StartupPath + "\\导出数据.ds";
 		    DataSet ds_exp = new DataSet(); 
 
-		    int handler = gridView1.FocusedRowHandle; 
+		    int rowhandle = gridView1.FocusedRowHandle; 
 
-		    string tablename = gridView1.GetRowCellValue(handler, "tablename").ToString();
+		    string tablename = gridView1.GetRowCellValue(rowhandle, "tablename").ToString();
 
-		    string startdate = gridView1.GetRowCellValue(handler, "startdate").ToString();
+		    string startdate = gridView1.GetRowCellValue(rowhandle, "startdate").ToString();
 
 		    string sql = "select * from " + sqltablename(tablename) ;
 		    DataTable dt_it = dbclient.getdsbycompletesql(sql, "da").Tables[0];

@@ -105,17 +105,17 @@ namespace RalteRen.auth
 		/// </summary>
 		private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
-			auth_dept_select auth_dept_select = new auth_dept_select();
-			auth_dept_select.ShowDialog();
+			auth_dept_select frm = new auth_dept_select();
+			frm.ShowDialog();
 			// An empty or null code, as when the dialog closes without a pick, leaves the row
 			// untouched.
-			if (!string.IsNullOrEmpty(auth_dept_select.deptcode))
+			if (!string.IsNullOrEmpty(frm.deptcode))
 			{
 				// The focused row gets both the code and the name of the pick.
-				this.framegrid1.gridview.SetFocusedRowCellValue("deptcode", auth_dept_select.deptcode);
-				this.framegrid1.gridview.SetFocusedRowCellValue("deptname", auth_dept_select.deptname);
+				this.framegrid1.gridview.SetFocusedRowCellValue("deptcode", frm.deptcode);
+				this.framegrid1.gridview.SetFocusedRowCellValue("deptname", frm.deptname);
 			}
-			auth_dept_select.Dispose();
+			frm.Dispose();
 		}
 
 		/// <summary>
@@ -146,19 +146,19 @@ namespace RalteRen.auth
 			// Row handles are read before the dialog opens, and the loop below writes to exactly
 			// these rows. With no rows selected, nothing changes.
 			int[] selectedRows = this.framegrid1.gridview.GetSelectedRows();
-			auth_dept_select auth_dept_select = new auth_dept_select();
-			auth_dept_select.ShowDialog();
-			if (!string.IsNullOrEmpty(auth_dept_select.deptcode))
+			auth_dept_select frm = new auth_dept_select();
+			frm.ShowDialog();
+			if (!string.IsNullOrEmpty(frm.deptcode))
 			{
 				// Every selected row gets both the code and the name from the same pick, so the
 				// two columns stay matched.
 				for (int i = 0; i < selectedRows.Length; i++)
 				{
-					this.framegrid1.gridview.SetRowCellValue(selectedRows[i], "deptcode", auth_dept_select.deptcode);
-					this.framegrid1.gridview.SetRowCellValue(selectedRows[i], "deptname", auth_dept_select.deptname);
+					this.framegrid1.gridview.SetRowCellValue(selectedRows[i], "deptcode", frm.deptcode);
+					this.framegrid1.gridview.SetRowCellValue(selectedRows[i], "deptname", frm.deptname);
 				}
 			}
-			auth_dept_select.Dispose();
+			frm.Dispose();
 		}
 
 		private void toolStripButton5_Click(object sender, EventArgs e)

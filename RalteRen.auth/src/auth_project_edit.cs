@@ -48,7 +48,7 @@ namespace RalteRen.auth
             InitializeComponent();
         }
 
-        private void pm_risk_main_edit_Load(object sender, EventArgs e)
+        private void auth_project_edit_Load(object sender, EventArgs e)
         {
             baselayout1.bindlayoutdata(this.gd,ib_caneditdata);
             // Taken only after bindlayoutdata has filled the fields, so it holds the project code
@@ -108,7 +108,7 @@ namespace RalteRen.auth
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(auth_project_edit));
-            RalteRen.@global.CurContext gs = new RalteRen.@global.CurContext();
+            RalteRen.@global.CurContext curContext1 = new RalteRen.@global.CurContext();
             this.baselayout1 = new RalteRen.controls.baselayout();
             this.devTextEdit6 = new RalteRen.controls.devTextEdit(this.components);
             this.devTextEdit1 = new RalteRen.controls.devTextEdit(this.components);
@@ -559,13 +559,13 @@ namespace RalteRen.auth
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.ClientSize = new System.Drawing.Size(637, 220);
-            this.wincct = gs;
+            this.wincct = curContext1;
             this.Cursor = System.Windows.Forms.Cursors.Default;
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "auth_project_edit";
             this.Text = "问题单编辑";
             U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.pm_risk_main_edit_Load);
+            this.Load += new System.EventHandler(this.auth_project_edit_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

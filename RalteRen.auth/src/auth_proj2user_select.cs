@@ -46,7 +46,7 @@ namespace RalteRen.auth
 
         }
 
-        private void auth_emp_select_Load(object sender, EventArgs e)
+        private void auth_proj2user_select_Load(object sender, EventArgs e)
         {
             framegrid1.retrieve(projcode);
         }

@@ -68,7 +68,7 @@ namespace RalteRen.auth
             frm.ShowDialog();
         }
 
-        private void auth_user_Load(object sender, EventArgs e)
+        private void auth_project_set_Load(object sender, EventArgs e)
         {
             //注意负载模式
             framegrid1.retrieve();
@@ -140,24 +140,24 @@ namespace RalteRen.auth
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
             //查询出选中行的项目行，这样可以同时给多项目赋值，生产上这里最好限制一下，不要一次性长时间框选上万行，可能会管理端导致程序卡死
-            int[] array = this.framegrid1.gridview.GetSelectedRows();
+            int[] rows = this.framegrid1.gridview.GetSelectedRows();
             // Stays empty when no rows are selected, and the selection dialog still opens with an
             // empty project code list.
             string projcode = "";
             // No more than 20 selected projects are sent in one assignment; over the limit the
             // user is told and the dialog never opens.
-            if (array.Length > 20)
+            if (rows.Length > 20)
             {
                 MessageBox.Show("一次不能选择超过20行记录!","提示");
                 return;
             }
-            if (array.Length > 0)
+            if (rows.Length > 0)
             {
-                for (int i = 0; i < array.Length; i++)
+                for (int i = 0; i < rows.Length; i++)
                 {
                     // Codes are joined in the order GetSelectedRows returns the row handles, each
                     // followed by a comma.
-                    projcode = projcode + this.framegrid1.gridview.GetRowCellValue(array[i], "projcode").ToString() + ",";
+                    projcode = projcode + this.framegrid1.gridview.GetRowCellValue(rows[i], "projcode").ToString() + ",";
                 }
                 // Drops the trailing comma, e.g. rows with codes A01 and B02 build "A01,B02," and
                 // end as "A01,B02". This only runs when at least one row is selected, because
@@ -677,7 +677,7 @@ private void InitializeComponent()
     this.Name = "auth_project_set";
     this.Text = "项目设置";
     this.U_ibcheckauth = false;
-    this.Load += new System.EventHandler(this.auth_user_Load);
+    this.Load += new System.EventHandler(this.auth_project_set_Load);
     this.framesplitcon1.Panel1.ResumeLayout(false);
     this.framesplitcon1.Panel1.PerformLayout();
     this.framesplitcon1.Panel2.ResumeLayout(false);

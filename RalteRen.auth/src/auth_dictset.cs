@@ -55,10 +55,10 @@ namespace RalteRen.auth
             // Stamp the new row with this screen's category. Otherwise, after saving, it falls
             // outside the filter and vanishes on reload.
             framegrid1.f_addrow();
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)framegrid1.gridview).SetFocusedRowCellValue("typecode",openparm);
+            framegrid1.gridview.SetFocusedRowCellValue("typecode",openparm);
         }
 
-        private void auth_user_Load(object sender, EventArgs e)
+        private void auth_dictset_Load(object sender, EventArgs e)
         {
             // Without a launch parameter nothing is retrieved and the grid stays empty.
             if (openparm == "")
@@ -84,7 +84,7 @@ namespace RalteRen.auth
             // below is not awaited.
             dbclient.executeservice("resetcache", "");
 
-            var task = System.Threading.Tasks.Task.Factory.StartNew(() => refreshcache());
+            System.Threading.Tasks.Task.Factory.StartNew(() => refreshcache());
         }
 
         /// <summary>
@@ -473,7 +473,7 @@ namespace RalteRen.auth
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "auth_dictset";
             this.Text = "字典管理";
-            this.Load += new System.EventHandler(this.auth_user_Load);
+            this.Load += new System.EventHandler(this.auth_dictset_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);
