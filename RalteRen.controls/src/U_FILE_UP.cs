@@ -276,11 +276,10 @@ namespace RalteRen.controls
             grid_ftpfile.f_update();
         }
         string foldPath = "";
-        private void framegrid1_DoubleClick(object sender, EventArgs e)
+        private void grid_ftpfile_DoubleClick(object sender, EventArgs e)
         {
             if (grid_ftpfile.gridview.RowCount < 1) return;
-            string l_apppath = System.IO.Path.Combine(baseclass.globalvar.AppPath, "temp");
-            foldPath = l_apppath;
+            foldPath = System.IO.Path.Combine(baseclass.globalvar.AppPath, "temp");
             if (!System.IO.Directory.Exists(foldPath))
                 System.IO.Directory.CreateDirectory(foldPath);
             string filetype = "";
@@ -300,7 +299,7 @@ namespace RalteRen.controls
             System.Diagnostics.Process.Start(localfile);
         }
 
-        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        private void Worker1_DoWork(object sender, DoWorkEventArgs e)
         {
             f_uploadfile();
         }

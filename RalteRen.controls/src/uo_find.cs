@@ -192,7 +192,7 @@ namespace RalteRen.controls
             this.button_find.TabIndex = 2;
             this.button_find.Text = "查询";
             this.button_find.UseVisualStyleBackColor = true;
-            this.button_find.Click += new System.EventHandler(this.button1_Click);
+            this.button_find.Click += new System.EventHandler(this.button_find_Click);
             // 
             // uo_find
             // 
@@ -209,7 +209,7 @@ namespace RalteRen.controls
         }
 
         #endregion
-        private void button1_Click(object sender, EventArgs e)
+        private void button_find_Click(object sender, EventArgs e)
         {
             // The grid is looked up again here because the button can be clicked without entering
             // the text box first.

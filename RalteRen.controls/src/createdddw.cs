@@ -17,7 +17,7 @@ namespace RalteRen.controls
         /// edittype is matched without regard to case; an unknown type leaves the column's editor
         /// unchanged.
         /// </summary>
-        public static void createsearchdw(GridColumn colname, String edittype, String tablecode, String _displayname, String _valuename)   //tablecode ,  _displayname,   _valuename
+        public static void createsearchdw(GridColumn column, String edittype, String tablecode, String _displayname, String _valuename)   //tablecode ,  _displayname,   _valuename
         {
             if (string.IsNullOrEmpty(tablecode))  return;
             int i = 0;
@@ -35,7 +35,7 @@ namespace RalteRen.controls
                 RepositoryItemSearchLookUpEdit cbx_his = new RepositoryItemSearchLookUpEdit();
                 // The item is attached first and configured after, so the column uses the same
                 // object these settings go to.
-                colname.ColumnEdit = cbx_his;
+                column.ColumnEdit = cbx_his;
                 cbx_his.AutoHeight = false;
                 cbx_his.DataSource = rdt;
                 cbx_his.DisplayMember = _displayname;
@@ -48,7 +48,7 @@ namespace RalteRen.controls
             if (edittype.ToLower() == "GridLookUpEdit".ToLower())   
             {
                 RepositoryItemGridLookUpEdit cbx_his = new RepositoryItemGridLookUpEdit();
-                colname.ColumnEdit = cbx_his;
+                column.ColumnEdit = cbx_his;
                 cbx_his.AutoHeight = false;
                 cbx_his.DataSource = rdt;
                 cbx_his.DisplayMember = _displayname;
@@ -61,7 +61,7 @@ namespace RalteRen.controls
             if (edittype.ToLower() == "LookUpEdit".ToLower())   
             {
                 RepositoryItemLookUpEdit cbx_his = new RepositoryItemLookUpEdit();
-                colname.ColumnEdit = cbx_his;
+                column.ColumnEdit = cbx_his;
                 cbx_his.AutoHeight = false;
                 cbx_his.DataSource = rdt;
                 cbx_his.DisplayMember = _displayname;
@@ -73,7 +73,7 @@ namespace RalteRen.controls
             if (edittype.ToLower() == "ComboBox".ToLower())    
             {
                 RepositoryItemComboBox cbx_his = new RepositoryItemComboBox();
-                colname.ColumnEdit = cbx_his;
+                column.ColumnEdit = cbx_his;
                 cbx_his.AutoHeight = false;
                 // A combo box has no separate value field, so only the value field's contents
                 // become the choices.

@@ -81,7 +81,7 @@ namespace RalteRen.controls
             this.grid_ftpfile.U_updatesql = "id, typecode, tablename, recordid, filename, ftpfilename, filesize, filetype, transdate, creater, createdate, modifydate, modifier, projcode, comcode, note, dirid, fullpath";
             this.grid_ftpfile.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
-            this.grid_ftpfile.DoubleClick += new System.EventHandler(this.framegrid1_DoubleClick);
+            this.grid_ftpfile.DoubleClick += new System.EventHandler(this.grid_ftpfile_DoubleClick);
             // 
             // gridView1
             // 
@@ -331,7 +331,7 @@ namespace RalteRen.controls
             // 
             // Worker1
             // 
-            this.Worker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.Worker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.Worker1_DoWork);
             this.Worker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.Worker1_RunWorkerCompleted);
             // 
             // U_FILE_UP

@@ -3,7 +3,7 @@ namespace RalteRen.controls
    /// <summary>
    /// Holds the attributes of one field node as raw strings; nothing is parsed or checked.
    /// </summary>
-   public class Colummn
+   public class Column
     {
        public string db_name { get; set; }
        public string text { get; set; }

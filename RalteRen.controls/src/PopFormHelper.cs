@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 namespace RalteRen.controls
 {
     /// <summary>
-    /// Copies field attributes from XML nodes into Colummn objects and sets DevExpress editors
+    /// Copies field attributes from XML nodes into Column objects and sets DevExpress editors
     /// read-only from them.
     /// </summary>
     public class PopFormHelper
@@ -26,30 +26,30 @@ namespace RalteRen.controls
 
         #region 私有方法
         /// <summary>
-        /// 获取Colummn对象
+        /// 获取Column对象
         /// </summary>
-        private void SetColummnAttributeValue(Colummn colummn, XmlNode xn)
+        private void SetColumnAttributeValue(Column column, XmlNode xn)
         {
             // Every listed attribute must be present; a missing one gives a null attribute, and
             // .Value then throws, which is not caught here.
-            colummn.autocode = xn.Attributes["autocode"].Value;
-            colummn.autocodebinding = xn.Attributes["autocodebinding"].Value;
-            colummn.check_rule = xn.Attributes["check_rule"].Value;
-            colummn.datatype = xn.Attributes["datatype"].Value;
-            colummn.db_name = xn.Attributes["db_name"].Value;
-            colummn.dictcode = xn.Attributes["dictcode"].Value;
-            colummn.dscode = xn.Attributes["dscode"].Value;
-            colummn.dspara = xn.Attributes["dspara"].Value;
-            colummn.language_ch = xn.Attributes["language_ch"].Value;
-            colummn.maxlength = xn.Attributes["maxlength"].Value;
-            colummn.maxscale = xn.Attributes["maxscale"].Value;
-            colummn.mustinput = xn.Attributes["mustinput"].Value;
+            column.autocode = xn.Attributes["autocode"].Value;
+            column.autocodebinding = xn.Attributes["autocodebinding"].Value;
+            column.check_rule = xn.Attributes["check_rule"].Value;
+            column.datatype = xn.Attributes["datatype"].Value;
+            column.db_name = xn.Attributes["db_name"].Value;
+            column.dictcode = xn.Attributes["dictcode"].Value;
+            column.dscode = xn.Attributes["dscode"].Value;
+            column.dspara = xn.Attributes["dspara"].Value;
+            column.language_ch = xn.Attributes["language_ch"].Value;
+            column.maxlength = xn.Attributes["maxlength"].Value;
+            column.maxscale = xn.Attributes["maxscale"].Value;
+            column.mustinput = xn.Attributes["mustinput"].Value;
             // The readonly value is kept as the raw string. The setters below make the editor
             // read-only only when it is exactly "true" (case-sensitive), so "True", "false" or an
             // empty value all leave it editable.
-            colummn.ReadOnly = xn.Attributes["readonly"].Value;
-            colummn.text = xn.Attributes["text"].Value;
-            colummn.visible = xn.Attributes["visible"].Value;
+            column.ReadOnly = xn.Attributes["readonly"].Value;
+            column.text = xn.Attributes["text"].Value;
+            column.visible = xn.Attributes["visible"].Value;
         }
 
         /// <summary>
@@ -89,77 +89,77 @@ namespace RalteRen.controls
         /// <summary>
         /// 设置文本框文本类型
         /// </summary>
-        private void SetTextEdit(TextEdit editCon, Colummn colummn)
+        private void SetTextEdit(TextEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");
         }
         /// <summary>
         /// 设置时间类型
         /// </summary>
-        private void SetDateEdit(DateEdit editCon, Colummn colummn)
+        private void SetDateEdit(DateEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");
         }
         /// <summary>
         /// 字典下拉框类型设置
         /// </summary>
-        private void SetLookUpEdit(LookUpEdit editCon, Colummn colummn)
+        private void SetLookUpEdit(LookUpEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true"))?true:false;          
+            editCon.Properties.ReadOnly = (column.ReadOnly.Equals("true"))?true:false;          
         }
         /// <summary>
         /// search下拉类型设置
         /// </summary>
-        private void SetSearchLookUpEdit(SearchLookUpEdit editCon, Colummn colummn)
+        private void SetSearchLookUpEdit(SearchLookUpEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");
         }
         /// <summary>
         /// 下拉框类型设置
         /// </summary>
-        private void SetComboBoxEdit(ComboBoxEdit editCon, Colummn colummn)
+        private void SetComboBoxEdit(ComboBoxEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");
 
         }
 
         /// <summary>
         /// 备注类型设置
         /// </summary>
-        private void SetMemoEdit(MemoEdit editCon, Colummn colummn)
+        private void SetMemoEdit(MemoEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");
         }
         /// <summary>
         /// 按钮编辑控件
         /// </summary>
-        private void SetButtonEdit(ButtonEdit editCon, Colummn colummn)
+        private void SetButtonEdit(ButtonEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;         
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");         
         }
         /// <summary>
         /// 选择框类型设置
         /// </summary>
-        private void SetCheckEdit(CheckEdit editCon, Colummn colummn)
+        private void SetCheckEdit(CheckEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");
         }
 
         /// <summary>
         /// 数字类型设置
         /// </summary>
-        private void SetSpinEdit(SpinEdit editCon, Colummn colummn)
+        private void SetSpinEdit(SpinEdit editCon, Column column)
         {
             //是否只读          
-            editCon.Properties.ReadOnly = (colummn.ReadOnly.Equals("true")) ? true : false;
+            editCon.Properties.ReadOnly = column.ReadOnly.Equals("true");
 
         }
         #endregion

@@ -639,8 +639,8 @@ namespace RalteRen.controls
 
                         if (value.ToString().ToLower() == "memoedit")
                         {
-                            DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemCheckEdit1 = new RepositoryItemMemoEdit();
-                            gridcolumn.ColumnEdit = repositoryItemCheckEdit1;
+                            DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEdit1 = new RepositoryItemMemoEdit();
+                            gridcolumn.ColumnEdit = repositoryItemMemoEdit1;
                             // The row auto-height menu item appears only when some column uses a
                             // memo editor.
                             contextMenuStrip1.Items["tb_rowautoheight"].Visible = true;
@@ -653,11 +653,11 @@ namespace RalteRen.controls
                         if (!Convert.IsDBNull(value) && value.ToString()!="")
                         {
                             string sourcecode = dt_col.Rows[i]["sourcecode"].ToString();
-                            string dsplaycolumn = dt_col.Rows[i]["displaycolumn"].ToString();
+                            string displaycolumn = dt_col.Rows[i]["displaycolumn"].ToString();
                             string valuecolumn = dt_col.Rows[i]["valuecolumn"].ToString();
                             // A drop-down editor is built only when sourcecode is longer than two
                             // characters.
-                            if (sourcecode.Length > 2) createdddw.createsearchdw(gridcolumn, value.ToString(), sourcecode, dsplaycolumn, valuecolumn);
+                            if (sourcecode.Length > 2) createdddw.createsearchdw(gridcolumn, value.ToString(), sourcecode, displaycolumn, valuecolumn);
                         }
 
                         value = dt_col.Rows[i]["isupdate"];
@@ -977,7 +977,7 @@ namespace RalteRen.controls
                 cct.pagerows = pagerows;
             }
 
-            CurContext cct1 = (CurContext)dbclient.querygriddata(cct,wcfurl);
+            CurContext cct1 = dbclient.querygriddata(cct,wcfurl);
             if (cct1.cur_sql_errorcode < 0)
             {
                 MessageBox.Show("查询错误！"+cct1.cur_sql_msg, "提示");
@@ -985,10 +985,9 @@ namespace RalteRen.controls
             }
             // The server can return the data set compressed in cur_databyte. When it does, it is
             // unpacked into cur_dataset before use.
-            if (cct1.cur_databyte != null) cct1.cur_dataset = (DataSet)ZipTools.DecompressionDataSet(cct1.cur_databyte);
+            if (cct1.cur_databyte != null) cct1.cur_dataset = ZipTools.DecompressionDataSet(cct1.cur_databyte);
             //字符转解码
             this.u_newsql = CEncoder.Decode(cct1.cur_sqltext);
-            string errorsql = CEncoder.Decode(cct.cur_errorsql);
             cct.searchcolumns = "";
             cct.keyvalue = "";
 
@@ -1146,7 +1145,7 @@ namespace RalteRen.controls
                             MessageBox.Show("查询错误！"+cct1.cur_sql_msg, "提示");
                             return;
                         }
-                        if (cct1.cur_databyte != null) cct1.cur_dataset = (DataSet)ZipTools.DecompressionDataSet(cct1.cur_databyte);
+                        if (cct1.cur_databyte != null) cct1.cur_dataset = ZipTools.DecompressionDataSet(cct1.cur_databyte);
                         // The server returns one table per child, named after the child grid's
                         // Name. The grid Name must match the table name.
                         f_childset(cct1.cur_dataset.Tables[cgrid.Name],cgrid);
@@ -1244,7 +1243,7 @@ namespace RalteRen.controls
                                 MessageBox.Show("查询错误！" + cct1.cur_sql_msg, "提示");
                                 return;
                             }
-                            if (cct1.cur_databyte != null) cct1.cur_dataset = (DataSet)ZipTools.DecompressionDataSet(cct1.cur_databyte);
+                            if (cct1.cur_databyte != null) cct1.cur_dataset = ZipTools.DecompressionDataSet(cct1.cur_databyte);
                             // Every child that was in the request lists is filled from the
                             // result by its Name.
                             foreach (framegrid cgrid in childgrid)
@@ -1677,7 +1676,6 @@ namespace RalteRen.controls
             string connectcode = "";
              string colvalue ="";
             if (gridview.RowCount==0) return "";
-            DateTime dt_server = DateTime.Now;
             
                 DataRow[] drs = authcheck.getcodeset(this);
 
@@ -1713,8 +1711,8 @@ namespace RalteRen.controls
                     // The rule is looked up by module id and grid Name, joined as
                     // "modelid@gridname".
                     cct1.cur_paravalues = u_modelid+"@"+this.Name;
-                    cct1 = (CurContext)BLLclient.bll_func(cct1);//执行方法，获得返回值
-                    autoid = (string)cct1.cur_paravalues;
+                    cct1 = BLLclient.bll_func(cct1);//执行方法，获得返回值
+                    autoid = cct1.cur_paravalues;
                     gridview.SetRowCellValue(row, colname, autoid);
                     return autoid;
 
@@ -1731,7 +1729,6 @@ namespace RalteRen.controls
             string connectcode = "";
             string colvalue = "";
             if (gridview.RowCount == 0) return "";
-            DateTime dt_server = DateTime.Now;
             
                 DataRow[] drs = authcheck.getcodeset(this);
 
@@ -1764,8 +1761,8 @@ namespace RalteRen.controls
 
                     cct1.cur_datatable = dt;
                     cct1.cur_paravalues = u_modelid+"@"+this.Name;
-                    cct1 = (CurContext)BLLclient.bll_func(cct1);//执行方法，获得返回值
-                    autoid = (string)cct1.cur_paravalues;
+                    cct1 = BLLclient.bll_func(cct1);//执行方法，获得返回值
+                    autoid = cct1.cur_paravalues;
                     gridview.SetFocusedRowCellValue(colname, autoid);
                     // With the "新增" trigger, the new row is saved at once so the generated code is
                     // stored.
@@ -1864,7 +1861,7 @@ namespace RalteRen.controls
             F_searchset fs = new F_searchset();
             if (u_dt == null) return;
             fs.grid = this;
-            fs.dt_souce = u_dt;
+            fs.dt_source = u_dt;
             fs.StartPosition = FormStartPosition.CenterScreen;
             fs.ShowDialog();
             if (fs.DialogResult == DialogResult.OK)
@@ -2086,7 +2083,6 @@ namespace RalteRen.controls
         {
             try
             {
-                int handle = e.RowHandle;
                 // Rows that are added or modified but not yet saved are drawn in red. Rows with no
                 // DataRow, such as group rows, throw here, and the exception is logged.
                 if (gridview.GetDataRow(e.RowHandle).RowState == DataRowState.Modified || gridview.GetDataRow(e.RowHandle).RowState == DataRowState.Added)
@@ -2148,12 +2144,10 @@ namespace RalteRen.controls
                     }
                     else
                     {
-                        decimal dstate;
-                        dstate = 0;
                         // Any other state is parsed as a number, and values above 10 make the
                         // grids read-only. A value that does not parse is ignored by the empty
                         // catch.
-                        dstate = decimal.Parse(state);
+                        decimal dstate = decimal.Parse(state);
                         if (dstate > 10)
                         {
                             if (ib_setrowreadonly) f_set_columnreadonly(true);
@@ -2294,7 +2288,6 @@ namespace RalteRen.controls
  
 
             }
-            string kkk = sourcestr;
             // false means overwrite: the whole designer file is replaced with the edited text.
             StreamWriter sw = new StreamWriter(listpath,false);
             sw.Write(sourcestr);
@@ -2419,8 +2412,6 @@ namespace RalteRen.controls
                     DialogResult result = fd.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        string ss = fd.Font.Name;
-                        float sn = fd.Font.Size;
                         
                         gridview.Appearance.Row.Options.UseFont = true;
                         gridview.Appearance.Row.Font = fd.Font;

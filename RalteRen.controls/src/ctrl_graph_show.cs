@@ -49,7 +49,7 @@ namespace RalteRen.controls
                 MessageBox.Show("查询错误！" + cct1.cur_sql_msg, "提示");
                 return;
             }
-            if (cct1.cur_databyte != null) cct1.cur_dataset = (DataSet)ZipTools.DecompressionDataSet(cct1.cur_databyte);
+            if (cct1.cur_databyte != null) cct1.cur_dataset = ZipTools.DecompressionDataSet(cct1.cur_databyte);
             if (cct1.cur_dataset.Tables.Contains(grid_data.Name)) dt_data = cct1.cur_dataset.Tables[grid_data.Name];
             else if (cct1.cur_dataset.Tables.Count > 0) dt_data = cct1.cur_dataset.Tables[0];
             if (dt_data == null) return;

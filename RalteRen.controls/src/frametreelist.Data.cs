@@ -116,8 +116,7 @@ namespace RalteRen.controls
             cct.cur_databyte = null;
             cct.cur_dataset = null;
 
-            RalteRen.@global.CurContext lo_curbackvalue = null ;
-            lo_curbackvalue = RalteRen.baseclass.dbclient.querygriddata(cct,wcfurl);
+            RalteRen.@global.CurContext lo_curbackvalue = RalteRen.baseclass.dbclient.querygriddata(cct,wcfurl);
 
             //检查错误代码
             if (lo_curbackvalue.cur_sql_errorcode < 0)
@@ -136,7 +135,6 @@ namespace RalteRen.controls
             
             //返回的sql语句
             u_newsql = RalteRen.@global.CEncoder.Decode(lo_curbackvalue.cur_sqltext);
-            string errsql = CEncoder.Decode(cct.cur_errorsql);
             // A positive code is only a warning: the message is shown and the data is still bound
             // below.
             if (lo_curbackvalue.cur_sql_errorcode != 0)
@@ -293,7 +291,6 @@ namespace RalteRen.controls
         public int f_update()
         {
            //保存
-            int indberr = 0;
              try
             {
                 // Focus, close and post the editor first so the cell being edited reaches u_dt.
@@ -312,9 +309,8 @@ namespace RalteRen.controls
                     return -1;
                 }
                 //获得更改过的datatable               
-                DataTable ldt = u_dt.Clone();                
                 // GetChanges returns null when nothing has changed.
-                ldt = u_dt.GetChanges();
+                DataTable ldt = u_dt.GetChanges();
 
                 //调用保存数据方法
                 cct.cur_datatable = ldt;

@@ -15,7 +15,7 @@ namespace RalteRen.controls
         /// <summary>
         /// grid当前的数据
         /// </summary>
-        public DataTable dt_souce;
+        public DataTable dt_source;
         /// <summary>
         /// 查询条件：colname（列名）,oper（条件）,colvalue（值）
         /// </summary>
@@ -44,7 +44,7 @@ namespace RalteRen.controls
             {
                 GridColumn gc = grid.gridview.Columns[i];
                 if (!gc.Visible) continue;
-                if (dt_souce.Columns.IndexOf(gc.FieldName) < 0) continue;
+                if (dt_source.Columns.IndexOf(gc.FieldName) < 0) continue;
                 dt_col.Rows.Add(gc.FieldName, gc.Caption.Replace("*", ""));
             }
             col_colname.DataSource = dt_col;

@@ -45,7 +45,7 @@ namespace RalteRen.controls
             if (!char.IsDigit(k) || b.Length == 2)
                 e.Handled = true;
             // Backspace (8) fails the digit check above, so it is let through here.
-            if (k == (char)8)
+            if (k == (char)Keys.Back)
                 e.Handled = false;//退格键放行
 
         }
@@ -61,8 +61,7 @@ namespace RalteRen.controls
         private string guid()
         {
             // Format "n" gives 32 hex digits with no hyphens.
-            string strid = Guid.NewGuid().ToString("n");
-            return strid;
+            return Guid.NewGuid().ToString("n");
         }
         /// <summary>
         /// 窗体加载完毕执行加载逻辑
@@ -78,7 +77,6 @@ namespace RalteRen.controls
         private void initform()
         {
 
-            string indent = string.Empty;
             #region 初始化表单数据
 
             if (o != null)

@@ -7,7 +7,7 @@ namespace RalteRen.controls
 {
     public class devTextBox : TextEdit
     {
-        private string _feildname;//数据集中字段名称
+        private string _fieldname;//数据集中字段名称
         private int _currentrow;//当前数据行数
 
         /// <summary> 
@@ -43,10 +43,10 @@ namespace RalteRen.controls
         {
             get
             {
-                return _feildname;
+                return _fieldname;
             }
             set {
-                _feildname = value;
+                _fieldname = value;
             }
         }
         /// <summary>
