@@ -196,7 +196,7 @@ update sys_table_info set maintablename = 'sys_user' where tablecode = 'auth_use
 update sys_table_info set maintablename = 'sys_user2pope' where tablecode in ('auth_user2pope_01', 'auth_user2pope_02');
 
 -- ============================================================================
--- Workflow (004_RalteRenflow, stubs/dataserver/WorkflowServices.cs)
+-- Workflow (RalteRen.flow, stubs/dataserver/WorkflowServices.cs)
 -- ============================================================================
 -- people the seeded flows hand work to: 张三 and 王五 in 工程部, 李四 in 综合办公室
 insert into sys_emp_info (id, empno, empname, empsex, deptcode, deptname, worktype, posttype, state, sortno, projcode, comcode, createdate) values

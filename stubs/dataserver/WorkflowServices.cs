@@ -1,5 +1,5 @@
 // Stand-in for the application server: the workflow services (wf_*) of BLLclient.bll_func, called by
-// 004_RalteRenflow's fw_flow_oper (start) and fw_flow_done (handle). Tables: wf_flow_define_m/_d
+// RalteRen.flow's fw_flow_oper (start) and fw_flow_done (handle). Tables: wf_flow_define_m/_d
 // (definitions), wf_flow_ins_m/_d (instances: id of ins_m = workid, id of ins_d = activtyid),
 // wf_flow_todo (state "0" open, "3" done, "5" notice) and wf_flow_log.
 using System;

@@ -1008,7 +1008,7 @@ namespace RalteRen.flow
             this.LookAndFeel.SkinName = "Metropolis";
             this.Name = "fw_flowdefine";
             this.Text = "流程定义";
-            this.Load += new System.EventHandler(this.cm_workorder_Load);
+            this.Load += new System.EventHandler(this.fw_flowdefine_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();

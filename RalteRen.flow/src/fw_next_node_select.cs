@@ -32,27 +32,27 @@ namespace RalteRen.flow
 
         }
 
-        private void fw_flow_node_select_Load(object sender, EventArgs e)
+        private void fw_next_node_select_Load(object sender, EventArgs e)
         {
             // The retrieve key is id and workid joined by '@'.
             this.grid_m.retrieve(id + "@" + workid);
-            DataColumn I_COL0401 = new DataColumn();
-            I_COL0401.ColumnName = "username";
-            I_COL0401.Caption = "姓名";
-            I_COL0401.DataType = System.Type.GetType("System.String");
-            this.dt_state.Columns.Add(I_COL0401);
+            DataColumn col1 = new DataColumn();
+            col1.ColumnName = "username";
+            col1.Caption = "姓名";
+            col1.DataType = System.Type.GetType("System.String");
+            this.dt_state.Columns.Add(col1);
 
-            DataColumn I_COL0403 = new DataColumn();
-            I_COL0403.ColumnName = "userid";
-            I_COL0403.DataType = System.Type.GetType("System.String");
-            I_COL0403.Caption = "代码";
-            this.dt_state.Columns.Add(I_COL0403);
+            DataColumn col2 = new DataColumn();
+            col2.ColumnName = "userid";
+            col2.DataType = System.Type.GetType("System.String");
+            col2.Caption = "代码";
+            this.dt_state.Columns.Add(col2);
 
-            DataColumn I_COL0404 = new DataColumn();
-            I_COL0404.ColumnName = "flag";
-            I_COL0404.DataType = System.Type.GetType("System.String");
-            I_COL0404.Caption = "选择";
-            this.dt_state.Columns.Add(I_COL0404);
+            DataColumn col3 = new DataColumn();
+            col3.ColumnName = "flag";
+            col3.DataType = System.Type.GetType("System.String");
+            col3.Caption = "选择";
+            this.dt_state.Columns.Add(col3);
         }
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -63,7 +63,7 @@ namespace RalteRen.flow
             this.grid_m.gridView1.PostEditor();
             this.grid_m.gridview.UpdateCurrentRow();
 
-            int kk = 0;
+            int nohandler = 0;
             nodeids = "";
             nodecodes = "";
             nodenames = "";
@@ -169,15 +169,15 @@ namespace RalteRen.flow
                             this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectcode")).ToString();
                         }
                         // Each chosen row adds '@' and its handler, so a trailing '@' means this
-                        // row has none; kk counts such rows.
+                        // row has none; nohandler counts such rows.
                         if (this.userids.EndsWith("@"))
                         {
-                            kk++;
+                            nohandler++;
                         }
                     }
                 }
 
-                if (kk > 0)
+                if (nohandler > 0)
                 {
                     MessageBox.Show("有分支没有设置处理人员!", "提示");
                     return;
@@ -223,11 +223,11 @@ namespace RalteRen.flow
         {
             string defaultopername = this.grid_m.gridview.GetFocusedRowCellValue("defaultopername").ToString();
             string defaultoperid = this.grid_m.gridview.GetFocusedRowCellValue("defaultoperid").ToString();
-            string stype = this.grid_m.gridview.GetFocusedRowCellValue("opertype").ToString();
+            string opertype = this.grid_m.gridview.GetFocusedRowCellValue("opertype").ToString();
             fw_next_user_select d = new fw_next_user_select();
             d.userid = defaultoperid;
             d.username = defaultopername;
-            d.stype = stype;
+            d.stype = opertype;
             d.usercode = this.grid_m.gridview.GetFocusedRowCellValue("defaultopercode").ToString();
             d.ShowDialog();
             // Written back after the dialog closes, however it was closed.

@@ -74,7 +74,6 @@ namespace RalteRen.flow
         /// </summary>
         private void f_opensheet()
         {
-            int focusedRowHandle = this.grid_m.gridview.FocusedRowHandle;
             string reportcode = this.grid_m.gridview.GetFocusedRowCellValue("reportcode").ToString();
             string dataid = this.grid_m.gridview.GetFocusedRowCellValue("dataid").ToString();
             string workid = this.grid_m.gridview.GetFocusedRowCellValue("workid").ToString();
@@ -88,7 +87,7 @@ namespace RalteRen.flow
         /// Loads the list with the current user id as the only query argument, then binds uo_find1
         /// to this grid so its search works on these rows.
         /// </summary>
-        private void fw_flow_node_select_Load(object sender, EventArgs e)
+        private void fw_flow_todo_over_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve(globalvar.cct.userid);
             this.uo_find1.fgrid = this.grid_m;
@@ -151,8 +150,8 @@ namespace RalteRen.flow
             base.SuspendLayout();
             this.framesplitcon1.Panel1.Controls.Add(this.frametoolbar1);
             this.framesplitcon1.Panel2.Controls.Add(this.grid_m);
-            this.framesplitcon1.Size = new Size(0x3c3, 0x1ba);
-            this.uo_find1.Location = new Point(0x2ec, 3);
+            this.framesplitcon1.Size = new Size(963, 442);
+            this.uo_find1.Location = new Point(748, 3);
             this.imageList1.ImageStream = (ImageListStreamer) manager.GetObject("imageList1.ImageStream");
             this.imageList1.Images.SetKeyName(0, "ARROW_GREEN_UP.bmp");
             this.imageList1.Images.SetKeyName(1, "ARROW_GREEN_DOWN.bmp");
@@ -217,27 +216,27 @@ namespace RalteRen.flow
             this.frametoolbar1.Padding = new Padding(0);
             this.frametoolbar1.ParentForm = null;
             this.frametoolbar1.PositionItem = null;
-            this.frametoolbar1.Size = new Size(0x3c3, 0x19);
+            this.frametoolbar1.Size = new Size(963, 25);
             this.frametoolbar1.TabIndex = 1;
             this.frametoolbar1.Text = "frametoolbar1";
             this.toolStripButton2.Image = (Image) manager.GetObject("toolStripButton2.Image");
             this.toolStripButton2.ImageTransparentColor = Color.Magenta;
             this.toolStripButton2.Name = "toolStripButton2";
-            this.toolStripButton2.Size = new Size(0x31, 0x16);
+            this.toolStripButton2.Size = new Size(49, 22);
             this.toolStripButton2.Text = "刷新";
             this.toolStripButton2.Click += new EventHandler(this.toolStripButton2_Click);
             this.grid_m.Dock = DockStyle.Fill;
             this.grid_m.Location = new Point(0, 0);
             this.grid_m.MainView = this.gridView1;
             this.grid_m.Name = "grid_m";
-            this.grid_m.Size = new Size(0x3c3, 0x19d);
+            this.grid_m.Size = new Size(963, 413);
             this.grid_m.TabIndex = 2;
             this.grid_m.U_DS = null;
             this.grid_m.U_DT = null;
             this.grid_m.U_fkcolumn = "";
             this.grid_m.U_ibautosetreadonly = true;
-            this.grid_m.U_newsql = (string) manager.GetObject("grid_m.U_newsql");
-            this.grid_m.U_oldsql = (string) manager.GetObject("grid_m.U_oldsql");
+            this.grid_m.U_newsql = manager.GetString("grid_m.U_newsql");
+            this.grid_m.U_oldsql = manager.GetString("grid_m.U_oldsql");
             this.grid_m.U_pagecontrol = null;
             this.grid_m.U_pageordercolumn = "";
             this.grid_m.U_parentgrid = null;
@@ -247,11 +246,11 @@ namespace RalteRen.flow
             this.grid_m.U_tablename = "";
             this.grid_m.U_text = null;
             this.grid_m.U_toolbar = null;
-            this.grid_m.U_updatesql = (string) manager.GetObject("grid_m.U_updatesql");
+            this.grid_m.U_updatesql = manager.GetString("grid_m.U_updatesql");
             this.grid_m.ViewCollection.AddRange(new BaseView[] { this.gridView1 });
-            this.gridView1.Appearance.EvenRow.BackColor = Color.FromArgb(0xff, 0xff, 0xe5);
+            this.gridView1.Appearance.EvenRow.BackColor = Color.FromArgb(255, 255, 229);
             this.gridView1.Appearance.EvenRow.Options.UseBackColor = true;
-            this.gridView1.Appearance.OddRow.BackColor = Color.FromArgb(0xf2, 0xff, 0xe5);
+            this.gridView1.Appearance.OddRow.BackColor = Color.FromArgb(242, 255, 229);
             this.gridView1.Appearance.OddRow.Options.UseBackColor = true;
             this.gridView1.Appearance.SelectedRow.BackColor = Color.LightBlue;
             this.gridView1.Appearance.SelectedRow.Options.UseBackColor = true;
@@ -280,7 +279,7 @@ namespace RalteRen.flow
             this.coltitle.OptionsColumn.AllowEdit = false;
             this.coltitle.Visible = true;
             this.coltitle.VisibleIndex = 2;
-            this.coltitle.Width = 0x11b;
+            this.coltitle.Width = 283;
             this.colsyscode.Caption = "系统";
             this.colsyscode.FieldName = "syscode";
             this.colsyscode.Name = "colsyscode";
@@ -294,7 +293,7 @@ namespace RalteRen.flow
             this.colsheetno.OptionsColumn.AllowEdit = false;
             this.colsheetno.Visible = true;
             this.colsheetno.VisibleIndex = 1;
-            this.colsheetno.Width = 0x74;
+            this.colsheetno.Width = 116;
             this.colworkid.Caption = "实例id";
             this.colworkid.FieldName = "workid";
             this.colworkid.Name = "colworkid";
@@ -318,7 +317,7 @@ namespace RalteRen.flow
             this.colflowname.Name = "colflowname";
             this.colflowname.Visible = true;
             this.colflowname.VisibleIndex = 0;
-            this.colflowname.Width = 0x5e;
+            this.colflowname.Width = 94;
             this.coluserid.Caption = "处理人id";
             this.coluserid.FieldName = "userid";
             this.coluserid.Name = "coluserid";
@@ -407,14 +406,14 @@ namespace RalteRen.flow
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 9;
             base.AutoScaleDimensions = new SizeF(7f, 14f);
-            base.ClientSize = new Size(0x3c3, 0x1ba);
+            base.ClientSize = new Size(963, 442);
             base.Curcontext = context;
             this.Cursor = Cursors.Default;
             base.LookAndFeel.SkinName = "Metropolis";
             this.Name = "fw_flow_todo_over";
             this.Text = "已办清单";
             base.U_ibcheckauth = false;
-            base.Load += new EventHandler(this.fw_flow_node_select_Load);
+            base.Load += new EventHandler(this.fw_flow_todo_over_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -441,7 +441,7 @@ namespace RalteRen.flow
             this.Name = "fw_return_node_select";
             this.Text = "选择要退回的节点";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.fw_flow_node_select_Load);
+            this.Load += new System.EventHandler(this.fw_return_node_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -6,15 +6,15 @@ namespace RalteRen.flow
 {
     public partial class fw_flow_tablecode_select : RalteRen.form.F_SHEET_LIST
     {
-        public string repname;
-        public string repcode;
+        public string tablecn;
+        public string tablecode;
 
         public fw_flow_tablecode_select()
         {
             InitializeComponent();
         }
 
-        private void fw_flow_node_select_Load(object sender, EventArgs e)
+        private void fw_flow_tablecode_select_Load(object sender, EventArgs e)
         {
             grid_m.retrieve("wf");
             this.uo_find1.fgrid = grid_m;
@@ -23,8 +23,8 @@ namespace RalteRen.flow
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
             if (this.grid_m.gridview.RowCount < 1) return;
-            repname = this.grid_m.gridview.GetFocusedRowCellValue("tablecn").ToString();
-            repcode = this.grid_m.gridview.GetFocusedRowCellValue("tablecode").ToString();
+            tablecn = this.grid_m.gridview.GetFocusedRowCellValue("tablecn").ToString();
+            tablecode = this.grid_m.gridview.GetFocusedRowCellValue("tablecode").ToString();
             this.Close();
         }
 

@@ -84,7 +84,7 @@ namespace RalteRen.flow
             // until it closes.
             findwindow.gd = this.grid_d;
             findwindow.reportcode = reportcode;
-            findwindow.reprtname = reportname;
+            findwindow.reportname = reportname;
             findwindow.datatablename = datatablename;
             findwindow.flowcode = flowcode;
             findwindow.StartPosition = FormStartPosition.CenterScreen;
@@ -96,7 +96,7 @@ namespace RalteRen.flow
         /// Only the flow grid is loaded here. In the designer the step grid has grid_m as its
         /// parent grid and mainid as its key column.
         /// </summary>
-        private void cm_workorder_Load(object sender, EventArgs e)
+        private void fw_flowdefine_Load(object sender, EventArgs e)
         {
             this.grid_m.retrieve();
         }
@@ -170,7 +170,7 @@ namespace RalteRen.flow
             fw_node_edit findwindow = new fw_node_edit();
             findwindow.gd = this.grid_d;
             findwindow.reportcode = reportcode;
-            findwindow.reprtname = reportname;
+            findwindow.reportname = reportname;
             findwindow.datatablename = datatablename;
             findwindow.flowcode = flowcode;
             findwindow.tablecode = tablecode;
@@ -197,7 +197,7 @@ namespace RalteRen.flow
         {
             fw_flow_tablecode_select select = new fw_flow_tablecode_select();
             select.ShowDialog();
-            this.grid_m.gridview.SetFocusedRowCellValue("tablecode", select.repcode);
+            this.grid_m.gridview.SetFocusedRowCellValue("tablecode", select.tablecode);
         }
     }
 }

@@ -279,7 +279,7 @@ namespace RalteRen.flow
             this.Name = "fw_flow_tablecode_select";
             this.Text = "数据集选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.fw_flow_node_select_Load);
+            this.Load += new System.EventHandler(this.fw_flow_tablecode_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

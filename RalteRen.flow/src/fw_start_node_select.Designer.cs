@@ -578,7 +578,7 @@ namespace RalteRen.flow
             this.Name = "fw_start_node_select";
             this.Text = "节点选择";
             this.U_ibcheckauth = false;
-            this.Load += new System.EventHandler(this.fw_flow_node_select_Load);
+            this.Load += new System.EventHandler(this.fw_start_node_select_Load);
             this.framesplitcon1.Panel1.ResumeLayout(false);
             this.framesplitcon1.Panel1.PerformLayout();
             this.framesplitcon1.Panel2.ResumeLayout(false);

@@ -612,7 +612,7 @@ namespace RalteRen.flow
             this.tb_submit.Name = "tb_submit";
             this.tb_submit.Size = new System.Drawing.Size(49, 22);
             this.tb_submit.Text = "提交";
-            this.tb_submit.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.tb_submit.Click += new System.EventHandler(this.tb_submit_Click);
             // 
             // tb_return
             // 
@@ -621,7 +621,7 @@ namespace RalteRen.flow
             this.tb_return.Name = "tb_return";
             this.tb_return.Size = new System.Drawing.Size(49, 22);
             this.tb_return.Text = "退回";
-            this.tb_return.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.tb_return.Click += new System.EventHandler(this.tb_return_Click);
             // 
             // tb_trans
             // 
@@ -630,7 +630,7 @@ namespace RalteRen.flow
             this.tb_trans.Name = "tb_trans";
             this.tb_trans.Size = new System.Drawing.Size(49, 22);
             this.tb_trans.Text = "转办";
-            this.tb_trans.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.tb_trans.Click += new System.EventHandler(this.tb_trans_Click);
             // 
             // tb_replace
             // 
@@ -639,7 +639,7 @@ namespace RalteRen.flow
             this.tb_replace.Name = "tb_replace";
             this.tb_replace.Size = new System.Drawing.Size(85, 22);
             this.tb_replace.Text = "替换处理人";
-            this.tb_replace.Click += new System.EventHandler(this.toolStripButton4_Click);
+            this.tb_replace.Click += new System.EventHandler(this.tb_replace_Click);
             // 
             // tb_read
             // 
@@ -648,7 +648,7 @@ namespace RalteRen.flow
             this.tb_read.Name = "tb_read";
             this.tb_read.Size = new System.Drawing.Size(49, 22);
             this.tb_read.Text = "阅知";
-            this.tb_read.Click += new System.EventHandler(this.toolStripButton5_Click);
+            this.tb_read.Click += new System.EventHandler(this.tb_read_Click);
             // 
             // toolStripButton1
             // 
@@ -657,7 +657,7 @@ namespace RalteRen.flow
             this.toolStripButton1.Name = "toolStripButton1";
             this.toolStripButton1.Size = new System.Drawing.Size(49, 22);
             this.toolStripButton1.Text = "关闭";
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click_1);
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
             // 
             // fw_flow_done
             // 

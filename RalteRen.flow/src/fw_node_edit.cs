@@ -10,7 +10,7 @@ namespace RalteRen.flow
     public class fw_node_edit : RalteRen.form.F_POPBASE
     {
         public string reportcode = "";
-        public string reprtname = "";
+        public string reportname = "";
         public string datatablename = "";
         public string flowcode = "";
         public string tablecode = "";
@@ -25,7 +25,7 @@ namespace RalteRen.flow
             if (this.gd != null && this.gd.gridview.FocusedRowHandle >= 0)
             {
                 f_setdefault("reportcode", reportcode);
-                f_setdefault("reportname", reprtname);
+                f_setdefault("reportname", reportname);
                 f_setdefault("datatablename", datatablename);
                 f_setdefault("flowcode", flowcode);
                 f_setdefault("tablecode", tablecode);

@@ -186,8 +186,7 @@ namespace RalteRen.flow
              
             cct_curr = BLLclient.bll_func(cct_curr);
 
-            DataSet ds = new DataSet();
-            ds = ZipTools.DecompressionDataSet(cct_curr.cur_databyte);
+            DataSet ds = ZipTools.DecompressionDataSet(cct_curr.cur_databyte);
          
             // 加载报表数据
             if (!string.IsNullOrEmpty(reportcode))
@@ -256,7 +255,7 @@ namespace RalteRen.flow
                 syscode = "SYS";
             u_FILE_UP1.u_typecode = syscode;
 
-            string nesxtnodename = "";
+            string nextnodenames = "";
             string nextusernames = "";
             if (modetype == "done")
             {
@@ -264,21 +263,21 @@ namespace RalteRen.flow
                 {
                     // Each name is prefixed with a comma, and the first comma is cut off
                     // afterwards: rows "A" and "B" give ",A,B", then "A,B".
-                    nesxtnodename = nesxtnodename + "," + dt_nextnode.Rows[i]["nodename"].ToString();
+                    nextnodenames = nextnodenames + "," + dt_nextnode.Rows[i]["nodename"].ToString();
                     nextusernames = nextusernames + "," + dt_nextnode.Rows[i]["defaultopername"].ToString();
                 }
                 // Both strings are non-empty exactly when there is at least one next-node row.
-                if (nesxtnodename.Length > 0 && nextusernames.Length > 0)
+                if (nextnodenames.Length > 0 && nextusernames.Length > 0)
                 {
-                    nesxtnodename = nesxtnodename.Substring(1);
+                    nextnodenames = nextnodenames.Substring(1);
                     nextusernames = nextusernames.Substring(1);
 
                     label2.Text = "当前节点：" + nodename;
 
-                    if (nesxtnodename != "")
+                    if (nextnodenames != "")
                     {
                         label3.Visible = true;
-                        label3.Text = " 后续节点：" + nesxtnodename;
+                        label3.Text = " 后续节点：" + nextnodenames;
                     }
                     if (nextusernames != "")
                     {
@@ -291,23 +290,23 @@ namespace RalteRen.flow
 
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void tb_submit_Click(object sender, EventArgs e)
         {
             f_submit();
 
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void tb_return_Click(object sender, EventArgs e)
         {
             f_return();
         }
 
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void tb_trans_Click(object sender, EventArgs e)
         {
             f_trans();
         }
 
-        private void toolStripButton4_Click(object sender, EventArgs e)
+        private void tb_replace_Click(object sender, EventArgs e)
         {
             f_replaceoper();
         }
@@ -391,13 +390,12 @@ namespace RalteRen.flow
                 nextnodetype = dt_nextnode.Rows[0]["nodetype"].ToString();
                 string parentnodeid = dt_nextnode.Rows[0]["parentnodeid"].ToString();
 
-                string findept = dt_nextnode.Rows[0]["finddept"].ToString();
-                string[] parentIDs = parentnodeid.Split(',');
+                string finddept = dt_nextnode.Rows[0]["finddept"].ToString();
 
                 // "本部门" means the current user's department, and it is swapped for that
                 // department's code before reaching the employee picker.
-                if (findept == "本部门")
-                    findept = globalvar.cct.deptcode;
+                if (finddept == "本部门")
+                    finddept = globalvar.cct.deptcode;
 
                 // For an end node the next-node fields are already set and no handler is picked.
                 // f_submit's shared-activity path lets an empty nextuserid through only for this
@@ -433,7 +431,7 @@ namespace RalteRen.flow
                                 {
                                     fw_dept_emplist lfrm_temp = new fw_dept_emplist();
                                     lfrm_temp.selecttype = "单选";
-                                    lfrm_temp.finddept = findept;
+                                    lfrm_temp.finddept = finddept;
                                     lfrm_temp.StartPosition = FormStartPosition.CenterScreen;
                                     lfrm_temp.ShowDialog();
                                     if (lfrm_temp.DialogResult != DialogResult.OK)
@@ -470,7 +468,7 @@ namespace RalteRen.flow
                             {
                                 fw_dept_emplist lfrm_temp = new fw_dept_emplist();
                                 lfrm_temp.selecttype = "单选";
-                                lfrm_temp.finddept = findept;
+                                lfrm_temp.finddept = finddept;
                                 lfrm_temp.StartPosition = FormStartPosition.CenterScreen;
                                 lfrm_temp.ShowDialog();
                                 if (lfrm_temp.DialogResult != DialogResult.OK)
@@ -523,7 +521,7 @@ namespace RalteRen.flow
                                 {
                                     fw_dept_emplist lfrm_temp = new fw_dept_emplist();
                                     lfrm_temp.selecttype = "单选";
-                                    lfrm_temp.finddept = findept;
+                                    lfrm_temp.finddept = finddept;
                                     lfrm_temp.ShowDialog();
                                     if (lfrm_temp.DialogResult != DialogResult.OK)
                                     {
@@ -609,14 +607,14 @@ namespace RalteRen.flow
                                 nextnoticeuserid = dt_nextnode.Rows[i]["secondoperid"].ToString();
                                 nextnoticeusername = dt_nextnode.Rows[i]["secondopername"].ToString();
 
-                                string findept = dt_nextnode.Rows[i]["finddept"].ToString();
+                                string finddept = dt_nextnode.Rows[i]["finddept"].ToString();
                                 if (nextuserid.IndexOf(',') < 0)
                                 {
                                     if (string.IsNullOrEmpty(nextuserid))
                                     {
                                         fw_dept_emplist lfrm_temp = new fw_dept_emplist();
                                         lfrm_temp.selecttype = "单选";
-                                        lfrm_temp.finddept = findept;
+                                        lfrm_temp.finddept = finddept;
                                         lfrm_temp.ShowDialog();
                                         if (lfrm_temp.DialogResult != DialogResult.OK)
                                         {
@@ -645,7 +643,7 @@ namespace RalteRen.flow
                                 break;
                             }
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         { }
                     }
                 }
@@ -1157,7 +1155,7 @@ namespace RalteRen.flow
 
         }
 
-        private void toolStripButton5_Click(object sender, EventArgs e)
+        private void tb_read_Click(object sender, EventArgs e)
         {
 
             dbclient.executesql("wf_update_todo_notice", todoid);
@@ -1166,7 +1164,7 @@ namespace RalteRen.flow
 
         }
 
-        private void toolStripButton1_Click_1(object sender, EventArgs e)
+        private void toolStripButton1_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -306,7 +306,6 @@ namespace RalteRen.flow
                 nextactivtyid = dr_nextnode[0]["id"].ToString();
                 nextnodename  = dr_nextnode[0]["nodename"].ToString();
                 nextnodecode  = dr_nextnode[0]["nodecode"].ToString();
-                string parentnodeid   = dr_nextnode[0]["parentnodeid"].ToString();
 
                 noticeuserid   = dr_nextnode[0]["secondoperid"].ToString();
                 noticeusername = dr_nextnode[0]["secondopername"].ToString();

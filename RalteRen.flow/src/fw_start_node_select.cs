@@ -27,7 +27,7 @@ namespace RalteRen.flow
 
         System.Data.DataTable dt_state = new System.Data.DataTable();
 
-        private void fw_flow_node_select_Load(object sender, EventArgs e)
+        private void fw_start_node_select_Load(object sender, EventArgs e)
         {
             // Loads the candidate steps for this id.
             this.grid_m.retrieve(id);
@@ -113,7 +113,7 @@ namespace RalteRen.flow
             }
             else if (this.stype == "多选" || this.stype == "全选")
             {
-                // Each chosen row appends a leading separator, which 772-775 strip afterwards; for
+                // Each chosen row appends a leading separator, stripped after the loop; for
                 // example, users 5 and 7 give "@5@7", then "5@7". Rows are joined with "@" because
                 // one row's user ids may themselves be comma-separated.
                 for (int j = 0; j < this.grid_m.gridview.RowCount; j++)

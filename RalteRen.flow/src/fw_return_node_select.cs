@@ -66,7 +66,7 @@ namespace RalteRen.flow
         /// <summary>
         /// 窗口载入加载显示数据
         /// </summary>
-        private void fw_flow_node_select_Load(object sender, EventArgs e)
+        private void fw_return_node_select_Load(object sender, EventArgs e)
         {
             // The grid is filled from workid and sorted by sortno descending, so workid must be
             // set before the form is shown.

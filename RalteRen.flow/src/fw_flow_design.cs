@@ -30,7 +30,7 @@ namespace RalteRen.flow
             base.SuspendLayout();
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x307, 0x1e5);
+            base.ClientSize = new Size(775, 485);
             base.Name = "fw_flow_design";
             this.Text = "fw_flow_design";
             base.ResumeLayout(false);

@@ -250,7 +250,7 @@ namespace RalteRen.flow
             framegrid1.retrieve("aa");
         }
 
-        private void hr_dept_emplist_Load(object sender, EventArgs e)
+        private void fw_dept_emplist_Load(object sender, EventArgs e)
         {
             if (this.finddept != "")
             {
@@ -1090,7 +1090,7 @@ namespace RalteRen.flow
             this.Text = "部门人员选择";
             this.U_ibcheckauth = false;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fw_dept_emplist_FormClosing);
-            this.Load += new System.EventHandler(this.hr_dept_emplist_Load);
+            this.Load += new System.EventHandler(this.fw_dept_emplist_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.zhhhtabcontrol1)).EndInit();
