@@ -52,7 +52,7 @@ namespace RalteRen
         }
 
 
-        private void main_msgshow_Load(object sender, EventArgs e)
+        private void main_msgshow_new_Load(object sender, EventArgs e)
         {
             // Connect before the login line, because ClientSendMsg writes to socketClient. If the
             // connect failed, the send fails too and is only logged.
@@ -86,7 +86,7 @@ namespace RalteRen
             tb_all.Text = ls_allmsg;
         }
 
-        private void main_msgshow_VisibleChanged(object sender, EventArgs e)    // 可见性改变
+        private void main_msgshow_new_VisibleChanged(object sender, EventArgs e)    // 可见性改变
         {
             if (this.Visible == true)  // 变为可见
             {
@@ -283,7 +283,7 @@ namespace RalteRen
         }
 
 
-        private void main_msgshow_FormClosing(object sender, FormClosingEventArgs e)
+        private void main_msgshow_new_FormClosing(object sender, FormClosingEventArgs e)
         {
             
         }
@@ -329,7 +329,7 @@ namespace RalteRen
             socketClient.Close();
         }
 
-        private void main_msgshow_Shown(object sender, EventArgs e)
+        private void main_msgshow_new_Shown(object sender, EventArgs e)
         {
             // Checks lb_connected, so a successful connect in Load is not repeated.
             if (lb_connected == false)
@@ -458,11 +458,11 @@ namespace RalteRen
             this.MaximizeBox = false;
             this.Name = "main_msgshow_new";
             this.Text = "系统消息";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.main_msgshow_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.main_msgshow_new_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.main_msgshow_new_FormClosed);
-            this.Load += new System.EventHandler(this.main_msgshow_Load);
-            this.Shown += new System.EventHandler(this.main_msgshow_Shown);
-            this.VisibleChanged += new System.EventHandler(this.main_msgshow_VisibleChanged);
+            this.Load += new System.EventHandler(this.main_msgshow_new_Load);
+            this.Shown += new System.EventHandler(this.main_msgshow_new_Shown);
+            this.VisibleChanged += new System.EventHandler(this.main_msgshow_new_VisibleChanged);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
