@@ -1513,7 +1513,7 @@ namespace RalteRen.controls
                 cct.cur_updatesql = this.u_updatesql;
                 
                 Cursor = Cursors.WaitCursor;
-                CurContext cct1 = new CurContext();
+                CurContext cct1;
                 // An empty wcfurl uses the default service. A URL set by retrieve2 sends the
                 // update to that endpoint.
                 if (wcfurl == "") cct1 = dbclient.updatedata(dt_temp, u_tablename);
@@ -1980,24 +1980,18 @@ namespace RalteRen.controls
                 // the update.
                 string sqlcol = "SELECT id,tablecode,colname,colorder,width,isvisible FROM sys_table_column_info   WHERE tablecode = '" + u_tablecode + "' order by colorder";
                 DataTable dt_col =dbclient.getdt("auth_tableinfo_03",u_tablecode);
-                DataTable dt_grid = u_dt;
                 int gridcols= ((GridView)this.DefaultView).Columns.Count;
                 for (int i = 0; i < dt_col.Rows.Count; i ++)
                 {
                     string dbcol = dt_col.Rows[i]["colname"].ToString();
-                    int tempcols = ((GridView)this.DefaultView).Columns.Count;
-                    string sql_cols = tempcols.ToString();
                     DevExpress.XtraGrid.Columns.GridColumn gc = ((GridView)this.DefaultView).Columns.ColumnByFieldName(dbcol);
                     if (gc != null)
                     {
                         // Orders are stored in steps of ten so later columns can be slotted
                         // between them. For example, visible index 3 is saved as colorder 30.
-                        int index_order = (gc.VisibleIndex) * 10;
-                        int wid_th = gc.Width;
-                        bool is_visible = gc.Visible;
-                        dt_col.Rows[i]["colorder"] = index_order;
-                        dt_col.Rows[i]["width"] = wid_th;
-                        if (is_visible) dt_col.Rows[i]["isvisible"] = "1";
+                        dt_col.Rows[i]["colorder"] = gc.VisibleIndex * 10;
+                        dt_col.Rows[i]["width"] = gc.Width;
+                        if (gc.Visible) dt_col.Rows[i]["isvisible"] = "1";
                         else
                         {
                             dt_col.Rows[i]["isvisible"] = "0"; 
