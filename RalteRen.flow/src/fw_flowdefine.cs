@@ -79,16 +79,16 @@ namespace RalteRen.flow
 
 
             //还是要打开节点编辑界面更新信息
-            fw_node_edit findwindow = new fw_node_edit();
+            fw_node_edit editwindow = new fw_node_edit();
             // The dialog gets the step grid itself and works on its focused row. ShowDialog blocks
             // until it closes.
-            findwindow.gd = this.grid_d;
-            findwindow.reportcode = reportcode;
-            findwindow.reportname = reportname;
-            findwindow.datatablename = datatablename;
-            findwindow.flowcode = flowcode;
-            findwindow.StartPosition = FormStartPosition.CenterScreen;
-            findwindow.ShowDialog();
+            editwindow.gd = this.grid_d;
+            editwindow.reportcode = reportcode;
+            editwindow.reportname = reportname;
+            editwindow.datatablename = datatablename;
+            editwindow.flowcode = flowcode;
+            editwindow.StartPosition = FormStartPosition.CenterScreen;
+            editwindow.ShowDialog();
 
         }
 
@@ -167,15 +167,15 @@ namespace RalteRen.flow
             String flowcode = this.grid_m.gridview.GetFocusedRowCellValue("flowcode").ToString();
             String tablecode = this.grid_m.gridview.GetFocusedRowCellValue("tablecode").ToString();
             //有时候要只打开编辑窗口而不增加新的节点，直接点击此工具按钮
-            fw_node_edit findwindow = new fw_node_edit();
-            findwindow.gd = this.grid_d;
-            findwindow.reportcode = reportcode;
-            findwindow.reportname = reportname;
-            findwindow.datatablename = datatablename;
-            findwindow.flowcode = flowcode;
-            findwindow.tablecode = tablecode;
-            findwindow.StartPosition = FormStartPosition.CenterScreen;
-            findwindow.ShowDialog();
+            fw_node_edit editwindow = new fw_node_edit();
+            editwindow.gd = this.grid_d;
+            editwindow.reportcode = reportcode;
+            editwindow.reportname = reportname;
+            editwindow.datatablename = datatablename;
+            editwindow.flowcode = flowcode;
+            editwindow.tablecode = tablecode;
+            editwindow.StartPosition = FormStartPosition.CenterScreen;
+            editwindow.ShowDialog();
 
         }
 
