@@ -84,27 +84,16 @@ namespace RalteRen.flow
                 this.nextnoticeusername = this.grid_m.gridview.GetFocusedRowCellValue("secondopername").ToString();
                 //确定处理人
                 string opertype = this.grid_m.gridview.GetFocusedRowCellValue("opertype").ToString();
-                if (opertype == "单人处理")
+                string defaultoperid = this.grid_m.gridview.GetFocusedRowCellValue("defaultoperid").ToString();
+                // A comma means several default handlers: then, as for a node of several people,
+                // the one chosen through 设置人员 is taken from the select columns, and with none
+                // chosen the check below asks for one.
+                if (opertype == "单人处理" && defaultoperid.IndexOf(',') < 0)
                 {
                     //有默认处理人的情况
-
-                    string defaultopername = this.grid_m.gridview.GetFocusedRowCellValue("defaultopername").ToString();
-                    string defaultoperid = this.grid_m.gridview.GetFocusedRowCellValue("defaultoperid").ToString();
+                    this.userids = defaultoperid;
+                    this.usernames = this.grid_m.gridview.GetFocusedRowCellValue("defaultopername").ToString();
                     this.usercodes = (this.grid_m.gridview.GetFocusedRowCellValue("defaultopercode")).ToString();
-                    // A comma means several default handlers: the one chosen through 设置人员 is
-                    // taken from the select columns, and with none chosen the check below asks for one.
-                    if (defaultoperid.IndexOf(',') < 0)
-                    {
-                        this.userids = defaultoperid;
-                        this.usernames = defaultopername;
-                    }
-                    else
-                    {
-                        this.userids = (this.grid_m.gridview.GetFocusedRowCellValue("selectuserid")).ToString();
-                        this.usernames = (this.grid_m.gridview.GetFocusedRowCellValue("selectusername")).ToString();
-                        this.usercodes = (this.grid_m.gridview.GetFocusedRowCellValue("selectcode")).ToString();
-                    }
-
                 }
                 else
                 {
@@ -140,26 +129,14 @@ namespace RalteRen.flow
                         this.nextnoticeusername = this.nextnoticeusername + "@" + this.grid_m.gridview.GetRowCellValue(i, "secondopername").ToString();
                         //确定处理人
                         string opertype = this.grid_m.gridview.GetRowCellValue(i, "opertype").ToString();
-                        if (opertype == "单人处理")
+                        string defaultoperid = this.grid_m.gridview.GetRowCellValue(i, "defaultoperid").ToString();
+                        // A default id list with ',' takes the handler chosen through 设置人员.
+                        if (opertype == "单人处理" && defaultoperid.IndexOf(',') < 0)
                         {
                             //有默认处理人的情况
-
-                            string defaultopername = this.grid_m.gridview.GetRowCellValue(i, "defaultopername").ToString();
-                            string defaultoperid = this.grid_m.gridview.GetRowCellValue(i, "defaultoperid").ToString();
-                            // A default id list with ',' takes the handler chosen through 设置人员.
-                            if (defaultoperid.IndexOf(',') < 0)
-                            {
-                                this.userids = this.userids + "@" + defaultoperid;
-                                this.usernames = this.usernames + "@" + defaultopername;
-                                this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "defaultopercode")).ToString();
-                            }
-                            else
-                            {
-                                this.userids = this.userids + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectuserid")).ToString();
-                                this.usernames = this.usernames + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectusername")).ToString();
-                                this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "selectcode")).ToString();
-                            }
-
+                            this.userids = this.userids + "@" + defaultoperid;
+                            this.usernames = this.usernames + "@" + this.grid_m.gridview.GetRowCellValue(i, "defaultopername").ToString();
+                            this.usercodes = this.usercodes + "@" + (this.grid_m.gridview.GetRowCellValue(i, "defaultopercode")).ToString();
                         }
                         else
                         {

@@ -79,24 +79,14 @@ namespace RalteRen.flow
                 nodecodes = this.grid_m.gridview.GetFocusedRowCellValue("nodecode").ToString();
                 nodenames = this.grid_m.gridview.GetFocusedRowCellValue("nodename").ToString();
                 string opertype = this.grid_m.gridview.GetFocusedRowCellValue("opertype").ToString();
+                string userid = this.grid_m.gridview.GetFocusedRowCellValue("defaultoperid").ToString();
 
-                if (opertype == "单人处理")
+                // A default holding several comma-separated ids returns, as for a node of several
+                // people, the one chosen through 设置人员.
+                if (opertype == "单人处理" && userid.IndexOf(',') < 0)//如果是一个人则也返回他的id和name
                 {
-                    string username = this.grid_m.gridview.GetFocusedRowCellValue("defaultopername").ToString();
-                    string userid = this.grid_m.gridview.GetFocusedRowCellValue("defaultoperid").ToString();
-
-                    // A default holding several comma-separated ids returns the one chosen through
-                    // 设置人员.
-                    if (userid.IndexOf(',') < 0)//如果是一个人则也返回他的id和name
-                    {
-                        userids = userid;
-                        usernames = username;
-                    }
-                    else
-                    {
-                        userids = this.grid_m.gridview.GetFocusedRowCellValue("selectuserid").ToString();
-                        usernames = this.grid_m.gridview.GetFocusedRowCellValue("selectusername").ToString();
-                    }
+                    userids = userid;
+                    usernames = this.grid_m.gridview.GetFocusedRowCellValue("defaultopername").ToString();
                 }
                 else
                 {
@@ -128,22 +118,12 @@ namespace RalteRen.flow
                         nodecodes = nodecodes + "," + this.grid_m.gridview.GetRowCellValue(j, "nodecode").ToString();
                         nodenames = nodenames + "," + this.grid_m.gridview.GetRowCellValue(j, "nodename").ToString();
                         string opertype = this.grid_m.gridview.GetRowCellValue(j, "opertype").ToString();
+                        string userid = this.grid_m.gridview.GetRowCellValue(j, "defaultoperid").ToString();
 
-                        if (opertype == "单人处理")
+                        if (opertype == "单人处理" && userid.IndexOf(',') < 0)//如果是一个人则也返回他的id和name
                         {
-                            string username = this.grid_m.gridview.GetRowCellValue(j, "defaultopername").ToString();
-                            string userid = this.grid_m.gridview.GetRowCellValue(j, "defaultoperid").ToString();
-
-                            if (userid.IndexOf(',') < 0)//如果是一个人则也返回他的id和name
-                            {
-                                userids = userids + "@" + userid;
-                                usernames = usernames + "@" + username;
-                            }
-                            else
-                            {
-                                userids = userids + "@" + this.grid_m.gridview.GetRowCellValue(j, "selectuserid").ToString();
-                                usernames = usernames + "@" + this.grid_m.gridview.GetRowCellValue(j, "selectusername").ToString();
-                            }
+                            userids = userids + "@" + userid;
+                            usernames = usernames + "@" + this.grid_m.gridview.GetRowCellValue(j, "defaultopername").ToString();
                         }
                         else
                         {
