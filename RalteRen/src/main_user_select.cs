@@ -38,10 +38,7 @@ namespace RalteRen
 
         private void framegrid1_DoubleClick(object sender, EventArgs e)
         {
-            userid = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("userid"));
-            usercode = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("usercode"));
-            username = Convert.ToString(this.framegrid1.gridview.GetFocusedRowCellValue("username"));
-            this.Close();
+            toolStripButton1_Click(sender, e);
         }
 
         /// <summary>
