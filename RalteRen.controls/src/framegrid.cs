@@ -312,7 +312,6 @@ namespace RalteRen.controls
                 if (u_pagecontrol != null)
                 {
                     u_pagecontrol.Width = this.Width;
-                    u_pagecontrol.Size = new Size(this.Width, u_pagecontrol.Height);                   
                 }
             }
         }
