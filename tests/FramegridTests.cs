@@ -179,6 +179,27 @@ namespace RalteRen.Tests
         }
 
         [Fact]
+        public void layout_saved_by_a_user_other_than_admin_is_restored_when_the_grid_opens_again()
+        {
+            RalteRen.baseclass.baseform f = newform();
+            framegrid g = addgrid(f, "grid_layout", "fgtest_dicttype");
+            g.retrieve();
+            g.gridview.Columns.ColumnByFieldName("typecode").Width = 237;
+            g.f_savelayout();
+            f.Close();
+            // the file name that f_savelayout builds
+            string file = globalvar.AppPath + "\\layout\\" + g.cct.userid + g.u_modelid + "grid_layout.xml";
+            Assert.True(File.Exists(file));
+
+            RalteRen.baseclass.baseform f2 = newform();
+            framegrid g2 = addgrid(f2, "grid_layout", "fgtest_dicttype");
+            try { g2.retrieve(); }
+            finally { File.Delete(file); }
+            Assert.Equal(237, g2.gridview.Columns.ColumnByFieldName("typecode").Width);
+            f2.Close();
+        }
+
+        [Fact]
         public void saved_layout_adds_the_width_after_a_column_without_one()
         {
             RalteRen.baseclass.baseform f = newform();
