@@ -38,7 +38,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RestoreLayoutFromXml(string path)
         {
             XmlDocument doc = new XmlDocument();
-            // read the file that SaveLayoutToXml wrote, by the same name (a path string is taken as a URI and "\\" read as "/")
+            // read the file that SaveLayoutToXml wrote, by the same name (a path string is taken as a URI and each "\" read as "/")
             using (FileStream fs = File.OpenRead(path)) doc.Load(fs);
             SortedList<int, GridColumn> order = new SortedList<int, GridColumn>();
             List<GridColumn> hidden = new List<GridColumn>();
